@@ -1,0 +1,5 @@
+namespace FenviLio {
+    public interface INotificationRegistrationManager {
+        void CheckUserNotifications();
+    }
+}

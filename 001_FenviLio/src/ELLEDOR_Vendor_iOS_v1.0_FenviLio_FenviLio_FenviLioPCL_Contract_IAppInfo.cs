@@ -1,0 +1,7 @@
+using System;
+
+namespace FenviLio {
+    public interface IAppInfo {
+        string Version { get; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace ELLEDOR.Mobile.Objects {
+    public interface ICarouselIndexPage {
+        int Index { get; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace FenviLio {
+    public interface ICryptoObject {
+        string GetHashValue(string text);
+    }
+}

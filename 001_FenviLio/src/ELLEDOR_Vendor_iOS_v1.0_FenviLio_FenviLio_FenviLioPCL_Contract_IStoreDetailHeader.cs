@@ -1,0 +1,8 @@
+namespace ELLEDOR.Mobile.Objects {
+    public interface IStoreDetailHeader {
+        string DetailCode { get; }
+        string ColumnHeaders { get; }
+        string DetailType { get; }
+        string MaxPeriodCode { get; }
+    }
+}

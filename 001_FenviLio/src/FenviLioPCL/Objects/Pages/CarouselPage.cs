@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace FenviLio
+{
+	public class BaseCarouselPage : CarouselPage
+	{
+		public BaseCarouselPage ()
+		{
+		}
+	}
+}

@@ -1,0 +1,5 @@
+namespace FenviLio {
+    public interface IDialer {
+        void Dial(string phoneNumber);
+    }
+}

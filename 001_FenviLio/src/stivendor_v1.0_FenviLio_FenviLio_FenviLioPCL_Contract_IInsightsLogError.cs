@@ -1,0 +1,7 @@
+using System;
+
+namespace ELLEDOR.Mobile.Objects {
+    public interface IInsightsLogError {
+        void LogError(Exception ex);
+    }
+}

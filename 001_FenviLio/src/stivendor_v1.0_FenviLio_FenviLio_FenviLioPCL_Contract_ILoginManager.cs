@@ -1,0 +1,7 @@
+namespace FenviLio {
+    public interface ILoginManager {
+        void ShowMainPage();
+        void Logout();
+        void ChangePassword();
+    }
+}

@@ -1,0 +1,3 @@
+namespace ELLEDOR.Mobile.Objects {
+    public enum MessagePageMode { Inbox, SentItems, DeletedItems }
+}

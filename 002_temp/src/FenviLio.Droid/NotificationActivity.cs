@@ -1,0 +1,130 @@
+using System;
+using Android.App;
+using Android.OS;
+using Android.Runtime;
+using Android.Support.V4.Content;
+using Android.Util;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+using Android.Gms.Common;
+using FenviLio.Droid.PushNotifications;
+using FenviLio.Resources;
+using Firebase.Iid;
+
+namespace FenviLio.Droid
+{
+    /// <summary>
+    /// Notification activity.
+    /// </summary>
+    [Activity(Label = "NordaRo SnapShot", Icon = "@drawable/icon", LaunchMode = Android.Content.PM.LaunchMode.SingleTop,
+        ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize,
+        Theme = "@android:style/Theme.Holo.Light")]
+    public class NotificationActivity : FormsApplicationActivity
+    {
+        public bool IsPlayServicesAvailable()
+        {
+            int resultCode = GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(this);
+            if (resultCode != ConnectionResult.Success)
+            {
+                if (GoogleApiAvailability.Instance.IsUserResolvableError(resultCode))
+                {
+                }
+                else
+                {
+                    Finish();
+                }
+                return false;
+            }
+            else
+            {
+                return true;
+            }
+        }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            AppDomain.CurrentDomain.UnhandledException += new System.UnhandledExceptionEventHandler(UnhandledExceptionHandler);
+            AndroidEnvironment.UnhandledExceptionRaiser += new EventHandler<RaiseThrowableEventArgs>(MyApp_UnhandledExceptionHandler);
+
+            var pixelWidth = Resources.DisplayMetrics.WidthPixels;
+            var scale = Resources.DisplayMetrics.Density;
+            ELLEDORApplication.ScreenWidth = (int)((pixelWidth - 0.5f) / scale);
+            ELLEDORApplication.ScreenHeight = (int)((Resources.DisplayMetrics.HeightPixels - 0.5f) / scale);
+
+            ELLEDORApplication.ScreenSize = new Size((int)(this.Resources.DisplayMetrics.WidthPixels / this.Resources.DisplayMetrics.Density), (int)(this.Resources.DisplayMetrics.HeightPixels / this.Resources.DisplayMetrics.Density));
+            if (this.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
+            {
+                if (ELLEDORApplication.ScreenHeight > 700)
+                {
+                    ELLEDORApplication.FontFactor = 1.36f;
+                }
+                else
+                {
+                    ELLEDORApplication.FontFactor = 0.85f;
+                }
+            }
+            else
+            {
+                if (ELLEDORApplication.ScreenWidth > 700)
+                {
+                    ELLEDORApplication.FontFactor = 1.36f;
+                }
+                else
+                {
+                    ELLEDORApplication.FontFactor = 0.85f;
+                }
+            }
+
+            base.OnCreate(bundle);
+
+            Xamarin.Forms.Forms.Init(this, bundle);
+
+            IsPlayServicesAvailable();
+            //fcmToken
+            ELLEDORApplication.FCMToken = FirebaseInstanceId.Instance.Token;
+            if (string.IsNullOrEmpty(ELLEDORApplication.DeviceId))
+            {
+                ELLEDORApplication.DeviceId = UniqueId();
+            }
+
+            string str = "ELLEDORNotification,FromBackground";
+            LoadApplication(new ELLEDORApplication(str));
+        }
+
+        /// <summary>
+        /// Gets the device unique identifier.
+        /// </summary>
+        /// <returns>The device unique identifier.</returns>
+        private string UniqueId()
+        {
+            try
+            {
+                return Android.Provider.Settings.Secure.GetString(Application.Context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
+            }
+            catch (Exception ex)
+            {
+                return string.Empty;
+            }
+
+        }
+
+        private void UnhandledExceptionHandler(object sender, System.UnhandledExceptionEventArgs e)
+        {
+            Log.Debug("UnhandledExceptionHandler", e.ExceptionObject.ToString());
+        }
+
+        private void MyApp_UnhandledExceptionHandler(object sender, RaiseThrowableEventArgs e)
+        {
+            Log.Debug("MyApp_UnhandledExceptionHandler", e.ToString());
+        }
+        protected override void OnDestroy()
+        {
+            AndroidEnvironment.UnhandledExceptionRaiser -= new EventHandler<RaiseThrowableEventArgs>(MyApp_UnhandledExceptionHandler);
+            AppDomain.CurrentDomain.UnhandledException -= new System.UnhandledExceptionEventHandler(UnhandledExceptionHandler);
+          
+            base.OnDestroy();
+
+        }
+    }
+}
