@@ -5,7 +5,6 @@ using ELLEDOR.Mobile.Data;
 using ELLEDOR.Mobile.Objects;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using ELLEDOR.Mobile.WebServices;
 
 
 namespace FenviLio

@@ -2,9 +2,7 @@ using System;
 using ELLEDOR.Mobile.Data;
 using Xamarin.Forms;
 using ELLEDOR.Mobile.Objects;
-using ELLEDOR.Mobile.WebServices;
 using System.ComponentModel;
-using FenviLio.UIControls;
 
 
 namespace FenviLio
@@ -24,7 +22,7 @@ namespace FenviLio
 			BindingContext = mvm;
 
 
-			SetBinding (BaseIsBusyContentPage.IsLoadingDataProperty, "IsBusy");
+			this.SetBinding (BaseIsBusyContentPage.IsLoadingDataProperty, "IsBusy");
 			ListView lw = new ListView ();
 
 
@@ -134,7 +132,7 @@ namespace FenviLio
 
 
 
-		void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() => 
 				{

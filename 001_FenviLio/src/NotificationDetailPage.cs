@@ -66,7 +66,7 @@ namespace FenviLio
 
 				var item = e.SelectedItem as NotificationDetailItem;
 				viewModel.RemoveItem (item);
-				PlatformObjects.AlterBadgeNumber (false);
+				PlatformObjects.AlterBadgeNumber (false, 1);
 				if (item.DetailCode == "APPMSGDTL") {
 					ELLEDORApplication.PushSynch (new MobileAppMessagesPage ());
 				} else if (item.DetailCode != "NONE") {
@@ -110,7 +110,7 @@ namespace FenviLio
 			}
 		}
 
-		private void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread (()=>{
 				if (ViewModel == null || !ViewModel.CanLoadMore || ViewModel.IsBusy) {

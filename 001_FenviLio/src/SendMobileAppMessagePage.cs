@@ -2,7 +2,6 @@ using System;
 using ELLEDOR.Mobile.Data;
 using ELLEDOR.Mobile.Objects;
 using Xamarin.Forms;
-using ELLEDOR.Mobile.WebServices;
 using System.ComponentModel;
 
 namespace FenviLio

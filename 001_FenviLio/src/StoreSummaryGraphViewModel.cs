@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using System.Threading.Tasks;
 using ELLEDOR.Mobile.Data;
 using ELLEDOR.Mobile.Objects;
+using Syncfusion.SfChart.XForms;
 
 namespace FenviLio
 {

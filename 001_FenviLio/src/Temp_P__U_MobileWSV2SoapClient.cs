@@ -1,13 +1,12 @@
 #pragma warning disable 1591
 
-namespace FenviLio.MobileWSV2 {
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>, FenviLio.MobileWSV2.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         public void UpdateUserEmployeeIdAsync(string userName, string employeeId, object userState) {
             if ((this.onBeginUpdateUserEmployeeIdDelegate == null)) {
-                this.onBeginUpdateUserEmployeeIdDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginUpdateUserEmployeeId);
+                this.onBeginUpdateUserEmployeeIdDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginUpdateUserEmployeeId);
             }
             if ((this.onEndUpdateUserEmployeeIdDelegate == null)) {
-                this.onEndUpdateUserEmployeeIdDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndUpdateUserEmployeeId);
+                this.onEndUpdateUserEmployeeIdDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndUpdateUserEmployeeId);
             }
             if ((this.onUpdateUserEmployeeIdCompletedDelegate == null)) {
                 this.onUpdateUserEmployeeIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUserEmployeeIdCompleted);
@@ -18,7 +17,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginGetTradeSchedule(GetTradeScheduleRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetTradeSchedule(GetTradeScheduleRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetTradeSchedule(request, callback, asyncState);
         }
 
@@ -28,17 +27,17 @@ namespace FenviLio.MobileWSV2 {
             inValue.Body = new GetTradeScheduleRequestBody();
             inValue.Body.slotIdString = slotIdString;
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginGetTradeSchedule(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetTradeSchedule(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.GetTradeScheduleResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndGetTradeSchedule(System.IAsyncResult result) {
+        GetTradeScheduleResponse MobileWSV2Soap.EndGetTradeSchedule(System.IAsyncResult result) {
             return base.Channel.EndGetTradeSchedule(result);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetTradeSchedule(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.GetTradeScheduleResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndGetTradeSchedule(result);
+            GetTradeScheduleResponse retVal = ((MobileWSV2Soap)(this)).EndGetTradeSchedule(result);
             return retVal.Body.GetTradeScheduleResult;
         }
 
@@ -56,7 +55,7 @@ namespace FenviLio.MobileWSV2 {
 
         private void OnGetTradeScheduleCompleted(object state) {
             if ((this.GetTradeScheduleCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeScheduleCompleted(this, new GetTradeScheduleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -67,10 +66,10 @@ namespace FenviLio.MobileWSV2 {
 
         public void GetTradeScheduleAsync(string slotIdString, string userName, object userState) {
             if ((this.onBeginGetTradeScheduleDelegate == null)) {
-                this.onBeginGetTradeScheduleDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetTradeSchedule);
+                this.onBeginGetTradeScheduleDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetTradeSchedule);
             }
             if ((this.onEndGetTradeScheduleDelegate == null)) {
-                this.onEndGetTradeScheduleDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetTradeSchedule);
+                this.onEndGetTradeScheduleDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetTradeSchedule);
             }
             if ((this.onGetTradeScheduleCompletedDelegate == null)) {
                 this.onGetTradeScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeScheduleCompleted);
@@ -81,7 +80,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginAccuratePayAdminEmail(AccuratePayAdminEmailRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginAccuratePayAdminEmail(AccuratePayAdminEmailRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAccuratePayAdminEmail(request, callback, asyncState);
         }
 
@@ -91,17 +90,17 @@ namespace FenviLio.MobileWSV2 {
             inValue.Body = new AccuratePayAdminEmailRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.adminEmailAddress = adminEmailAddress;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginAccuratePayAdminEmail(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginAccuratePayAdminEmail(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.AccuratePayAdminEmailResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndAccuratePayAdminEmail(System.IAsyncResult result) {
+        AccuratePayAdminEmailResponse MobileWSV2Soap.EndAccuratePayAdminEmail(System.IAsyncResult result) {
             return base.Channel.EndAccuratePayAdminEmail(result);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndAccuratePayAdminEmail(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.AccuratePayAdminEmailResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndAccuratePayAdminEmail(result);
+            AccuratePayAdminEmailResponse retVal = ((MobileWSV2Soap)(this)).EndAccuratePayAdminEmail(result);
             return retVal.Body.AccuratePayAdminEmailResult;
         }
 
@@ -119,7 +118,7 @@ namespace FenviLio.MobileWSV2 {
 
         private void OnAccuratePayAdminEmailCompleted(object state) {
             if ((this.AccuratePayAdminEmailCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.AccuratePayAdminEmailCompleted(this, new AccuratePayAdminEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -130,10 +129,10 @@ namespace FenviLio.MobileWSV2 {
 
         public void AccuratePayAdminEmailAsync(string userName, string adminEmailAddress, object userState) {
             if ((this.onBeginAccuratePayAdminEmailDelegate == null)) {
-                this.onBeginAccuratePayAdminEmailDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginAccuratePayAdminEmail);
+                this.onBeginAccuratePayAdminEmailDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginAccuratePayAdminEmail);
             }
             if ((this.onEndAccuratePayAdminEmailDelegate == null)) {
-                this.onEndAccuratePayAdminEmailDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndAccuratePayAdminEmail);
+                this.onEndAccuratePayAdminEmailDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndAccuratePayAdminEmail);
             }
             if ((this.onAccuratePayAdminEmailCompletedDelegate == null)) {
                 this.onAccuratePayAdminEmailCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAccuratePayAdminEmailCompleted);
@@ -144,7 +143,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginAccuratePayByEmployee(AccuratePayByEmployeeRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginAccuratePayByEmployee(AccuratePayByEmployeeRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAccuratePayByEmployee(request, callback, asyncState);
         }
 
@@ -153,17 +152,17 @@ namespace FenviLio.MobileWSV2 {
             AccuratePayByEmployeeRequest inValue = new AccuratePayByEmployeeRequest();
             inValue.Body = new AccuratePayByEmployeeRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginAccuratePayByEmployee(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginAccuratePayByEmployee(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.AccuratePayByEmployeeResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndAccuratePayByEmployee(System.IAsyncResult result) {
+        AccuratePayByEmployeeResponse MobileWSV2Soap.EndAccuratePayByEmployee(System.IAsyncResult result) {
             return base.Channel.EndAccuratePayByEmployee(result);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndAccuratePayByEmployee(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.AccuratePayByEmployeeResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndAccuratePayByEmployee(result);
+            AccuratePayByEmployeeResponse retVal = ((MobileWSV2Soap)(this)).EndAccuratePayByEmployee(result);
             return retVal.Body.AccuratePayByEmployeeResult;
         }
 
@@ -180,7 +179,7 @@ namespace FenviLio.MobileWSV2 {
 
         private void OnAccuratePayByEmployeeCompleted(object state) {
             if ((this.AccuratePayByEmployeeCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.AccuratePayByEmployeeCompleted(this, new AccuratePayByEmployeeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -191,10 +190,10 @@ namespace FenviLio.MobileWSV2 {
 
         public void AccuratePayByEmployeeAsync(string userName, object userState) {
             if ((this.onBeginAccuratePayByEmployeeDelegate == null)) {
-                this.onBeginAccuratePayByEmployeeDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginAccuratePayByEmployee);
+                this.onBeginAccuratePayByEmployeeDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginAccuratePayByEmployee);
             }
             if ((this.onEndAccuratePayByEmployeeDelegate == null)) {
-                this.onEndAccuratePayByEmployeeDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndAccuratePayByEmployee);
+                this.onEndAccuratePayByEmployeeDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndAccuratePayByEmployee);
             }
             if ((this.onAccuratePayByEmployeeCompletedDelegate == null)) {
                 this.onAccuratePayByEmployeeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAccuratePayByEmployeeCompleted);
@@ -204,7 +203,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginGetEmployeeTradeScheduleWeb(GetEmployeeTradeScheduleWebRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetEmployeeTradeScheduleWeb(GetEmployeeTradeScheduleWebRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetEmployeeTradeScheduleWeb(request, callback, asyncState);
         }
 
@@ -217,17 +216,17 @@ namespace FenviLio.MobileWSV2 {
             inValue.Body.store = store;
             inValue.Body.slot = slot;
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginGetEmployeeTradeScheduleWeb(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetEmployeeTradeScheduleWeb(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.GetEmployeeTradeScheduleWebResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndGetEmployeeTradeScheduleWeb(System.IAsyncResult result) {
+        GetEmployeeTradeScheduleWebResponse MobileWSV2Soap.EndGetEmployeeTradeScheduleWeb(System.IAsyncResult result) {
             return base.Channel.EndGetEmployeeTradeScheduleWeb(result);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetEmployeeTradeScheduleWeb(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.GetEmployeeTradeScheduleWebResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndGetEmployeeTradeScheduleWeb(result);
+            GetEmployeeTradeScheduleWebResponse retVal = ((MobileWSV2Soap)(this)).EndGetEmployeeTradeScheduleWeb(result);
             return retVal.Body.GetEmployeeTradeScheduleWebResult;
         }
 
@@ -248,7 +247,7 @@ namespace FenviLio.MobileWSV2 {
 
         private void OnGetEmployeeTradeScheduleWebCompleted(object state) {
             if ((this.GetEmployeeTradeScheduleWebCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetEmployeeTradeScheduleWebCompleted(this, new GetEmployeeTradeScheduleWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -259,10 +258,10 @@ namespace FenviLio.MobileWSV2 {
 
         public void GetEmployeeTradeScheduleWebAsync(string email, string emp, string store, string slot, string userName, object userState) {
             if ((this.onBeginGetEmployeeTradeScheduleWebDelegate == null)) {
-                this.onBeginGetEmployeeTradeScheduleWebDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetEmployeeTradeScheduleWeb);
+                this.onBeginGetEmployeeTradeScheduleWebDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetEmployeeTradeScheduleWeb);
             }
             if ((this.onEndGetEmployeeTradeScheduleWebDelegate == null)) {
-                this.onEndGetEmployeeTradeScheduleWebDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetEmployeeTradeScheduleWeb);
+                this.onEndGetEmployeeTradeScheduleWebDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetEmployeeTradeScheduleWeb);
             }
             if ((this.onGetEmployeeTradeScheduleWebCompletedDelegate == null)) {
                 this.onGetEmployeeTradeScheduleWebCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEmployeeTradeScheduleWebCompleted);
@@ -276,7 +275,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginGetEmployeeScheduleWeb(GetEmployeeScheduleWebRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetEmployeeScheduleWeb(GetEmployeeScheduleWebRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetEmployeeScheduleWeb(request, callback, asyncState);
         }
 
@@ -288,17 +287,17 @@ namespace FenviLio.MobileWSV2 {
             inValue.Body.emp = emp;
             inValue.Body.store = store;
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginGetEmployeeScheduleWeb(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetEmployeeScheduleWeb(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.GetEmployeeScheduleWebResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndGetEmployeeScheduleWeb(System.IAsyncResult result) {
+        GetEmployeeScheduleWebResponse MobileWSV2Soap.EndGetEmployeeScheduleWeb(System.IAsyncResult result) {
             return base.Channel.EndGetEmployeeScheduleWeb(result);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetEmployeeScheduleWeb(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.GetEmployeeScheduleWebResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndGetEmployeeScheduleWeb(result);
+            GetEmployeeScheduleWebResponse retVal = ((MobileWSV2Soap)(this)).EndGetEmployeeScheduleWeb(result);
             return retVal.Body.GetEmployeeScheduleWebResult;
         }
 
@@ -318,7 +317,7 @@ namespace FenviLio.MobileWSV2 {
 
         private void OnGetEmployeeScheduleWebCompleted(object state) {
             if ((this.GetEmployeeScheduleWebCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetEmployeeScheduleWebCompleted(this, new GetEmployeeScheduleWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -329,10 +328,10 @@ namespace FenviLio.MobileWSV2 {
 
         public void GetEmployeeScheduleWebAsync(string email, string emp, string store, string userName, object userState) {
             if ((this.onBeginGetEmployeeScheduleWebDelegate == null)) {
-                this.onBeginGetEmployeeScheduleWebDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetEmployeeScheduleWeb);
+                this.onBeginGetEmployeeScheduleWebDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetEmployeeScheduleWeb);
             }
             if ((this.onEndGetEmployeeScheduleWebDelegate == null)) {
-                this.onEndGetEmployeeScheduleWebDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetEmployeeScheduleWeb);
+                this.onEndGetEmployeeScheduleWebDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetEmployeeScheduleWeb);
             }
             if ((this.onGetEmployeeScheduleWebCompletedDelegate == null)) {
                 this.onGetEmployeeScheduleWebCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEmployeeScheduleWebCompleted);
@@ -345,7 +344,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginGetEmployeeSchedule(GetEmployeeScheduleRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetEmployeeSchedule(GetEmployeeScheduleRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetEmployeeSchedule(request, callback, asyncState);
         }
 
@@ -354,17 +353,17 @@ namespace FenviLio.MobileWSV2 {
             GetEmployeeScheduleRequest inValue = new GetEmployeeScheduleRequest();
             inValue.Body = new GetEmployeeScheduleRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginGetEmployeeSchedule(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetEmployeeSchedule(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.GetEmployeeScheduleResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndGetEmployeeSchedule(System.IAsyncResult result) {
+        GetEmployeeScheduleResponse MobileWSV2Soap.EndGetEmployeeSchedule(System.IAsyncResult result) {
             return base.Channel.EndGetEmployeeSchedule(result);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetEmployeeSchedule(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.GetEmployeeScheduleResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndGetEmployeeSchedule(result);
+            GetEmployeeScheduleResponse retVal = ((MobileWSV2Soap)(this)).EndGetEmployeeSchedule(result);
             return retVal.Body.GetEmployeeScheduleResult;
         }
 
@@ -381,7 +380,7 @@ namespace FenviLio.MobileWSV2 {
 
         private void OnGetEmployeeScheduleCompleted(object state) {
             if ((this.GetEmployeeScheduleCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetEmployeeScheduleCompleted(this, new GetEmployeeScheduleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -392,10 +391,10 @@ namespace FenviLio.MobileWSV2 {
 
         public void GetEmployeeScheduleAsync(string userName, object userState) {
             if ((this.onBeginGetEmployeeScheduleDelegate == null)) {
-                this.onBeginGetEmployeeScheduleDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetEmployeeSchedule);
+                this.onBeginGetEmployeeScheduleDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetEmployeeSchedule);
             }
             if ((this.onEndGetEmployeeScheduleDelegate == null)) {
-                this.onEndGetEmployeeScheduleDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetEmployeeSchedule);
+                this.onEndGetEmployeeScheduleDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetEmployeeSchedule);
             }
             if ((this.onGetEmployeeScheduleCompletedDelegate == null)) {
                 this.onGetEmployeeScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEmployeeScheduleCompleted);
@@ -405,7 +404,7 @@ namespace FenviLio.MobileWSV2 {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginGetScheduleSlotsByStoreStartEndDates(GetScheduleSlotsByStoreStartEndDatesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetScheduleSlotsByStoreStartEndDates(GetScheduleSlotsByStoreStartEndDatesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetScheduleSlotsByStoreStartEndDates(request, callback, asyncState);
         }
 
@@ -417,17 +416,17 @@ namespace FenviLio.MobileWSV2 {
             inValue.Body.storeId = storeId;
             inValue.Body.startDate = startDate;
             inValue.Body.endDate = endDate;
-            return ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).BeginGetScheduleSlotsByStoreStartEndDates(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetScheduleSlotsByStoreStartEndDates(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWSV2.GetScheduleSlotsByStoreStartEndDatesResponse FenviLio.MobileWSV2.MobileWSV2Soap.EndGetScheduleSlotsByStoreStartEndDates(System.IAsyncResult result) {
+        GetScheduleSlotsByStoreStartEndDatesResponse MobileWSV2Soap.EndGetScheduleSlotsByStoreStartEndDates(System.IAsyncResult result) {
             return base.Channel.EndGetScheduleSlotsByStoreStartEndDates(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetScheduleSlotsByStoreStartEndDates(System.IAsyncResult result) {
-            FenviLio.MobileWSV2.GetScheduleSlotsByStoreStartEndDatesResponse retVal = ((FenviLio.MobileWSV2.MobileWSV2Soap)(this)).EndGetScheduleSlotsByStoreStartEndDates(result);
+            GetScheduleSlotsByStoreStartEndDatesResponse retVal = ((MobileWSV2Soap)(this)).EndGetScheduleSlotsByStoreStartEndDates(result);
             return retVal.Body.GetScheduleSlotsByStoreStartEndDatesResult;
         }
         
@@ -447,7 +446,7 @@ namespace FenviLio.MobileWSV2 {
         
         private void OnGetScheduleSlotsByStoreStartEndDatesCompleted(object state) {
             if ((this.GetScheduleSlotsByStoreStartEndDatesCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetScheduleSlotsByStoreStartEndDatesCompleted(this, new GetScheduleSlotsByStoreStartEndDatesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -458,10 +457,10 @@ namespace FenviLio.MobileWSV2 {
         
         public void GetScheduleSlotsByStoreStartEndDatesAsync(string userName, string storeId, System.DateTime startDate, System.DateTime endDate, object userState) {
             if ((this.onBeginGetScheduleSlotsByStoreStartEndDatesDelegate == null)) {
-                this.onBeginGetScheduleSlotsByStoreStartEndDatesDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetScheduleSlotsByStoreStartEndDates);
+                this.onBeginGetScheduleSlotsByStoreStartEndDatesDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetScheduleSlotsByStoreStartEndDates);
             }
             if ((this.onEndGetScheduleSlotsByStoreStartEndDatesDelegate == null)) {
-                this.onEndGetScheduleSlotsByStoreStartEndDatesDelegate = new System.ServiceModel.ClientBase<FenviLio.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetScheduleSlotsByStoreStartEndDates);
+                this.onEndGetScheduleSlotsByStoreStartEndDatesDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetScheduleSlotsByStoreStartEndDates);
             }
             if ((this.onGetScheduleSlotsByStoreStartEndDatesCompletedDelegate == null)) {
                 this.onGetScheduleSlotsByStoreStartEndDatesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetScheduleSlotsByStoreStartEndDatesCompleted);
@@ -474,10 +473,9 @@ namespace FenviLio.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWSV2.MobileWSV2Soap.BeginGetScheduleSlotsByUserStartEndDates(GetScheduleSlotsByUserStartEndDatesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetScheduleSlotsByUserStartEndDates(GetScheduleSlotsByUserStartEndDatesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetScheduleSlotsByUserStartEndDates(request, callback, asyncState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -93,7 +93,7 @@ namespace FenviLio
 			ViewModel.LoadDataObjectCommand.Execute(null);
 		}
 
-		void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			{

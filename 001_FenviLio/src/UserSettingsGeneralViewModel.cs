@@ -4,7 +4,6 @@ using ELLEDOR.Mobile.Objects;
 using ELLEDOR.Mobile.Data;
 using Xamarin.Forms;
 using System.Collections.Generic;
-using ELLEDOR.Mobile.Util;
 
 namespace FenviLio
 {

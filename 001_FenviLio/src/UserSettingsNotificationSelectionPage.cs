@@ -59,7 +59,7 @@ namespace FenviLio
 			ViewModel.LoadDataObjectCommand.Execute(null);
 		}
 
-		void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			{

@@ -57,7 +57,7 @@ namespace FenviLio
 			ViewModel.LoadDataObjectCommand.Execute(null);
 		}
 
-		public void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			{

@@ -121,7 +121,7 @@ namespace FenviLio
 			}
 		}
 
-		public void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			{

@@ -119,7 +119,7 @@ namespace FenviLio
 			ViewModel.LoadDataObjectCommand.Execute(null);
 		}
 
-        private void Refresh()
+        public override void Refresh()
         {
             Device.BeginInvokeOnMainThread(() =>
             {

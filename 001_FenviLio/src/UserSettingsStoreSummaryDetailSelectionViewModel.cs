@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using ELLEDOR.Mobile.Data;
 using ELLEDOR.Mobile.Objects;
-using ELLEDOR.Mobile.Util;
 using Xamarin.Forms;
 using System.Collections.Generic;
 

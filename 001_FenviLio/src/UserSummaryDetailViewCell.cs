@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using ELLEDOR.Mobile.Data;
-using ELLEDOR.Mobile.Util;
 using ELLEDOR.Mobile.Objects;
 
 namespace FenviLio

@@ -1,19 +1,18 @@
-namespace Aras.MobileService72.ClientProxy {
     using System.ComponentModel;
     using System;
     using System.Xml.Serialization;
     
     
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<Aras.MobileService72.ClientProxy.MobileWSV2Soap>, Aras.MobileService72.ClientProxy.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.VerifyWebEmployeePredictiveSchedulingPINResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndVerifyWebEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
+        VerifyWebEmployeePredictiveSchedulingPINResponse MobileWSV2Soap.EndVerifyWebEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
             return base.Channel.EndVerifyWebEmployeePredictiveSchedulingPIN(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndVerifyWebEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.VerifyWebEmployeePredictiveSchedulingPINResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndVerifyWebEmployeePredictiveSchedulingPIN(result);
+            VerifyWebEmployeePredictiveSchedulingPINResponse retVal = ((MobileWSV2Soap)(this)).EndVerifyWebEmployeePredictiveSchedulingPIN(result);
             return retVal.Body.VerifyWebEmployeePredictiveSchedulingPINResult;
         }
         
@@ -56,27 +55,27 @@ namespace Aras.MobileService72.ClientProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Aras.MobileService72.ClientProxy.MobileWSV2Soap.BeginVerifyEmployeePredictiveSchedulingPIN(Aras.MobileService72.ClientProxy.VerifyEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginVerifyEmployeePredictiveSchedulingPIN(VerifyEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginVerifyEmployeePredictiveSchedulingPIN(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginVerifyEmployeePredictiveSchedulingPIN(string userName, string verificationCode, System.AsyncCallback callback, object asyncState) {
-            Aras.MobileService72.ClientProxy.VerifyEmployeePredictiveSchedulingPINRequest inValue = new Aras.MobileService72.ClientProxy.VerifyEmployeePredictiveSchedulingPINRequest();
-            inValue.Body = new Aras.MobileService72.ClientProxy.VerifyEmployeePredictiveSchedulingPINRequestBody();
+            VerifyEmployeePredictiveSchedulingPINRequest inValue = new VerifyEmployeePredictiveSchedulingPINRequest();
+            inValue.Body = new VerifyEmployeePredictiveSchedulingPINRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.verificationCode = verificationCode;
-            return ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).BeginVerifyEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginVerifyEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.VerifyEmployeePredictiveSchedulingPINResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndVerifyEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
+        VerifyEmployeePredictiveSchedulingPINResponse MobileWSV2Soap.EndVerifyEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
             return base.Channel.EndVerifyEmployeePredictiveSchedulingPIN(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndVerifyEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.VerifyEmployeePredictiveSchedulingPINResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndVerifyEmployeePredictiveSchedulingPIN(result);
+            VerifyEmployeePredictiveSchedulingPINResponse retVal = ((MobileWSV2Soap)(this)).EndVerifyEmployeePredictiveSchedulingPIN(result);
             return retVal.Body.VerifyEmployeePredictiveSchedulingPINResult;
         }
         
@@ -119,27 +118,27 @@ namespace Aras.MobileService72.ClientProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Aras.MobileService72.ClientProxy.MobileWSV2Soap.BeginUpdateEmployeePredictiveSchedulingPIN(Aras.MobileService72.ClientProxy.UpdateEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginUpdateEmployeePredictiveSchedulingPIN(UpdateEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateEmployeePredictiveSchedulingPIN(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginUpdateEmployeePredictiveSchedulingPIN(string userName, string verificationCode, System.AsyncCallback callback, object asyncState) {
-            Aras.MobileService72.ClientProxy.UpdateEmployeePredictiveSchedulingPINRequest inValue = new Aras.MobileService72.ClientProxy.UpdateEmployeePredictiveSchedulingPINRequest();
-            inValue.Body = new Aras.MobileService72.ClientProxy.UpdateEmployeePredictiveSchedulingPINRequestBody();
+            UpdateEmployeePredictiveSchedulingPINRequest inValue = new UpdateEmployeePredictiveSchedulingPINRequest();
+            inValue.Body = new UpdateEmployeePredictiveSchedulingPINRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.verificationCode = verificationCode;
-            return ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).BeginUpdateEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginUpdateEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.UpdateEmployeePredictiveSchedulingPINResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndUpdateEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
+        UpdateEmployeePredictiveSchedulingPINResponse MobileWSV2Soap.EndUpdateEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
             return base.Channel.EndUpdateEmployeePredictiveSchedulingPIN(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndUpdateEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.UpdateEmployeePredictiveSchedulingPINResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndUpdateEmployeePredictiveSchedulingPIN(result);
+            UpdateEmployeePredictiveSchedulingPINResponse retVal = ((MobileWSV2Soap)(this)).EndUpdateEmployeePredictiveSchedulingPIN(result);
             return retVal.Body.UpdateEmployeePredictiveSchedulingPINResult;
         }
         
@@ -182,27 +181,27 @@ namespace Aras.MobileService72.ClientProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Aras.MobileService72.ClientProxy.MobileWSV2Soap.BeginSendMobileEmployeeMessage(Aras.MobileService72.ClientProxy.SendMobileEmployeeMessageRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginSendMobileEmployeeMessage(SendMobileEmployeeMessageRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSendMobileEmployeeMessage(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginSendMobileEmployeeMessage(string userName, string msgAndRecipXML, System.AsyncCallback callback, object asyncState) {
-            Aras.MobileService72.ClientProxy.SendMobileEmployeeMessageRequest inValue = new Aras.MobileService72.ClientProxy.SendMobileEmployeeMessageRequest();
-            inValue.Body = new Aras.MobileService72.ClientProxy.SendMobileEmployeeMessageRequestBody();
+            SendMobileEmployeeMessageRequest inValue = new SendMobileEmployeeMessageRequest();
+            inValue.Body = new SendMobileEmployeeMessageRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.msgAndRecipXML = msgAndRecipXML;
-            return ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).BeginSendMobileEmployeeMessage(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginSendMobileEmployeeMessage(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.SendMobileEmployeeMessageResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndSendMobileEmployeeMessage(System.IAsyncResult result) {
+        SendMobileEmployeeMessageResponse MobileWSV2Soap.EndSendMobileEmployeeMessage(System.IAsyncResult result) {
             return base.Channel.EndSendMobileEmployeeMessage(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndSendMobileEmployeeMessage(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.SendMobileEmployeeMessageResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndSendMobileEmployeeMessage(result);
+            SendMobileEmployeeMessageResponse retVal = ((MobileWSV2Soap)(this)).EndSendMobileEmployeeMessage(result);
             return retVal.Body.SendMobileEmployeeMessageResult;
         }
         
@@ -245,26 +244,26 @@ namespace Aras.MobileService72.ClientProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Aras.MobileService72.ClientProxy.MobileWSV2Soap.BeginGetMobileMessageRecipients(Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileMessageRecipients(GetMobileMessageRecipientsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileMessageRecipients(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileMessageRecipients(string userName, System.AsyncCallback callback, object asyncState) {
-            Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsRequest inValue = new Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsRequest();
-            inValue.Body = new Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsRequestBody();
+            GetMobileMessageRecipientsRequest inValue = new GetMobileMessageRecipientsRequest();
+            inValue.Body = new GetMobileMessageRecipientsRequestBody();
             inValue.Body.userName = userName;
-            return ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).BeginGetMobileMessageRecipients(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileMessageRecipients(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndGetMobileMessageRecipients(System.IAsyncResult result) {
+        GetMobileMessageRecipientsResponse MobileWSV2Soap.EndGetMobileMessageRecipients(System.IAsyncResult result) {
             return base.Channel.EndGetMobileMessageRecipients(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileMessageRecipients(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndGetMobileMessageRecipients(result);
+            GetMobileMessageRecipientsResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileMessageRecipients(result);
             return retVal.Body.GetMobileMessageRecipientsResult;
         }
         
@@ -305,27 +304,27 @@ namespace Aras.MobileService72.ClientProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Aras.MobileService72.ClientProxy.MobileWSV2Soap.BeginGetMobileMessageRecipientsByMessageId(Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsByMessageIdRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileMessageRecipientsByMessageId(GetMobileMessageRecipientsByMessageIdRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileMessageRecipientsByMessageId(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileMessageRecipientsByMessageId(string userName, System.Guid mobileEmployeeMessageId, System.AsyncCallback callback, object asyncState) {
-            Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsByMessageIdRequest inValue = new Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsByMessageIdRequest();
-            inValue.Body = new Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsByMessageIdRequestBody();
+            GetMobileMessageRecipientsByMessageIdRequest inValue = new GetMobileMessageRecipientsByMessageIdRequest();
+            inValue.Body = new GetMobileMessageRecipientsByMessageIdRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.mobileEmployeeMessageId = mobileEmployeeMessageId;
-            return ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).BeginGetMobileMessageRecipientsByMessageId(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileMessageRecipientsByMessageId(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsByMessageIdResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndGetMobileMessageRecipientsByMessageId(System.IAsyncResult result) {
+        GetMobileMessageRecipientsByMessageIdResponse MobileWSV2Soap.EndGetMobileMessageRecipientsByMessageId(System.IAsyncResult result) {
             return base.Channel.EndGetMobileMessageRecipientsByMessageId(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileMessageRecipientsByMessageId(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.GetMobileMessageRecipientsByMessageIdResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndGetMobileMessageRecipientsByMessageId(result);
+            GetMobileMessageRecipientsByMessageIdResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileMessageRecipientsByMessageId(result);
             return retVal.Body.GetMobileMessageRecipientsByMessageIdResult;
         }
         
@@ -368,27 +367,27 @@ namespace Aras.MobileService72.ClientProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Aras.MobileService72.ClientProxy.MobileWSV2Soap.BeginGetMobileEmployeeMessageInboxMsgsWithAppName(Aras.MobileService72.ClientProxy.GetMobileEmployeeMessageInboxMsgsWithAppNameRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeMessageInboxMsgsWithAppName(GetMobileEmployeeMessageInboxMsgsWithAppNameRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeMessageInboxMsgsWithAppName(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeMessageInboxMsgsWithAppName(string userName, string applicationName, System.AsyncCallback callback, object asyncState) {
-            Aras.MobileService72.ClientProxy.GetMobileEmployeeMessageInboxMsgsWithAppNameRequest inValue = new Aras.MobileService72.ClientProxy.GetMobileEmployeeMessageInboxMsgsWithAppNameRequest();
-            inValue.Body = new Aras.MobileService72.ClientProxy.GetMobileEmployeeMessageInboxMsgsWithAppNameRequestBody();
+            GetMobileEmployeeMessageInboxMsgsWithAppNameRequest inValue = new GetMobileEmployeeMessageInboxMsgsWithAppNameRequest();
+            inValue.Body = new GetMobileEmployeeMessageInboxMsgsWithAppNameRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.applicationName = applicationName;
-            return ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageInboxMsgsWithAppName(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageInboxMsgsWithAppName(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Aras.MobileService72.ClientProxy.GetMobileEmployeeMessageInboxMsgsWithAppNameResponse Aras.MobileService72.ClientProxy.MobileWSV2Soap.EndGetMobileEmployeeMessageInboxMsgsWithAppName(System.IAsyncResult result) {
+        GetMobileEmployeeMessageInboxMsgsWithAppNameResponse MobileWSV2Soap.EndGetMobileEmployeeMessageInboxMsgsWithAppName(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeMessageInboxMsgsWithAppName(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeMessageInboxMsgsWithAppName(System.IAsyncResult result) {
-            Aras.MobileService72.ClientProxy.GetMobileEmployeeMessageInboxMsgsWithAppNameResponse retVal = ((Aras.MobileService72.ClientProxy.MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageInboxMsgsWithAppName(result);
+            GetMobileEmployeeMessageInboxMsgsWithAppNameResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageInboxMsgsWithAppName(result);
             return retVal.Body.GetMobileEmployeeMessageInboxMsgsWithAppNameResult;
         }
         
@@ -430,4 +429,3 @@ namespace Aras.MobileService72.ClientProxy {
                         applicationName}, this.onEndGetMobileEmployeeMessageInboxMsgsWithAppNameDelegate, this.onGetMobileEmployeeMessageInboxMsgsWithAppNameCompletedDelegate, userState);
         }
     }
-}

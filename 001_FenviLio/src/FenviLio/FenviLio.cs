@@ -5,7 +5,6 @@ using Plugin.DeviceInfo;
 using System.Collections.Generic;
 using ELLEDOR.Mobile.Objects;
 using ELLEDOR.Mobile;
-using ELLEDOR.Mobile.Forms;
 using ELLEDOR.Mobile.Data;
 
 namespace FenviLio
@@ -409,7 +408,7 @@ namespace FenviLio
         {
             if (ELLEDORApplication.FCMToken != "") //if we have an FCM token, upload it to the main server
             {
-                WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId);
+                WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId, null);
             }
 
             GetUserGeneralSettings();
@@ -427,7 +426,7 @@ namespace FenviLio
             
             if (ELLEDORApplication.FCMToken != "")
             {
-                WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId);
+                WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId, null);
             }
 
             MainPage = new LoginPage(this);
@@ -520,7 +519,7 @@ namespace FenviLio
 
                         if (!String.IsNullOrEmpty(Current.CurrentUserName) && !String.IsNullOrEmpty(ELLEDORApplication.FCMToken)) {
                             //register the current user with the FCM Server
-                            WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId);
+                            WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId, null);
                         }
                     }
                 }
@@ -770,7 +769,7 @@ namespace FenviLio
     
     }
 
-     public class PlatformObjects
+     public static class PlatformObjects
     {
         
         public static IWSData GetWSData()
@@ -784,7 +783,7 @@ namespace FenviLio
         }
 
 
-         public static IWSResponse GetWSResponse(string responseXML)
+         public static IWSResponse GetWSResponse(this string responseXML)
          {
              IWSResponse r = DependencyService.Get<IWSResponse>();
              r.Parse(responseXML);

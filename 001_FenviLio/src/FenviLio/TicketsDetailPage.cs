@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Xamarin.Forms;
-using ELLEDOR.Mobile.Logic;
 using ELLEDOR.Mobile.Data;
 using ELLEDOR.Mobile.Objects;
-using ELLEDOR.Mobile.CustomRenderers;
 using System.Collections.ObjectModel;
-using ELLEDOR.Mobile.Data.ELLEDORWcf;
 using Syncfusion.SfAutoComplete.XForms;
 
 

@@ -164,7 +164,7 @@ namespace FenviLio
 		#endregion
 
 		#region Private Functions
-		private void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() => {
 				ViewModel.LoadDataObjectCommand.Execute(null);

@@ -100,7 +100,7 @@ namespace FenviLio
                 FontSize = LabelUtils.LargeLabel,
                 FontAttributes=FontAttributes.Bold
             };
-            MessagesManagerMonitorText.SetBinding(IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
+            MessagesManagerMonitorText.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
             layout.Children.Add(MessagesManagerMonitorText);
 
             var MessagesSTARTSON = new Label
@@ -111,7 +111,7 @@ namespace FenviLio
                 FontAttributes = FontAttributes.None
             };
 
-            MessagesSTARTSON.SetBinding(IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
+            MessagesSTARTSON.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
 
             var MessageMonitorStartTime = new Label
             {
@@ -119,7 +119,7 @@ namespace FenviLio
             };
             MessageMonitorStartTime.FontSize = LabelUtils.SmallLabel;
             MessageMonitorStartTime.SetBinding(Label.TextProperty, new Binding("StartDate"));
-            MessageMonitorStartTime.SetBinding(IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
+            MessageMonitorStartTime.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
             layout.Children.Add(GetHorizontalStack(MessagesSTARTSON,MessageMonitorStartTime));
 
             var MessagesEXPIRESON = new Label
@@ -129,7 +129,7 @@ namespace FenviLio
                 HorizontalTextAlignment = TextAlignment.Start,
                 FontAttributes = FontAttributes.None
             };
-            MessagesEXPIRESON.SetBinding(IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
+            MessagesEXPIRESON.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
 
             var MessageMonitorEndDate = new Label
             {
@@ -137,7 +137,7 @@ namespace FenviLio
             };
             MessageMonitorEndDate.FontSize = LabelUtils.SmallLabel;
             MessageMonitorEndDate.SetBinding(Label.TextProperty, new Binding("ExpirationDate"));
-            MessageMonitorEndDate.SetBinding(IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
+            MessageMonitorEndDate.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsManagerMonitorMessage"));
             layout.Children.Add(GetHorizontalStack(MessagesEXPIRESON, MessageMonitorEndDate));
 
             var MessageLabelHeaderStatic = new Label

@@ -171,7 +171,7 @@ namespace FenviLio
 			ViewModel.LoadDataObjectCommand.Execute(null);
 		}
 		
-		private void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() =>
 				{

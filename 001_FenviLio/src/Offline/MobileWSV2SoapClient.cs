@@ -1,5 +1,3 @@
-namespace NordaRoMobile
-{
     using System;
     
     
@@ -438,4 +436,3 @@ namespace NordaRoMobile
                         lsSessionId}, this.onEndGetMobileEmployeeAvailabilityRequestsForUserDelegate, this.onGetMobileEmployeeAvailabilityRequestsForUserCompletedDelegate, userState);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace NordaRo.MobileOrderPicking.WebServices.MobileWSV2 {
     using System;
 
     public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
@@ -491,4 +490,3 @@ namespace NordaRo.MobileOrderPicking.WebServices.MobileWSV2 {
             }
         }
     }
-}

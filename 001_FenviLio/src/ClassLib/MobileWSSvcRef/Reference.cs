@@ -1,31 +1,29 @@
-namespace MobileWSSvcRef
-{
     using System.ServiceModel;
     
     
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>, MobileWSSvcRef.MobileWSV2Soap  {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap  {
         #region Methods
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginMarkMobileAppMessageRead(MobileWSSvcRef.MarkMobileAppMessageReadRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginMarkMobileAppMessageRead(MarkMobileAppMessageReadRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginMarkMobileAppMessageRead(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginMarkMobileAppMessageRead(string xml, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.MarkMobileAppMessageReadRequest inValue = new MobileWSSvcRef.MarkMobileAppMessageReadRequest();
-            inValue.Body = new MobileWSSvcRef.MarkMobileAppMessageReadRequestBody();
+            MarkMobileAppMessageReadRequest inValue = new MarkMobileAppMessageReadRequest();
+            inValue.Body = new MarkMobileAppMessageReadRequestBody();
             inValue.Body.xml = xml;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginMarkMobileAppMessageRead(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginMarkMobileAppMessageRead(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.MarkMobileAppMessageReadResponse MobileWSSvcRef.MobileWSV2Soap.EndMarkMobileAppMessageRead(System.IAsyncResult result) {
+        MarkMobileAppMessageReadResponse MobileWSV2Soap.EndMarkMobileAppMessageRead(System.IAsyncResult result) {
             return base.Channel.EndMarkMobileAppMessageRead(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndMarkMobileAppMessageRead(System.IAsyncResult result) {
-            MobileWSSvcRef.MarkMobileAppMessageReadResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndMarkMobileAppMessageRead(result);
+            MarkMobileAppMessageReadResponse retVal = ((MobileWSV2Soap)(this)).EndMarkMobileAppMessageRead(result);
             return retVal.Body.MarkMobileAppMessageReadResult;
         }
         
@@ -42,8 +40,8 @@ namespace MobileWSSvcRef
         
         private void OnMarkMobileAppMessageReadCompleted(object state) {
             if ((this.MarkMobileAppMessageReadCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.MarkMobileAppMessageReadCompleted(this, new MobileWSSvcRef.MarkMobileAppMessageReadCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.MarkMobileAppMessageReadCompleted(this, new MarkMobileAppMessageReadCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -53,10 +51,10 @@ namespace MobileWSSvcRef
         
         public void MarkMobileAppMessageReadAsync(string xml, object userState) {
             if ((this.onBeginMarkMobileAppMessageReadDelegate == null)) {
-                this.onBeginMarkMobileAppMessageReadDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginMarkMobileAppMessageRead);
+                this.onBeginMarkMobileAppMessageReadDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginMarkMobileAppMessageRead);
             }
             if ((this.onEndMarkMobileAppMessageReadDelegate == null)) {
-                this.onEndMarkMobileAppMessageReadDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.EndOperationDelegate(this.OnEndMarkMobileAppMessageRead);
+                this.onEndMarkMobileAppMessageReadDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndMarkMobileAppMessageRead);
             }
             if ((this.onMarkMobileAppMessageReadCompletedDelegate == null)) {
                 this.onMarkMobileAppMessageReadCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnMarkMobileAppMessageReadCompleted);
@@ -66,29 +64,29 @@ namespace MobileWSSvcRef
         }
         #region rerc edit = update additinal labor request status
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginUpdateAdditionalLaborRequestStatus(MobileWSSvcRef.UpdateAdditionalLaborRequestStatusRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginUpdateAdditionalLaborRequestStatus(UpdateAdditionalLaborRequestStatusRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateAdditionalLaborRequestStatus(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginUpdateAdditionalLaborRequestStatus(string userName, string requestId, string respondedNotes, string option, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.UpdateAdditionalLaborRequestStatusRequest inValue = new MobileWSSvcRef.UpdateAdditionalLaborRequestStatusRequest();
-            inValue.Body = new MobileWSSvcRef.UpdateAdditionalLaborRequestStatusRequestBody();
+            UpdateAdditionalLaborRequestStatusRequest inValue = new UpdateAdditionalLaborRequestStatusRequest();
+            inValue.Body = new UpdateAdditionalLaborRequestStatusRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.requestId = requestId;
             inValue.Body.respondedNotes = respondedNotes;
             inValue.Body.option = option;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginUpdateAdditionalLaborRequestStatus(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginUpdateAdditionalLaborRequestStatus(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.UpdateAdditionalLaborRequestStatusResponse MobileWSSvcRef.MobileWSV2Soap.EndUpdateAdditionalLaborRequestStatus(System.IAsyncResult result) {
+        UpdateAdditionalLaborRequestStatusResponse MobileWSV2Soap.EndUpdateAdditionalLaborRequestStatus(System.IAsyncResult result) {
             return base.Channel.EndUpdateAdditionalLaborRequestStatus(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndUpdateAdditionalLaborRequestStatus(System.IAsyncResult result) {
-            MobileWSSvcRef.UpdateAdditionalLaborRequestStatusResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndUpdateAdditionalLaborRequestStatus(result);
+            UpdateAdditionalLaborRequestStatusResponse retVal = ((MobileWSV2Soap)(this)).EndUpdateAdditionalLaborRequestStatus(result);
             return retVal.Body.UpdateAdditionalLaborRequestStatusResult;
         }
         
@@ -108,8 +106,8 @@ namespace MobileWSSvcRef
         
         private void OnUpdateAdditionalLaborRequestStatusCompleted(object state) {
             if ((this.UpdateAdditionalLaborRequestStatusCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateAdditionalLaborRequestStatusCompleted(this, new MobileWSSvcRef.UpdateAdditionalLaborRequestStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateAdditionalLaborRequestStatusCompleted(this, new UpdateAdditionalLaborRequestStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,10 +117,10 @@ namespace MobileWSSvcRef
         
         public void UpdateAdditionalLaborRequestStatusAsync(string userName, string requestId, string respondedNotes, string option, object userState) {
             if ((this.onBeginUpdateAdditionalLaborRequestStatusDelegate == null)) {
-                this.onBeginUpdateAdditionalLaborRequestStatusDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginUpdateAdditionalLaborRequestStatus);
+                this.onBeginUpdateAdditionalLaborRequestStatusDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginUpdateAdditionalLaborRequestStatus);
             }
             if ((this.onEndUpdateAdditionalLaborRequestStatusDelegate == null)) {
-                this.onEndUpdateAdditionalLaborRequestStatusDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.EndOperationDelegate(this.OnEndUpdateAdditionalLaborRequestStatus);
+                this.onEndUpdateAdditionalLaborRequestStatusDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndUpdateAdditionalLaborRequestStatus);
             }
             if ((this.onUpdateAdditionalLaborRequestStatusCompletedDelegate == null)) {
                 this.onUpdateAdditionalLaborRequestStatusCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateAdditionalLaborRequestStatusCompleted);
@@ -136,29 +134,29 @@ namespace MobileWSSvcRef
         #endregion
         #region edit arl
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginGetAdditionalLaborRequestSelectByStoreDate(MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetAdditionalLaborRequestSelectByStoreDate(GetAdditionalLaborRequestSelectByStoreDateRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAdditionalLaborRequestSelectByStoreDate(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetAdditionalLaborRequestSelectByStoreDate(string userName, string storeId, string beginDate, string endDate, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateRequest inValue = new MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateRequest();
-            inValue.Body = new MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateRequestBody();
+            GetAdditionalLaborRequestSelectByStoreDateRequest inValue = new GetAdditionalLaborRequestSelectByStoreDateRequest();
+            inValue.Body = new GetAdditionalLaborRequestSelectByStoreDateRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.storeId = storeId;
             inValue.Body.beginDate = beginDate;
             inValue.Body.endDate = endDate;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginGetAdditionalLaborRequestSelectByStoreDate(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetAdditionalLaborRequestSelectByStoreDate(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateResponse MobileWSSvcRef.MobileWSV2Soap.EndGetAdditionalLaborRequestSelectByStoreDate(System.IAsyncResult result) {
+        GetAdditionalLaborRequestSelectByStoreDateResponse MobileWSV2Soap.EndGetAdditionalLaborRequestSelectByStoreDate(System.IAsyncResult result) {
             return base.Channel.EndGetAdditionalLaborRequestSelectByStoreDate(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetAdditionalLaborRequestSelectByStoreDate(System.IAsyncResult result) {
-            MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndGetAdditionalLaborRequestSelectByStoreDate(result);
+            GetAdditionalLaborRequestSelectByStoreDateResponse retVal = ((MobileWSV2Soap)(this)).EndGetAdditionalLaborRequestSelectByStoreDate(result);
             return retVal.Body.GetAdditionalLaborRequestSelectByStoreDateResult;
         }
         
@@ -178,8 +176,8 @@ namespace MobileWSSvcRef
         
         private void OnGetAdditionalLaborRequestSelectByStoreDateCompleted(object state) {
             if ((this.GetAdditionalLaborRequestSelectByStoreDateCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAdditionalLaborRequestSelectByStoreDateCompleted(this, new MobileWSSvcRef.GetAdditionalLaborRequestSelectByStoreDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetAdditionalLaborRequestSelectByStoreDateCompleted(this, new GetAdditionalLaborRequestSelectByStoreDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -189,10 +187,10 @@ namespace MobileWSSvcRef
         
         public void GetAdditionalLaborRequestSelectByStoreDateAsync(string userName, string storeId, string beginDate, string endDate, object userState) {
             if ((this.onBeginGetAdditionalLaborRequestSelectByStoreDateDelegate == null)) {
-                this.onBeginGetAdditionalLaborRequestSelectByStoreDateDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetAdditionalLaborRequestSelectByStoreDate);
+                this.onBeginGetAdditionalLaborRequestSelectByStoreDateDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetAdditionalLaborRequestSelectByStoreDate);
             }
             if ((this.onEndGetAdditionalLaborRequestSelectByStoreDateDelegate == null)) {
-                this.onEndGetAdditionalLaborRequestSelectByStoreDateDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetAdditionalLaborRequestSelectByStoreDate);
+                this.onEndGetAdditionalLaborRequestSelectByStoreDateDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetAdditionalLaborRequestSelectByStoreDate);
             }
             if ((this.onGetAdditionalLaborRequestSelectByStoreDateCompletedDelegate == null)) {
                 this.onGetAdditionalLaborRequestSelectByStoreDateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAdditionalLaborRequestSelectByStoreDateCompleted);
@@ -207,30 +205,30 @@ namespace MobileWSSvcRef
         #endregion
         #region time record edit acceptance
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginTimeRecordSetEditAcceptance(MobileWSSvcRef.TimeRecordSetEditAcceptanceRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginTimeRecordSetEditAcceptance(TimeRecordSetEditAcceptanceRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTimeRecordSetEditAcceptance(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginTimeRecordSetEditAcceptance(string userName, string timeRecordLineIdString, System.DateTime changeDate, bool isAccepted, string storeId, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.TimeRecordSetEditAcceptanceRequest inValue = new MobileWSSvcRef.TimeRecordSetEditAcceptanceRequest();
-            inValue.Body = new MobileWSSvcRef.TimeRecordSetEditAcceptanceRequestBody();
+            TimeRecordSetEditAcceptanceRequest inValue = new TimeRecordSetEditAcceptanceRequest();
+            inValue.Body = new TimeRecordSetEditAcceptanceRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.timeRecordLineIdString = timeRecordLineIdString;
             inValue.Body.changeDate = changeDate;
             inValue.Body.isAccepted = isAccepted;
             inValue.Body.storeId = storeId;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginTimeRecordSetEditAcceptance(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginTimeRecordSetEditAcceptance(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.TimeRecordSetEditAcceptanceResponse MobileWSSvcRef.MobileWSV2Soap.EndTimeRecordSetEditAcceptance(System.IAsyncResult result) {
+        TimeRecordSetEditAcceptanceResponse MobileWSV2Soap.EndTimeRecordSetEditAcceptance(System.IAsyncResult result) {
             return base.Channel.EndTimeRecordSetEditAcceptance(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndTimeRecordSetEditAcceptance(System.IAsyncResult result) {
-            MobileWSSvcRef.TimeRecordSetEditAcceptanceResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndTimeRecordSetEditAcceptance(result);
+            TimeRecordSetEditAcceptanceResponse retVal = ((MobileWSV2Soap)(this)).EndTimeRecordSetEditAcceptance(result);
             return retVal.Body.TimeRecordSetEditAcceptanceResult;
         }
         
@@ -251,8 +249,8 @@ namespace MobileWSSvcRef
         
         private void OnTimeRecordSetEditAcceptanceCompleted(object state) {
             if ((this.TimeRecordSetEditAcceptanceCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.TimeRecordSetEditAcceptanceCompleted(this, new MobileWSSvcRef.TimeRecordSetEditAcceptanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.TimeRecordSetEditAcceptanceCompleted(this, new TimeRecordSetEditAcceptanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -262,10 +260,10 @@ namespace MobileWSSvcRef
         
         public void TimeRecordSetEditAcceptanceAsync(string userName, string timeRecordLineIdString, System.DateTime changeDate, bool isAccepted, string storeId, object userState) {
             if ((this.onBeginTimeRecordSetEditAcceptanceDelegate == null)) {
-                this.onBeginTimeRecordSetEditAcceptanceDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginTimeRecordSetEditAcceptance);
+                this.onBeginTimeRecordSetEditAcceptanceDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginTimeRecordSetEditAcceptance);
             }
             if ((this.onEndTimeRecordSetEditAcceptanceDelegate == null)) {
-                this.onEndTimeRecordSetEditAcceptanceDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.EndOperationDelegate(this.OnEndTimeRecordSetEditAcceptance);
+                this.onEndTimeRecordSetEditAcceptanceDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndTimeRecordSetEditAcceptance);
             }
             if ((this.onTimeRecordSetEditAcceptanceCompletedDelegate == null)) {
                 this.onTimeRecordSetEditAcceptanceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTimeRecordSetEditAcceptanceCompleted);
@@ -282,28 +280,28 @@ namespace MobileWSSvcRef
         #region time record approval
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginTimeRecordEditSelectForApproval(MobileWSSvcRef.TimeRecordEditSelectForApprovalRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginTimeRecordEditSelectForApproval(TimeRecordEditSelectForApprovalRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTimeRecordEditSelectForApproval(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginTimeRecordEditSelectForApproval(string userName, string storeListString, System.DateTime businessDate, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.TimeRecordEditSelectForApprovalRequest inValue = new MobileWSSvcRef.TimeRecordEditSelectForApprovalRequest();
-            inValue.Body = new MobileWSSvcRef.TimeRecordEditSelectForApprovalRequestBody();
+            TimeRecordEditSelectForApprovalRequest inValue = new TimeRecordEditSelectForApprovalRequest();
+            inValue.Body = new TimeRecordEditSelectForApprovalRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.storeListString = storeListString;
             inValue.Body.businessDate = businessDate;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginTimeRecordEditSelectForApproval(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginTimeRecordEditSelectForApproval(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.TimeRecordEditSelectForApprovalResponse MobileWSSvcRef.MobileWSV2Soap.EndTimeRecordEditSelectForApproval(System.IAsyncResult result) {
+        TimeRecordEditSelectForApprovalResponse MobileWSV2Soap.EndTimeRecordEditSelectForApproval(System.IAsyncResult result) {
             return base.Channel.EndTimeRecordEditSelectForApproval(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndTimeRecordEditSelectForApproval(System.IAsyncResult result) {
-            MobileWSSvcRef.TimeRecordEditSelectForApprovalResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndTimeRecordEditSelectForApproval(result);
+            TimeRecordEditSelectForApprovalResponse retVal = ((MobileWSV2Soap)(this)).EndTimeRecordEditSelectForApproval(result);
             return retVal.Body.TimeRecordEditSelectForApprovalResult;
         }
         
@@ -322,8 +320,8 @@ namespace MobileWSSvcRef
         
         private void OnTimeRecordEditSelectForApprovalCompleted(object state) {
             if ((this.TimeRecordEditSelectForApprovalCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.TimeRecordEditSelectForApprovalCompleted(this, new MobileWSSvcRef.TimeRecordEditSelectForApprovalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.TimeRecordEditSelectForApprovalCompleted(this, new TimeRecordEditSelectForApprovalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -333,10 +331,10 @@ namespace MobileWSSvcRef
         
         public void TimeRecordEditSelectForApprovalAsync(string userName, string storeListString, System.DateTime businessDate, object userState) {
             if ((this.onBeginTimeRecordEditSelectForApprovalDelegate == null)) {
-                this.onBeginTimeRecordEditSelectForApprovalDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginTimeRecordEditSelectForApproval);
+                this.onBeginTimeRecordEditSelectForApprovalDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginTimeRecordEditSelectForApproval);
             }
             if ((this.onEndTimeRecordEditSelectForApprovalDelegate == null)) {
-                this.onEndTimeRecordEditSelectForApprovalDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.EndOperationDelegate(this.OnEndTimeRecordEditSelectForApproval);
+                this.onEndTimeRecordEditSelectForApprovalDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndTimeRecordEditSelectForApproval);
             }
             if ((this.onTimeRecordEditSelectForApprovalCompletedDelegate == null)) {
                 this.onTimeRecordEditSelectForApprovalCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTimeRecordEditSelectForApprovalCompleted);
@@ -349,26 +347,26 @@ namespace MobileWSSvcRef
         #endregion
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginGetPredictiveSchedulingViolationsForUser(MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetPredictiveSchedulingViolationsForUser(GetPredictiveSchedulingViolationsForUserRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPredictiveSchedulingViolationsForUser(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetPredictiveSchedulingViolationsForUser(string userName, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserRequest inValue = new MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserRequest();
-            inValue.Body = new MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserRequestBody();
+            GetPredictiveSchedulingViolationsForUserRequest inValue = new GetPredictiveSchedulingViolationsForUserRequest();
+            inValue.Body = new GetPredictiveSchedulingViolationsForUserRequestBody();
             inValue.Body.userName = userName;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginGetPredictiveSchedulingViolationsForUser(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetPredictiveSchedulingViolationsForUser(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserResponse MobileWSSvcRef.MobileWSV2Soap.EndGetPredictiveSchedulingViolationsForUser(System.IAsyncResult result) {
+        GetPredictiveSchedulingViolationsForUserResponse MobileWSV2Soap.EndGetPredictiveSchedulingViolationsForUser(System.IAsyncResult result) {
             return base.Channel.EndGetPredictiveSchedulingViolationsForUser(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetPredictiveSchedulingViolationsForUser(System.IAsyncResult result) {
-            MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndGetPredictiveSchedulingViolationsForUser(result);
+            GetPredictiveSchedulingViolationsForUserResponse retVal = ((MobileWSV2Soap)(this)).EndGetPredictiveSchedulingViolationsForUser(result);
             return retVal.Body.GetPredictiveSchedulingViolationsForUserResult;
         }
 
@@ -385,8 +383,8 @@ namespace MobileWSSvcRef
         
         private void OnGetPredictiveSchedulingViolationsForUserCompleted(object state) {
             if ((this.GetPredictiveSchedulingViolationsForUserCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetPredictiveSchedulingViolationsForUserCompleted(this, new MobileWSSvcRef.GetPredictiveSchedulingViolationsForUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetPredictiveSchedulingViolationsForUserCompleted(this, new GetPredictiveSchedulingViolationsForUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,10 +394,10 @@ namespace MobileWSSvcRef
         
         public void GetPredictiveSchedulingViolationsForUserAsync(string userName, object userState) {
             if ((this.onBeginGetPredictiveSchedulingViolationsForUserDelegate == null)) {
-                this.onBeginGetPredictiveSchedulingViolationsForUserDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetPredictiveSchedulingViolationsForUser);
+                this.onBeginGetPredictiveSchedulingViolationsForUserDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetPredictiveSchedulingViolationsForUser);
             }
             if ((this.onEndGetPredictiveSchedulingViolationsForUserDelegate == null)) {
-                this.onEndGetPredictiveSchedulingViolationsForUserDelegate = new System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetPredictiveSchedulingViolationsForUser);
+                this.onEndGetPredictiveSchedulingViolationsForUserDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetPredictiveSchedulingViolationsForUser);
             }
             if ((this.onGetPredictiveSchedulingViolationsForUserCompletedDelegate == null)) {
                 this.onGetPredictiveSchedulingViolationsForUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPredictiveSchedulingViolationsForUserCompleted);
@@ -409,29 +407,29 @@ namespace MobileWSSvcRef
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWSSvcRef.MobileWSV2Soap.BeginUpdateEmployeeScheduleViolationOverride(MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginUpdateEmployeeScheduleViolationOverride(UpdateEmployeeScheduleViolationOverrideRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateEmployeeScheduleViolationOverride(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginUpdateEmployeeScheduleViolationOverride(string userName, System.Guid predictiveSchedulingViolationId, string storeId, bool accepted, System.AsyncCallback callback, object asyncState) {
-            MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideRequest inValue = new MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideRequest();
-            inValue.Body = new MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideRequestBody();
+            UpdateEmployeeScheduleViolationOverrideRequest inValue = new UpdateEmployeeScheduleViolationOverrideRequest();
+            inValue.Body = new UpdateEmployeeScheduleViolationOverrideRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.predictiveSchedulingViolationId = predictiveSchedulingViolationId;
             inValue.Body.storeId = storeId;
             inValue.Body.accepted = accepted;
-            return ((MobileWSSvcRef.MobileWSV2Soap)(this)).BeginUpdateEmployeeScheduleViolationOverride(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginUpdateEmployeeScheduleViolationOverride(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideResponse MobileWSSvcRef.MobileWSV2Soap.EndUpdateEmployeeScheduleViolationOverride(System.IAsyncResult result) {
+        UpdateEmployeeScheduleViolationOverrideResponse MobileWSV2Soap.EndUpdateEmployeeScheduleViolationOverride(System.IAsyncResult result) {
             return base.Channel.EndUpdateEmployeeScheduleViolationOverride(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndUpdateEmployeeScheduleViolationOverride(System.IAsyncResult result) {
-            MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideResponse retVal = ((MobileWSSvcRef.MobileWSV2Soap)(this)).EndUpdateEmployeeScheduleViolationOverride(result);
+            UpdateEmployeeScheduleViolationOverrideResponse retVal = ((MobileWSV2Soap)(this)).EndUpdateEmployeeScheduleViolationOverride(result);
             return retVal.Body.UpdateEmployeeScheduleViolationOverrideResult;
         }
         
@@ -451,11 +449,10 @@ namespace MobileWSSvcRef
         
         private void OnUpdateEmployeeScheduleViolationOverrideCompleted(object state) {
             if ((this.UpdateEmployeeScheduleViolationOverrideCompleted != null)) {
-                System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSSvcRef.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateEmployeeScheduleViolationOverrideCompleted(this, new MobileWSSvcRef.UpdateEmployeeScheduleViolationOverrideCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateEmployeeScheduleViolationOverrideCompleted(this, new UpdateEmployeeScheduleViolationOverrideCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         #endregion
     }
-}

@@ -100,7 +100,7 @@ namespace FenviLio
 
 		static void DashboardButton_Clicked (object sender, EventArgs e)
 		{
-			var btnSender = sender as ELLEDOR.Mobile.Objects.ELLEDORButton;
+			var btnSender = sender as FenviLio.ELLEDORButton;
 
 			if (btnSender != null && !ELLEDORApplication.IsPushing)
 				ELLEDORApplication.PushSynch (new StoreSummaryPerformancePage(btnSender.Tag as StorePerformance));

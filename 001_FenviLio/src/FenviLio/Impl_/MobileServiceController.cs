@@ -7,19 +7,18 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
-namespace FenviLio.Impl.Services {
     using System;
     
     
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>, FenviLio.Impl.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetSwapShiftsBySlotResponse FenviLio.Impl.MobileWSV2Soap.EndGetSwapShiftsBySlot(System.IAsyncResult result) {
+        GetSwapShiftsBySlotResponse MobileWSV2Soap.EndGetSwapShiftsBySlot(System.IAsyncResult result) {
             return base.Channel.EndGetSwapShiftsBySlot(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetSwapShiftsBySlot(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetSwapShiftsBySlot(result).Body.GetSwapShiftsBySlotResult;
+            return ((MobileWSV2Soap)(this)).EndGetSwapShiftsBySlot(result).Body.GetSwapShiftsBySlotResult;
         }
         
         private System.IAsyncResult OnBeginGetSwapShiftsBySlot(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -36,7 +35,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetSwapShiftsBySlotCompleted(object state) {
             if ((this.GetSwapShiftsBySlotCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSwapShiftsBySlotCompleted(this, new GetSwapShiftsBySlotCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -63,29 +62,29 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetAvailableShifts(FenviLio.Impl.GetAvailableShiftsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetAvailableShifts(GetAvailableShiftsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAvailableShifts(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetAvailableShifts(string userName, System.DateTime fromDate, System.DateTime toDate, string dayPartId, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetAvailableShiftsRequest inValue = new FenviLio.Impl.GetAvailableShiftsRequest();
-            inValue.Body = new FenviLio.Impl.GetAvailableShiftsRequestBody();
+            GetAvailableShiftsRequest inValue = new GetAvailableShiftsRequest();
+            inValue.Body = new GetAvailableShiftsRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.fromDate = fromDate;
             inValue.Body.toDate = toDate;
             inValue.Body.dayPartId = dayPartId;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetAvailableShifts(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetAvailableShifts(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetAvailableShiftsResponse FenviLio.Impl.MobileWSV2Soap.EndGetAvailableShifts(System.IAsyncResult result) {
+        GetAvailableShiftsResponse MobileWSV2Soap.EndGetAvailableShifts(System.IAsyncResult result) {
             return base.Channel.EndGetAvailableShifts(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetAvailableShifts(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetAvailableShifts(result).Body.GetAvailableShiftsResult;
+            return ((MobileWSV2Soap)(this)).EndGetAvailableShifts(result).Body.GetAvailableShiftsResult;
         }
         
         private System.IAsyncResult OnBeginGetAvailableShifts(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -104,7 +103,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetAvailableShiftsCompleted(object state) {
             if ((this.GetAvailableShiftsCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAvailableShiftsCompleted(this, new GetAvailableShiftsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -133,26 +132,26 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetPendingSlotRequestsByUser(FenviLio.Impl.GetPendingSlotRequestsByUserRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetPendingSlotRequestsByUser(GetPendingSlotRequestsByUserRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPendingSlotRequestsByUser(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetPendingSlotRequestsByUser(string userName, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetPendingSlotRequestsByUserRequest inValue = new FenviLio.Impl.GetPendingSlotRequestsByUserRequest();
-            inValue.Body = new FenviLio.Impl.GetPendingSlotRequestsByUserRequestBody();
+            GetPendingSlotRequestsByUserRequest inValue = new GetPendingSlotRequestsByUserRequest();
+            inValue.Body = new GetPendingSlotRequestsByUserRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetPendingSlotRequestsByUser(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetPendingSlotRequestsByUser(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetPendingSlotRequestsByUserResponse FenviLio.Impl.MobileWSV2Soap.EndGetPendingSlotRequestsByUser(System.IAsyncResult result) {
+        GetPendingSlotRequestsByUserResponse MobileWSV2Soap.EndGetPendingSlotRequestsByUser(System.IAsyncResult result) {
             return base.Channel.EndGetPendingSlotRequestsByUser(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetPendingSlotRequestsByUser(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetPendingSlotRequestsByUser(result).Body.GetPendingSlotRequestsByUserResult;
+            return ((MobileWSV2Soap)(this)).EndGetPendingSlotRequestsByUser(result).Body.GetPendingSlotRequestsByUserResult;
         }
         
         private System.IAsyncResult OnBeginGetPendingSlotRequestsByUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -168,7 +167,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetPendingSlotRequestsByUserCompleted(object state) {
             if ((this.GetPendingSlotRequestsByUserCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetPendingSlotRequestsByUserCompleted(this, new GetPendingSlotRequestsByUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -194,27 +193,27 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetTradeRequestEmployees(FenviLio.Impl.GetTradeRequestEmployeesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetTradeRequestEmployees(GetTradeRequestEmployeesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetTradeRequestEmployees(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetTradeRequestEmployees(string userName, System.Guid laborScheduleSlotId, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetTradeRequestEmployeesRequest inValue = new FenviLio.Impl.GetTradeRequestEmployeesRequest();
-            inValue.Body = new FenviLio.Impl.GetTradeRequestEmployeesRequestBody();
+            GetTradeRequestEmployeesRequest inValue = new GetTradeRequestEmployeesRequest();
+            inValue.Body = new GetTradeRequestEmployeesRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.laborScheduleSlotId = laborScheduleSlotId;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetTradeRequestEmployees(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetTradeRequestEmployees(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetTradeRequestEmployeesResponse FenviLio.Impl.MobileWSV2Soap.EndGetTradeRequestEmployees(System.IAsyncResult result) {
+        GetTradeRequestEmployeesResponse MobileWSV2Soap.EndGetTradeRequestEmployees(System.IAsyncResult result) {
             return base.Channel.EndGetTradeRequestEmployees(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetTradeRequestEmployees(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetTradeRequestEmployees(result).Body.GetTradeRequestEmployeesResult;
+            return ((MobileWSV2Soap)(this)).EndGetTradeRequestEmployees(result).Body.GetTradeRequestEmployeesResult;
         }
         
         private System.IAsyncResult OnBeginGetTradeRequestEmployees(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -231,7 +230,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetTradeRequestEmployeesCompleted(object state) {
             if ((this.GetTradeRequestEmployeesCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeRequestEmployeesCompleted(this, new GetTradeRequestEmployeesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -258,27 +257,27 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetSlotRequestEmployees(FenviLio.Impl.GetSlotRequestEmployeesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetSlotRequestEmployees(GetSlotRequestEmployeesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSlotRequestEmployees(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetSlotRequestEmployees(string userName, System.Guid laborScheduleSlotId, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetSlotRequestEmployeesRequest inValue = new FenviLio.Impl.GetSlotRequestEmployeesRequest();
-            inValue.Body = new FenviLio.Impl.GetSlotRequestEmployeesRequestBody();
+            GetSlotRequestEmployeesRequest inValue = new GetSlotRequestEmployeesRequest();
+            inValue.Body = new GetSlotRequestEmployeesRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.laborScheduleSlotId = laborScheduleSlotId;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetSlotRequestEmployees(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetSlotRequestEmployees(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetSlotRequestEmployeesResponse FenviLio.Impl.MobileWSV2Soap.EndGetSlotRequestEmployees(System.IAsyncResult result) {
+        GetSlotRequestEmployeesResponse MobileWSV2Soap.EndGetSlotRequestEmployees(System.IAsyncResult result) {
             return base.Channel.EndGetSlotRequestEmployees(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetSlotRequestEmployees(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetSlotRequestEmployees(result).Body.GetSlotRequestEmployeesResult;
+            return ((MobileWSV2Soap)(this)).EndGetSlotRequestEmployees(result).Body.GetSlotRequestEmployeesResult;
         }
         
         private System.IAsyncResult OnBeginGetSlotRequestEmployees(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -295,7 +294,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetSlotRequestEmployeesCompleted(object state) {
             if ((this.GetSlotRequestEmployeesCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSlotRequestEmployeesCompleted(this, new GetSlotRequestEmployeesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -322,26 +321,26 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetRequests(FenviLio.Impl.GetRequestsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetRequests(GetRequestsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequests(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetRequests(string userName, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetRequestsRequest inValue = new FenviLio.Impl.GetRequestsRequest();
-            inValue.Body = new FenviLio.Impl.GetRequestsRequestBody();
+            GetRequestsRequest inValue = new GetRequestsRequest();
+            inValue.Body = new GetRequestsRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetRequests(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetRequests(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetRequestsResponse FenviLio.Impl.MobileWSV2Soap.EndGetRequests(System.IAsyncResult result) {
+        GetRequestsResponse MobileWSV2Soap.EndGetRequests(System.IAsyncResult result) {
             return base.Channel.EndGetRequests(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetRequests(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetRequests(result).Body.GetRequestsResult;
+            return ((MobileWSV2Soap)(this)).EndGetRequests(result).Body.GetRequestsResult;
         }
         
         private System.IAsyncResult OnBeginGetRequests(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -357,7 +356,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetRequestsCompleted(object state) {
             if ((this.GetRequestsCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRequestsCompleted(this, new GetRequestsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -383,26 +382,26 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetStoreLinksByUser(FenviLio.Impl.GetStoreLinksByUserRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetStoreLinksByUser(GetStoreLinksByUserRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetStoreLinksByUser(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetStoreLinksByUser(string userName, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetStoreLinksByUserRequest inValue = new FenviLio.Impl.GetStoreLinksByUserRequest();
-            inValue.Body = new FenviLio.Impl.GetStoreLinksByUserRequestBody();
+            GetStoreLinksByUserRequest inValue = new GetStoreLinksByUserRequest();
+            inValue.Body = new GetStoreLinksByUserRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetStoreLinksByUser(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetStoreLinksByUser(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetStoreLinksByUserResponse FenviLio.Impl.MobileWSV2Soap.EndGetStoreLinksByUser(System.IAsyncResult result) {
+        GetStoreLinksByUserResponse MobileWSV2Soap.EndGetStoreLinksByUser(System.IAsyncResult result) {
             return base.Channel.EndGetStoreLinksByUser(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetStoreLinksByUser(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetStoreLinksByUser(result).Body.GetStoreLinksByUserResult;
+            return ((MobileWSV2Soap)(this)).EndGetStoreLinksByUser(result).Body.GetStoreLinksByUserResult;
         }
         
         private System.IAsyncResult OnBeginGetStoreLinksByUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -418,7 +417,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetStoreLinksByUserCompleted(object state) {
             if ((this.GetStoreLinksByUserCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetStoreLinksByUserCompleted(this, new GetStoreLinksByUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -444,26 +443,26 @@ namespace FenviLio.Impl.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.Impl.MobileWSV2Soap.BeginGetEmployeeStoreLinksByUser(FenviLio.Impl.GetEmployeeStoreLinksByUserRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetEmployeeStoreLinksByUser(GetEmployeeStoreLinksByUserRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetEmployeeStoreLinksByUser(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetEmployeeStoreLinksByUser(string userName, System.AsyncCallback callback, object asyncState) {
-            FenviLio.Impl.GetEmployeeStoreLinksByUserRequest inValue = new FenviLio.Impl.GetEmployeeStoreLinksByUserRequest();
-            inValue.Body = new FenviLio.Impl.GetEmployeeStoreLinksByUserRequestBody();
+            GetEmployeeStoreLinksByUserRequest inValue = new GetEmployeeStoreLinksByUserRequest();
+            inValue.Body = new GetEmployeeStoreLinksByUserRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).BeginGetEmployeeStoreLinksByUser(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetEmployeeStoreLinksByUser(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.Impl.GetEmployeeStoreLinksByUserResponse FenviLio.Impl.MobileWSV2Soap.EndGetEmployeeStoreLinksByUser(System.IAsyncResult result) {
+        GetEmployeeStoreLinksByUserResponse MobileWSV2Soap.EndGetEmployeeStoreLinksByUser(System.IAsyncResult result) {
             return base.Channel.EndGetEmployeeStoreLinksByUser(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetEmployeeStoreLinksByUser(System.IAsyncResult result) {
-            return ((FenviLio.Impl.MobileWSV2Soap)(this)).EndGetEmployeeStoreLinksByUser(result).Body.GetEmployeeStoreLinksByUserResult;
+            return ((MobileWSV2Soap)(this)).EndGetEmployeeStoreLinksByUser(result).Body.GetEmployeeStoreLinksByUserResult;
         }
         
         private System.IAsyncResult OnBeginGetEmployeeStoreLinksByUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -479,7 +478,7 @@ namespace FenviLio.Impl.Services {
         
         private void OnGetEmployeeStoreLinksByUserCompleted(object state) {
             if ((this.GetEmployeeStoreLinksByUserCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.Impl.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetEmployeeStoreLinksByUserCompleted(this, new GetEmployeeStoreLinksByUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -504,4 +503,3 @@ namespace FenviLio.Impl.Services {
                         userName}, this.onEndGetEmployeeStoreLinksByUserDelegate, this.onGetEmployeeStoreLinksByUserCompletedDelegate, userState);
         }
     }
-}

@@ -54,7 +54,7 @@ namespace ELLEDOR.Mobile.Objects
                 Color ret = Color.Red;
                 if (this.SentToStore)
                 {
-                    ret = UI.ColorUtils.DarkNordaRoGreen;
+                    ret = ColorUtils.DarkNordaRoGreen;
                 }
                 return ret;
             }
@@ -80,7 +80,7 @@ namespace ELLEDOR.Mobile.Objects
                 Color ret = Color.Red;
                 if (this.ReadReceiptDate != Nulls.DateTimeNull)
                 {
-                    ret = UI.ColorUtils.DarkNordaRoGreen;
+                    ret = ColorUtils.DarkNordaRoGreen;
                 }
                 return ret;
             }

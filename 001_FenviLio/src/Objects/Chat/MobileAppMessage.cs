@@ -56,7 +56,7 @@ namespace ELLEDOR.Mobile.Objects
                 Color ret = Color.Red;
                 if (this.SentToStore)
                 {
-                    ret = UI.ColorUtils.DarkNordaRoGreen;
+                    ret = ColorUtils.DarkNordaRoGreen;
                 }
                 return ret;
             }
@@ -82,7 +82,7 @@ namespace ELLEDOR.Mobile.Objects
                 Color ret = Color.Red;
                 if (this.ReadReceiptDate != Nulls.DateTimeNull)
                 {
-                    ret = UI.ColorUtils.DarkNordaRoGreen;
+                    ret = ColorUtils.DarkNordaRoGreen;
                 }
                 return ret;
             }

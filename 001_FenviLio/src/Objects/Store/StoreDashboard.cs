@@ -2,7 +2,6 @@ using System;
 using ELLEDOR.Mobile.Data;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
-using ELLEDOR.Mobile.UI;
 
 namespace ELLEDOR.Mobile.Objects
 {

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using ELLEDOR.Mobile.Data;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
-using ELLEDOR.Mobile.UI;
 
 namespace ELLEDOR.Mobile.Objects
 {

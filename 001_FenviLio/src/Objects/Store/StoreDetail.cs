@@ -1,7 +1,6 @@
 using System;
 using ELLEDOR.Mobile.Data;
 using Xamarin.Forms;
-using ELLEDOR.Mobile.UI;
 
 namespace ELLEDOR.Mobile.Objects
 {

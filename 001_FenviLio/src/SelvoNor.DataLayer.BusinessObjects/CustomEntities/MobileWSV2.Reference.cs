@@ -1,14 +1,11 @@
 #pragma warning disable 1591
 
-namespace SelvoNorUsers.MobileWSV2 {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.ServiceModel;
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         
         private BeginOperationDelegate onBeginGetScheduleSlotsByStoreDateDaypartDelegate;
@@ -875,6 +872,5 @@ namespace SelvoNorUsers.MobileWSV2 {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
     }
-}
 
 #pragma warning restore 1591

@@ -1,29 +1,28 @@
-namespace Services.MobileWSV2 {
     using System;
     
     
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>, Services.MobileWSV2.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginGetMobileEmployeeMessageInboxMsgs(Services.MobileWSV2.GetMobileEmployeeMessageInboxMsgsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeMessageInboxMsgs(GetMobileEmployeeMessageInboxMsgsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeMessageInboxMsgs(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeMessageInboxMsgs(string userName, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.GetMobileEmployeeMessageInboxMsgsRequest inValue = new Services.MobileWSV2.GetMobileEmployeeMessageInboxMsgsRequest();
-            inValue.Body = new Services.MobileWSV2.GetMobileEmployeeMessageInboxMsgsRequestBody();
+            GetMobileEmployeeMessageInboxMsgsRequest inValue = new GetMobileEmployeeMessageInboxMsgsRequest();
+            inValue.Body = new GetMobileEmployeeMessageInboxMsgsRequestBody();
             inValue.Body.userName = userName;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageInboxMsgs(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageInboxMsgs(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.GetMobileEmployeeMessageInboxMsgsResponse Services.MobileWSV2.MobileWSV2Soap.EndGetMobileEmployeeMessageInboxMsgs(System.IAsyncResult result) {
+        GetMobileEmployeeMessageInboxMsgsResponse MobileWSV2Soap.EndGetMobileEmployeeMessageInboxMsgs(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeMessageInboxMsgs(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeMessageInboxMsgs(System.IAsyncResult result) {
-            Services.MobileWSV2.GetMobileEmployeeMessageInboxMsgsResponse retVal = ((Services.MobileWSV2.MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageInboxMsgs(result);
+            GetMobileEmployeeMessageInboxMsgsResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageInboxMsgs(result);
             return retVal.Body.GetMobileEmployeeMessageInboxMsgsResult;
         }
         
@@ -40,7 +39,7 @@ namespace Services.MobileWSV2 {
         
         private void OnGetMobileEmployeeMessageInboxMsgsCompleted(object state) {
             if ((this.GetMobileEmployeeMessageInboxMsgsCompleted != null)) {
-                System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeMessageInboxMsgsCompleted(this, new GetMobileEmployeeMessageInboxMsgsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -51,10 +50,10 @@ namespace Services.MobileWSV2 {
         
         public void GetMobileEmployeeMessageInboxMsgsAsync(string userName, object userState) {
             if ((this.onBeginGetMobileEmployeeMessageInboxMsgsDelegate == null)) {
-                this.onBeginGetMobileEmployeeMessageInboxMsgsDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageInboxMsgs);
+                this.onBeginGetMobileEmployeeMessageInboxMsgsDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageInboxMsgs);
             }
             if ((this.onEndGetMobileEmployeeMessageInboxMsgsDelegate == null)) {
-                this.onEndGetMobileEmployeeMessageInboxMsgsDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageInboxMsgs);
+                this.onEndGetMobileEmployeeMessageInboxMsgsDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageInboxMsgs);
             }
             if ((this.onGetMobileEmployeeMessageInboxMsgsCompletedDelegate == null)) {
                 this.onGetMobileEmployeeMessageInboxMsgsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMobileEmployeeMessageInboxMsgsCompleted);
@@ -64,27 +63,27 @@ namespace Services.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(string userName, string applicationName, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequest inValue = new Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequest();
-            inValue.Body = new Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequestBody();
+            GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequest inValue = new GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequest();
+            inValue.Body = new GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.applicationName = applicationName;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameResponse Services.MobileWSV2.MobileWSV2Soap.EndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(System.IAsyncResult result) {
+        GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameResponse MobileWSV2Soap.EndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(System.IAsyncResult result) {
-            Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameResponse retVal = ((Services.MobileWSV2.MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(result);
+            GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName(result);
             return retVal.Body.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameResult;
         }
         
@@ -102,7 +101,7 @@ namespace Services.MobileWSV2 {
         
         private void OnGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompleted(object state) {
             if ((this.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompleted != null)) {
-                System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompleted(this, new GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -113,10 +112,10 @@ namespace Services.MobileWSV2 {
         
         public void GetMobileEmployeeMessageDeletedItemsMsgsWithAppNameAsync(string userName, string applicationName, object userState) {
             if ((this.onBeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameDelegate == null)) {
-                this.onBeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName);
+                this.onBeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageDeletedItemsMsgsWithAppName);
             }
             if ((this.onEndGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameDelegate == null)) {
-                this.onEndGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName);
+                this.onEndGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageDeletedItemsMsgsWithAppName);
             }
             if ((this.onGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompletedDelegate == null)) {
                 this.onGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMobileEmployeeMessageDeletedItemsMsgsWithAppNameCompleted);
@@ -127,26 +126,26 @@ namespace Services.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginGetMobileEmployeeMessageDeletedItemsMsgs(Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeMessageDeletedItemsMsgs(GetMobileEmployeeMessageDeletedItemsMsgsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeMessageDeletedItemsMsgs(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeMessageDeletedItemsMsgs(string userName, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsRequest inValue = new Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsRequest();
-            inValue.Body = new Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsRequestBody();
+            GetMobileEmployeeMessageDeletedItemsMsgsRequest inValue = new GetMobileEmployeeMessageDeletedItemsMsgsRequest();
+            inValue.Body = new GetMobileEmployeeMessageDeletedItemsMsgsRequestBody();
             inValue.Body.userName = userName;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageDeletedItemsMsgs(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageDeletedItemsMsgs(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsResponse Services.MobileWSV2.MobileWSV2Soap.EndGetMobileEmployeeMessageDeletedItemsMsgs(System.IAsyncResult result) {
+        GetMobileEmployeeMessageDeletedItemsMsgsResponse MobileWSV2Soap.EndGetMobileEmployeeMessageDeletedItemsMsgs(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeMessageDeletedItemsMsgs(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeMessageDeletedItemsMsgs(System.IAsyncResult result) {
-            Services.MobileWSV2.GetMobileEmployeeMessageDeletedItemsMsgsResponse retVal = ((Services.MobileWSV2.MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageDeletedItemsMsgs(result);
+            GetMobileEmployeeMessageDeletedItemsMsgsResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageDeletedItemsMsgs(result);
             return retVal.Body.GetMobileEmployeeMessageDeletedItemsMsgsResult;
         }
         
@@ -163,7 +162,7 @@ namespace Services.MobileWSV2 {
         
         private void OnGetMobileEmployeeMessageDeletedItemsMsgsCompleted(object state) {
             if ((this.GetMobileEmployeeMessageDeletedItemsMsgsCompleted != null)) {
-                System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeMessageDeletedItemsMsgsCompleted(this, new GetMobileEmployeeMessageDeletedItemsMsgsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -174,10 +173,10 @@ namespace Services.MobileWSV2 {
         
         public void GetMobileEmployeeMessageDeletedItemsMsgsAsync(string userName, object userState) {
             if ((this.onBeginGetMobileEmployeeMessageDeletedItemsMsgsDelegate == null)) {
-                this.onBeginGetMobileEmployeeMessageDeletedItemsMsgsDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageDeletedItemsMsgs);
+                this.onBeginGetMobileEmployeeMessageDeletedItemsMsgsDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageDeletedItemsMsgs);
             }
             if ((this.onEndGetMobileEmployeeMessageDeletedItemsMsgsDelegate == null)) {
-                this.onEndGetMobileEmployeeMessageDeletedItemsMsgsDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageDeletedItemsMsgs);
+                this.onEndGetMobileEmployeeMessageDeletedItemsMsgsDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageDeletedItemsMsgs);
             }
             if ((this.onGetMobileEmployeeMessageDeletedItemsMsgsCompletedDelegate == null)) {
                 this.onGetMobileEmployeeMessageDeletedItemsMsgsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMobileEmployeeMessageDeletedItemsMsgsCompleted);
@@ -187,27 +186,27 @@ namespace Services.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginGetMobileEmployeeMessageSentItemsMsgsWithAppName(Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeMessageSentItemsMsgsWithAppName(GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeMessageSentItemsMsgsWithAppName(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeMessageSentItemsMsgsWithAppName(string userName, string applicationName, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequest inValue = new Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequest();
-            inValue.Body = new Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequestBody();
+            GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequest inValue = new GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequest();
+            inValue.Body = new GetMobileEmployeeMessageSentItemsMsgsWithAppNameRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.applicationName = applicationName;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageSentItemsMsgsWithAppName(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageSentItemsMsgsWithAppName(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsWithAppNameResponse Services.MobileWSV2.MobileWSV2Soap.EndGetMobileEmployeeMessageSentItemsMsgsWithAppName(System.IAsyncResult result) {
+        GetMobileEmployeeMessageSentItemsMsgsWithAppNameResponse MobileWSV2Soap.EndGetMobileEmployeeMessageSentItemsMsgsWithAppName(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeMessageSentItemsMsgsWithAppName(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeMessageSentItemsMsgsWithAppName(System.IAsyncResult result) {
-            Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsWithAppNameResponse retVal = ((Services.MobileWSV2.MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageSentItemsMsgsWithAppName(result);
+            GetMobileEmployeeMessageSentItemsMsgsWithAppNameResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageSentItemsMsgsWithAppName(result);
             return retVal.Body.GetMobileEmployeeMessageSentItemsMsgsWithAppNameResult;
         }
         
@@ -225,7 +224,7 @@ namespace Services.MobileWSV2 {
         
         private void OnGetMobileEmployeeMessageSentItemsMsgsWithAppNameCompleted(object state) {
             if ((this.GetMobileEmployeeMessageSentItemsMsgsWithAppNameCompleted != null)) {
-                System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeMessageSentItemsMsgsWithAppNameCompleted(this, new GetMobileEmployeeMessageSentItemsMsgsWithAppNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -236,10 +235,10 @@ namespace Services.MobileWSV2 {
         
         public void GetMobileEmployeeMessageSentItemsMsgsWithAppNameAsync(string userName, string applicationName, object userState) {
             if ((this.onBeginGetMobileEmployeeMessageSentItemsMsgsWithAppNameDelegate == null)) {
-                this.onBeginGetMobileEmployeeMessageSentItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageSentItemsMsgsWithAppName);
+                this.onBeginGetMobileEmployeeMessageSentItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageSentItemsMsgsWithAppName);
             }
             if ((this.onEndGetMobileEmployeeMessageSentItemsMsgsWithAppNameDelegate == null)) {
-                this.onEndGetMobileEmployeeMessageSentItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageSentItemsMsgsWithAppName);
+                this.onEndGetMobileEmployeeMessageSentItemsMsgsWithAppNameDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageSentItemsMsgsWithAppName);
             }
             if ((this.onGetMobileEmployeeMessageSentItemsMsgsWithAppNameCompletedDelegate == null)) {
                 this.onGetMobileEmployeeMessageSentItemsMsgsWithAppNameCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMobileEmployeeMessageSentItemsMsgsWithAppNameCompleted);
@@ -250,26 +249,26 @@ namespace Services.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginGetMobileEmployeeMessageSentItemsMsgs(Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeMessageSentItemsMsgs(GetMobileEmployeeMessageSentItemsMsgsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeMessageSentItemsMsgs(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeMessageSentItemsMsgs(string userName, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsRequest inValue = new Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsRequest();
-            inValue.Body = new Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsRequestBody();
+            GetMobileEmployeeMessageSentItemsMsgsRequest inValue = new GetMobileEmployeeMessageSentItemsMsgsRequest();
+            inValue.Body = new GetMobileEmployeeMessageSentItemsMsgsRequestBody();
             inValue.Body.userName = userName;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageSentItemsMsgs(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeMessageSentItemsMsgs(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsResponse Services.MobileWSV2.MobileWSV2Soap.EndGetMobileEmployeeMessageSentItemsMsgs(System.IAsyncResult result) {
+        GetMobileEmployeeMessageSentItemsMsgsResponse MobileWSV2Soap.EndGetMobileEmployeeMessageSentItemsMsgs(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeMessageSentItemsMsgs(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeMessageSentItemsMsgs(System.IAsyncResult result) {
-            Services.MobileWSV2.GetMobileEmployeeMessageSentItemsMsgsResponse retVal = ((Services.MobileWSV2.MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageSentItemsMsgs(result);
+            GetMobileEmployeeMessageSentItemsMsgsResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeMessageSentItemsMsgs(result);
             return retVal.Body.GetMobileEmployeeMessageSentItemsMsgsResult;
         }
         
@@ -286,7 +285,7 @@ namespace Services.MobileWSV2 {
         
         private void OnGetMobileEmployeeMessageSentItemsMsgsCompleted(object state) {
             if ((this.GetMobileEmployeeMessageSentItemsMsgsCompleted != null)) {
-                System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeMessageSentItemsMsgsCompleted(this, new GetMobileEmployeeMessageSentItemsMsgsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -297,10 +296,10 @@ namespace Services.MobileWSV2 {
         
         public void GetMobileEmployeeMessageSentItemsMsgsAsync(string userName, object userState) {
             if ((this.onBeginGetMobileEmployeeMessageSentItemsMsgsDelegate == null)) {
-                this.onBeginGetMobileEmployeeMessageSentItemsMsgsDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageSentItemsMsgs);
+                this.onBeginGetMobileEmployeeMessageSentItemsMsgsDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginGetMobileEmployeeMessageSentItemsMsgs);
             }
             if ((this.onEndGetMobileEmployeeMessageSentItemsMsgsDelegate == null)) {
-                this.onEndGetMobileEmployeeMessageSentItemsMsgsDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageSentItemsMsgs);
+                this.onEndGetMobileEmployeeMessageSentItemsMsgsDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndGetMobileEmployeeMessageSentItemsMsgs);
             }
             if ((this.onGetMobileEmployeeMessageSentItemsMsgsCompletedDelegate == null)) {
                 this.onGetMobileEmployeeMessageSentItemsMsgsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMobileEmployeeMessageSentItemsMsgsCompleted);
@@ -310,28 +309,28 @@ namespace Services.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginDeleteMobileEmployeeMessage(Services.MobileWSV2.DeleteMobileEmployeeMessageRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginDeleteMobileEmployeeMessage(DeleteMobileEmployeeMessageRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteMobileEmployeeMessage(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginDeleteMobileEmployeeMessage(string userName, System.Guid mobileEmployeeMessageId, bool isDeleted, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.DeleteMobileEmployeeMessageRequest inValue = new Services.MobileWSV2.DeleteMobileEmployeeMessageRequest();
-            inValue.Body = new Services.MobileWSV2.DeleteMobileEmployeeMessageRequestBody();
+            DeleteMobileEmployeeMessageRequest inValue = new DeleteMobileEmployeeMessageRequest();
+            inValue.Body = new DeleteMobileEmployeeMessageRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.mobileEmployeeMessageId = mobileEmployeeMessageId;
             inValue.Body.isDeleted = isDeleted;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginDeleteMobileEmployeeMessage(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginDeleteMobileEmployeeMessage(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.DeleteMobileEmployeeMessageResponse Services.MobileWSV2.MobileWSV2Soap.EndDeleteMobileEmployeeMessage(System.IAsyncResult result) {
+        DeleteMobileEmployeeMessageResponse MobileWSV2Soap.EndDeleteMobileEmployeeMessage(System.IAsyncResult result) {
             return base.Channel.EndDeleteMobileEmployeeMessage(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndDeleteMobileEmployeeMessage(System.IAsyncResult result) {
-            Services.MobileWSV2.DeleteMobileEmployeeMessageResponse retVal = ((Services.MobileWSV2.MobileWSV2Soap)(this)).EndDeleteMobileEmployeeMessage(result);
+            DeleteMobileEmployeeMessageResponse retVal = ((MobileWSV2Soap)(this)).EndDeleteMobileEmployeeMessage(result);
             return retVal.Body.DeleteMobileEmployeeMessageResult;
         }
         
@@ -350,7 +349,7 @@ namespace Services.MobileWSV2 {
         
         private void OnDeleteMobileEmployeeMessageCompleted(object state) {
             if ((this.DeleteMobileEmployeeMessageCompleted != null)) {
-                System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.DeleteMobileEmployeeMessageCompleted(this, new DeleteMobileEmployeeMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -361,10 +360,10 @@ namespace Services.MobileWSV2 {
         
         public void DeleteMobileEmployeeMessageAsync(string userName, System.Guid mobileEmployeeMessageId, bool isDeleted, object userState) {
             if ((this.onBeginDeleteMobileEmployeeMessageDelegate == null)) {
-                this.onBeginDeleteMobileEmployeeMessageDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginDeleteMobileEmployeeMessage);
+                this.onBeginDeleteMobileEmployeeMessageDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.BeginOperationDelegate(this.OnBeginDeleteMobileEmployeeMessage);
             }
             if ((this.onEndDeleteMobileEmployeeMessageDelegate == null)) {
-                this.onEndDeleteMobileEmployeeMessageDelegate = new System.ServiceModel.ClientBase<Services.MobileWSV2.MobileWSV2Soap>.EndOperationDelegate(this.OnEndDeleteMobileEmployeeMessage);
+                this.onEndDeleteMobileEmployeeMessageDelegate = new System.ServiceModel.ClientBase<MobileWSV2Soap>.EndOperationDelegate(this.OnEndDeleteMobileEmployeeMessage);
             }
             if ((this.onDeleteMobileEmployeeMessageCompletedDelegate == null)) {
                 this.onDeleteMobileEmployeeMessageCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteMobileEmployeeMessageCompleted);
@@ -376,23 +375,22 @@ namespace Services.MobileWSV2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Services.MobileWSV2.MobileWSV2Soap.BeginMarkMobileEmployeeMessageRead(Services.MobileWSV2.MarkMobileEmployeeMessageReadRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginMarkMobileEmployeeMessageRead(MarkMobileEmployeeMessageReadRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginMarkMobileEmployeeMessageRead(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginMarkMobileEmployeeMessageRead(string userName, System.Guid mobileEmployeeMessageId, System.DateTime readDateTime, System.AsyncCallback callback, object asyncState) {
-            Services.MobileWSV2.MarkMobileEmployeeMessageReadRequest inValue = new Services.MobileWSV2.MarkMobileEmployeeMessageReadRequest();
-            inValue.Body = new Services.MobileWSV2.MarkMobileEmployeeMessageReadRequestBody();
+            MarkMobileEmployeeMessageReadRequest inValue = new MarkMobileEmployeeMessageReadRequest();
+            inValue.Body = new MarkMobileEmployeeMessageReadRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.mobileEmployeeMessageId = mobileEmployeeMessageId;
             inValue.Body.readDateTime = readDateTime;
-            return ((Services.MobileWSV2.MobileWSV2Soap)(this)).BeginMarkMobileEmployeeMessageRead(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginMarkMobileEmployeeMessageRead(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Services.MobileWSV2.MarkMobileEmployeeMessageReadResponse Services.MobileWSV2.MobileWSV2Soap.EndMarkMobileEmployeeMessageRead(System.IAsyncResult result) {
+        MarkMobileEmployeeMessageReadResponse MobileWSV2Soap.EndMarkMobileEmployeeMessageRead(System.IAsyncResult result) {
             return base.Channel.EndMarkMobileEmployeeMessageRead(result);
         }
     }
-}

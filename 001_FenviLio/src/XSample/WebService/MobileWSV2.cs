@@ -1,4 +1,3 @@
-namespace SampleUI.Web {
     using System.Diagnostics;
     using System.ComponentModel;
     using System;
@@ -6,8 +5,6 @@ namespace SampleUI.Web {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         private void OnGetStoreDetailCompleted(object state) {
             if ((this.GetStoreDetailCompleted != null)) {
@@ -462,4 +459,3 @@ namespace SampleUI.Web {
             this.GetUserStoreSummaryDataSourcesAsync(userName, null);
         }
     }
-}

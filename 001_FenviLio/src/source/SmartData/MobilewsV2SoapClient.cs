@@ -1,8 +1,7 @@
-namespace ELLEDOR.SmartData {
     
     
     /// <remarks/>
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<ELLEDOR.SmartData.MobileWSV2Soap>, ELLEDOR.SmartData.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         
         private void OnSetUserGeneralSettingsCompleted(object state) {
             if ((this.SetUserGeneralSettingsCompleted != null)) {
@@ -533,4 +532,3 @@ namespace ELLEDOR.SmartData {
                     retVal};
         }
     }
-}

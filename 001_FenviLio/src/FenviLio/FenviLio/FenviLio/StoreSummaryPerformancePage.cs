@@ -317,7 +317,7 @@ namespace FenviLio
 			}
 		}
 
-		private void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			{
@@ -516,7 +516,7 @@ namespace FenviLio
 
 					if (undef.Parsed)
 					{
-						string result = undef.Result;
+						bool result = undef.Result;
 
 						string number = undef.GetString("PhoneNumber");
 

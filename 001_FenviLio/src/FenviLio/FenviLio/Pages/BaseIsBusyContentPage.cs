@@ -5,7 +5,7 @@ using ELLEDOR.Mobile.Data;
 
 namespace FenviLio
 {
-	public class BaseIsBusyContentPage : ContentPage
+	public class BaseIsBusyContentPage : ContentPage, IIsBusy
 	{
 		Grid _Grid;
 

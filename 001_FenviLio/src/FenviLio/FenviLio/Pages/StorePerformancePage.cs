@@ -134,7 +134,7 @@ namespace FenviLio
             }
         }
 
-		private void Refresh()
+		public override void Refresh()
 		{
 			Device.BeginInvokeOnMainThread(() => { ViewModel.LoadDataObjectCommand.Execute(null); });
 		}

@@ -310,7 +310,7 @@ namespace FenviLio
                     var response = PlatformObjects.GetWSResponse(e.Result);
                     if (response.Parsed)
                     {
-                        int result = response.Result;
+                        bool result = response.Result;
                         List<ELLEDOR.Mobile.Data.BaseObject> table = response.GetTable("StorePerformance");
 
                         List<StorePerformanceStoreGroup> allSuggestedGroups = new List<StorePerformanceStoreGroup>();

@@ -1,31 +1,30 @@
 #pragma warning disable 1591
 
-namespace FenviLio.MobileWS {
 
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>, FenviLio.MobileWS.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginGetMobileEmployeeAvailabilityRequestsForUserStores(FenviLio.MobileWS.GetMobileEmployeeAvailabilityRequestsForUserStoresRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeAvailabilityRequestsForUserStores(GetMobileEmployeeAvailabilityRequestsForUserStoresRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeAvailabilityRequestsForUserStores(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeAvailabilityRequestsForUserStores(string userName, System.Guid lsSessionId, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.GetMobileEmployeeAvailabilityRequestsForUserStoresRequest inValue = new FenviLio.MobileWS.GetMobileEmployeeAvailabilityRequestsForUserStoresRequest();
-            inValue.Body = new FenviLio.MobileWS.GetMobileEmployeeAvailabilityRequestsForUserStoresRequestBody();
+            GetMobileEmployeeAvailabilityRequestsForUserStoresRequest inValue = new GetMobileEmployeeAvailabilityRequestsForUserStoresRequest();
+            inValue.Body = new GetMobileEmployeeAvailabilityRequestsForUserStoresRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.lsSessionId = lsSessionId;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginGetMobileEmployeeAvailabilityRequestsForUserStores(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeAvailabilityRequestsForUserStores(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWS.GetMobileEmployeeAvailabilityRequestsForUserStoresResponse FenviLio.MobileWS.MobileWSV2Soap.EndGetMobileEmployeeAvailabilityRequestsForUserStores(System.IAsyncResult result) {
+        GetMobileEmployeeAvailabilityRequestsForUserStoresResponse MobileWSV2Soap.EndGetMobileEmployeeAvailabilityRequestsForUserStores(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeAvailabilityRequestsForUserStores(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeAvailabilityRequestsForUserStores(System.IAsyncResult result) {
-            FenviLio.MobileWS.GetMobileEmployeeAvailabilityRequestsForUserStoresResponse retVal = ((FenviLio.MobileWS.MobileWSV2Soap)(this)).EndGetMobileEmployeeAvailabilityRequestsForUserStores(result);
+            GetMobileEmployeeAvailabilityRequestsForUserStoresResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeAvailabilityRequestsForUserStores(result);
             return retVal.Body.GetMobileEmployeeAvailabilityRequestsForUserStoresResult;
         }
         
@@ -43,7 +42,7 @@ namespace FenviLio.MobileWS {
         
         private void OnGetMobileEmployeeAvailabilityRequestsForUserStoresCompleted(object state) {
             if ((this.GetMobileEmployeeAvailabilityRequestsForUserStoresCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeAvailabilityRequestsForUserStoresCompleted(this, new GetMobileEmployeeAvailabilityRequestsForUserStoresCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -68,26 +67,26 @@ namespace FenviLio.MobileWS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginGetMobileEmployeeScheduleRequestsForUser(FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeScheduleRequestsForUser(GetMobileEmployeeScheduleRequestsForUserRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeScheduleRequestsForUser(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeScheduleRequestsForUser(string userName, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserRequest inValue = new FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserRequest();
-            inValue.Body = new FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserRequestBody();
+            GetMobileEmployeeScheduleRequestsForUserRequest inValue = new GetMobileEmployeeScheduleRequestsForUserRequest();
+            inValue.Body = new GetMobileEmployeeScheduleRequestsForUserRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginGetMobileEmployeeScheduleRequestsForUser(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeScheduleRequestsForUser(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserResponse FenviLio.MobileWS.MobileWSV2Soap.EndGetMobileEmployeeScheduleRequestsForUser(System.IAsyncResult result) {
+        GetMobileEmployeeScheduleRequestsForUserResponse MobileWSV2Soap.EndGetMobileEmployeeScheduleRequestsForUser(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeScheduleRequestsForUser(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeScheduleRequestsForUser(System.IAsyncResult result) {
-            FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserResponse retVal = ((FenviLio.MobileWS.MobileWSV2Soap)(this)).EndGetMobileEmployeeScheduleRequestsForUser(result);
+            GetMobileEmployeeScheduleRequestsForUserResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeScheduleRequestsForUser(result);
             return retVal.Body.GetMobileEmployeeScheduleRequestsForUserResult;
         }
         
@@ -104,7 +103,7 @@ namespace FenviLio.MobileWS {
         
         private void OnGetMobileEmployeeScheduleRequestsForUserCompleted(object state) {
             if ((this.GetMobileEmployeeScheduleRequestsForUserCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeScheduleRequestsForUserCompleted(this, new GetMobileEmployeeScheduleRequestsForUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -128,26 +127,26 @@ namespace FenviLio.MobileWS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginGetMobileEmployeeScheduleRequestsForUserStores(FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserStoresRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetMobileEmployeeScheduleRequestsForUserStores(GetMobileEmployeeScheduleRequestsForUserStoresRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetMobileEmployeeScheduleRequestsForUserStores(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetMobileEmployeeScheduleRequestsForUserStores(string userName, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserStoresRequest inValue = new FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserStoresRequest();
-            inValue.Body = new FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserStoresRequestBody();
+            GetMobileEmployeeScheduleRequestsForUserStoresRequest inValue = new GetMobileEmployeeScheduleRequestsForUserStoresRequest();
+            inValue.Body = new GetMobileEmployeeScheduleRequestsForUserStoresRequestBody();
             inValue.Body.userName = userName;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginGetMobileEmployeeScheduleRequestsForUserStores(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetMobileEmployeeScheduleRequestsForUserStores(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserStoresResponse FenviLio.MobileWS.MobileWSV2Soap.EndGetMobileEmployeeScheduleRequestsForUserStores(System.IAsyncResult result) {
+        GetMobileEmployeeScheduleRequestsForUserStoresResponse MobileWSV2Soap.EndGetMobileEmployeeScheduleRequestsForUserStores(System.IAsyncResult result) {
             return base.Channel.EndGetMobileEmployeeScheduleRequestsForUserStores(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetMobileEmployeeScheduleRequestsForUserStores(System.IAsyncResult result) {
-            FenviLio.MobileWS.GetMobileEmployeeScheduleRequestsForUserStoresResponse retVal = ((FenviLio.MobileWS.MobileWSV2Soap)(this)).EndGetMobileEmployeeScheduleRequestsForUserStores(result);
+            GetMobileEmployeeScheduleRequestsForUserStoresResponse retVal = ((MobileWSV2Soap)(this)).EndGetMobileEmployeeScheduleRequestsForUserStores(result);
             return retVal.Body.GetMobileEmployeeScheduleRequestsForUserStoresResult;
         }
         
@@ -164,7 +163,7 @@ namespace FenviLio.MobileWS {
         
         private void OnGetMobileEmployeeScheduleRequestsForUserStoresCompleted(object state) {
             if ((this.GetMobileEmployeeScheduleRequestsForUserStoresCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMobileEmployeeScheduleRequestsForUserStoresCompleted(this, new GetMobileEmployeeScheduleRequestsForUserStoresCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -188,29 +187,29 @@ namespace FenviLio.MobileWS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginApproveMobileEmployeeAvailabilityRequest(FenviLio.MobileWS.ApproveMobileEmployeeAvailabilityRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginApproveMobileEmployeeAvailabilityRequest(ApproveMobileEmployeeAvailabilityRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApproveMobileEmployeeAvailabilityRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginApproveMobileEmployeeAvailabilityRequest(string userName, System.Guid mobileEmployeeAvailabilityRequestId, bool approved, System.DateTime approvedDate, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.ApproveMobileEmployeeAvailabilityRequestRequest inValue = new FenviLio.MobileWS.ApproveMobileEmployeeAvailabilityRequestRequest();
-            inValue.Body = new FenviLio.MobileWS.ApproveMobileEmployeeAvailabilityRequestRequestBody();
+            ApproveMobileEmployeeAvailabilityRequestRequest inValue = new ApproveMobileEmployeeAvailabilityRequestRequest();
+            inValue.Body = new ApproveMobileEmployeeAvailabilityRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.mobileEmployeeAvailabilityRequestId = mobileEmployeeAvailabilityRequestId;
             inValue.Body.approved = approved;
             inValue.Body.approvedDate = approvedDate;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginApproveMobileEmployeeAvailabilityRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginApproveMobileEmployeeAvailabilityRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWS.ApproveMobileEmployeeAvailabilityRequestResponse FenviLio.MobileWS.MobileWSV2Soap.EndApproveMobileEmployeeAvailabilityRequest(System.IAsyncResult result) {
+        ApproveMobileEmployeeAvailabilityRequestResponse MobileWSV2Soap.EndApproveMobileEmployeeAvailabilityRequest(System.IAsyncResult result) {
             return base.Channel.EndApproveMobileEmployeeAvailabilityRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndApproveMobileEmployeeAvailabilityRequest(System.IAsyncResult result) {
-            FenviLio.MobileWS.ApproveMobileEmployeeAvailabilityRequestResponse retVal = ((FenviLio.MobileWS.MobileWSV2Soap)(this)).EndApproveMobileEmployeeAvailabilityRequest(result);
+            ApproveMobileEmployeeAvailabilityRequestResponse retVal = ((MobileWSV2Soap)(this)).EndApproveMobileEmployeeAvailabilityRequest(result);
             return retVal.Body.ApproveMobileEmployeeAvailabilityRequestResult;
         }
         
@@ -230,7 +229,7 @@ namespace FenviLio.MobileWS {
         
         private void OnApproveMobileEmployeeAvailabilityRequestCompleted(object state) {
             if ((this.ApproveMobileEmployeeAvailabilityRequestCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.ApproveMobileEmployeeAvailabilityRequestCompleted(this, new ApproveMobileEmployeeAvailabilityRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -257,29 +256,29 @@ namespace FenviLio.MobileWS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginApproveMobileEmployeeScheduleRequest(FenviLio.MobileWS.ApproveMobileEmployeeScheduleRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginApproveMobileEmployeeScheduleRequest(ApproveMobileEmployeeScheduleRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApproveMobileEmployeeScheduleRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginApproveMobileEmployeeScheduleRequest(string userName, System.Guid mobileScheduleRequestId, bool approved, System.DateTime approvedDate, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.ApproveMobileEmployeeScheduleRequestRequest inValue = new FenviLio.MobileWS.ApproveMobileEmployeeScheduleRequestRequest();
-            inValue.Body = new FenviLio.MobileWS.ApproveMobileEmployeeScheduleRequestRequestBody();
+            ApproveMobileEmployeeScheduleRequestRequest inValue = new ApproveMobileEmployeeScheduleRequestRequest();
+            inValue.Body = new ApproveMobileEmployeeScheduleRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.mobileScheduleRequestId = mobileScheduleRequestId;
             inValue.Body.approved = approved;
             inValue.Body.approvedDate = approvedDate;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginApproveMobileEmployeeScheduleRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginApproveMobileEmployeeScheduleRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWS.ApproveMobileEmployeeScheduleRequestResponse FenviLio.MobileWS.MobileWSV2Soap.EndApproveMobileEmployeeScheduleRequest(System.IAsyncResult result) {
+        ApproveMobileEmployeeScheduleRequestResponse MobileWSV2Soap.EndApproveMobileEmployeeScheduleRequest(System.IAsyncResult result) {
             return base.Channel.EndApproveMobileEmployeeScheduleRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndApproveMobileEmployeeScheduleRequest(System.IAsyncResult result) {
-            FenviLio.MobileWS.ApproveMobileEmployeeScheduleRequestResponse retVal = ((FenviLio.MobileWS.MobileWSV2Soap)(this)).EndApproveMobileEmployeeScheduleRequest(result);
+            ApproveMobileEmployeeScheduleRequestResponse retVal = ((MobileWSV2Soap)(this)).EndApproveMobileEmployeeScheduleRequest(result);
             return retVal.Body.ApproveMobileEmployeeScheduleRequestResult;
         }
         
@@ -299,7 +298,7 @@ namespace FenviLio.MobileWS {
         
         private void OnApproveMobileEmployeeScheduleRequestCompleted(object state) {
             if ((this.ApproveMobileEmployeeScheduleRequestCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.ApproveMobileEmployeeScheduleRequestCompleted(this, new ApproveMobileEmployeeScheduleRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -326,27 +325,27 @@ namespace FenviLio.MobileWS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginUpdateWebEmployeePredictiveSchedulingPIN(FenviLio.MobileWS.UpdateWebEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginUpdateWebEmployeePredictiveSchedulingPIN(UpdateWebEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateWebEmployeePredictiveSchedulingPIN(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginUpdateWebEmployeePredictiveSchedulingPIN(string userName, string verificationCode, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.UpdateWebEmployeePredictiveSchedulingPINRequest inValue = new FenviLio.MobileWS.UpdateWebEmployeePredictiveSchedulingPINRequest();
-            inValue.Body = new FenviLio.MobileWS.UpdateWebEmployeePredictiveSchedulingPINRequestBody();
+            UpdateWebEmployeePredictiveSchedulingPINRequest inValue = new UpdateWebEmployeePredictiveSchedulingPINRequest();
+            inValue.Body = new UpdateWebEmployeePredictiveSchedulingPINRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.verificationCode = verificationCode;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginUpdateWebEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginUpdateWebEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenviLio.MobileWS.UpdateWebEmployeePredictiveSchedulingPINResponse FenviLio.MobileWS.MobileWSV2Soap.EndUpdateWebEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
+        UpdateWebEmployeePredictiveSchedulingPINResponse MobileWSV2Soap.EndUpdateWebEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
             return base.Channel.EndUpdateWebEmployeePredictiveSchedulingPIN(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndUpdateWebEmployeePredictiveSchedulingPIN(System.IAsyncResult result) {
-            FenviLio.MobileWS.UpdateWebEmployeePredictiveSchedulingPINResponse retVal = ((FenviLio.MobileWS.MobileWSV2Soap)(this)).EndUpdateWebEmployeePredictiveSchedulingPIN(result);
+            UpdateWebEmployeePredictiveSchedulingPINResponse retVal = ((MobileWSV2Soap)(this)).EndUpdateWebEmployeePredictiveSchedulingPIN(result);
             return retVal.Body.UpdateWebEmployeePredictiveSchedulingPINResult;
         }
         
@@ -364,7 +363,7 @@ namespace FenviLio.MobileWS {
         
         private void OnUpdateWebEmployeePredictiveSchedulingPINCompleted(object state) {
             if ((this.UpdateWebEmployeePredictiveSchedulingPINCompleted != null)) {
-                System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenviLio.MobileWS.MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MobileWSV2Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateWebEmployeePredictiveSchedulingPINCompleted(this, new UpdateWebEmployeePredictiveSchedulingPINCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -389,19 +388,18 @@ namespace FenviLio.MobileWS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenviLio.MobileWS.MobileWSV2Soap.BeginVerifyWebEmployeePredictiveSchedulingPIN(FenviLio.MobileWS.VerifyWebEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginVerifyWebEmployeePredictiveSchedulingPIN(VerifyWebEmployeePredictiveSchedulingPINRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginVerifyWebEmployeePredictiveSchedulingPIN(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginVerifyWebEmployeePredictiveSchedulingPIN(string userName, string verificationCode, System.AsyncCallback callback, object asyncState) {
-            FenviLio.MobileWS.VerifyWebEmployeePredictiveSchedulingPINRequest inValue = new FenviLio.MobileWS.VerifyWebEmployeePredictiveSchedulingPINRequest();
-            inValue.Body = new FenviLio.MobileWS.VerifyWebEmployeePredictiveSchedulingPINRequestBody();
+            VerifyWebEmployeePredictiveSchedulingPINRequest inValue = new VerifyWebEmployeePredictiveSchedulingPINRequest();
+            inValue.Body = new VerifyWebEmployeePredictiveSchedulingPINRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.verificationCode = verificationCode;
-            return ((FenviLio.MobileWS.MobileWSV2Soap)(this)).BeginVerifyWebEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginVerifyWebEmployeePredictiveSchedulingPIN(inValue, callback, asyncState);
         }
     }
-}
 
 #pragma warning restore 1591

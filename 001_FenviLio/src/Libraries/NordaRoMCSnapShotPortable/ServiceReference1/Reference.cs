@@ -1,4 +1,3 @@
-namespace NordaRoMCSnapShotPortable.ServiceReference1 {
     using System;
     using System.ServiceModel;
     using System.Xml.Serialization;
@@ -530,4 +529,3 @@ namespace NordaRoMCSnapShotPortable.ServiceReference1 {
             return retVal.Body.TryLoginForStoreByApplicationResult;
         }
     }
-}

@@ -142,7 +142,7 @@ namespace FenviLio
             View = outerGridLayout;
 
             ELLEDORMenuItem menuDelete = new ELLEDORMenuItem { Text = "Delete" };
-            menuDelete.SetBinding(MenuItem.CommandParameterProperty, new Binding("."));
+            menuDelete.SetBinding(Xamarin.Forms.MenuItem.CommandParameterProperty, new Binding("."));
             menuDelete.SetBinding(ELLEDORMenuItem.TagProperty, "Self");
 
             menuDelete.Clicked += (sender, e) =>

@@ -1,29 +1,28 @@
-namespace MobileWebSvcV2Client {
     using System;
 
-    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWebSvcV2Client.MobileWSV2Soap>, MobileWebSvcV2Client.MobileWSV2Soap {
+    public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginCreateTradeRequest(MobileWebSvcV2Client.CreateTradeRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginCreateTradeRequest(CreateTradeRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateTradeRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginCreateTradeRequest(string userName, string rplXml, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.CreateTradeRequestRequest inValue = new MobileWebSvcV2Client.CreateTradeRequestRequest();
-            inValue.Body = new MobileWebSvcV2Client.CreateTradeRequestRequestBody();
+            CreateTradeRequestRequest inValue = new CreateTradeRequestRequest();
+            inValue.Body = new CreateTradeRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.rplXml = rplXml;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginCreateTradeRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginCreateTradeRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.CreateTradeRequestResponse MobileWebSvcV2Client.MobileWSV2Soap.EndCreateTradeRequest(System.IAsyncResult result) {
+        CreateTradeRequestResponse MobileWSV2Soap.EndCreateTradeRequest(System.IAsyncResult result) {
             return base.Channel.EndCreateTradeRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndCreateTradeRequest(System.IAsyncResult result) {
-            MobileWebSvcV2Client.CreateTradeRequestResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndCreateTradeRequest(result);
+            CreateTradeRequestResponse retVal = ((MobileWSV2Soap)(this)).EndCreateTradeRequest(result);
             return retVal.Body.CreateTradeRequestResult;
         }
         
@@ -41,8 +40,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnCreateTradeRequestCompleted(object state) {
             if ((this.CreateTradeRequestCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateTradeRequestCompleted(this, new MobileWebSvcV2Client.CreateTradeRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.CreateTradeRequestCompleted(this, new CreateTradeRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -66,28 +65,28 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginCreateTradeRequestLink(MobileWebSvcV2Client.CreateTradeRequestLinkRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginCreateTradeRequestLink(CreateTradeRequestLinkRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateTradeRequestLink(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginCreateTradeRequestLink(string userName, string rplXml, bool isAcceptRequest, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.CreateTradeRequestLinkRequest inValue = new MobileWebSvcV2Client.CreateTradeRequestLinkRequest();
-            inValue.Body = new MobileWebSvcV2Client.CreateTradeRequestLinkRequestBody();
+            CreateTradeRequestLinkRequest inValue = new CreateTradeRequestLinkRequest();
+            inValue.Body = new CreateTradeRequestLinkRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.rplXml = rplXml;
             inValue.Body.isAcceptRequest = isAcceptRequest;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginCreateTradeRequestLink(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginCreateTradeRequestLink(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.CreateTradeRequestLinkResponse MobileWebSvcV2Client.MobileWSV2Soap.EndCreateTradeRequestLink(System.IAsyncResult result) {
+        CreateTradeRequestLinkResponse MobileWSV2Soap.EndCreateTradeRequestLink(System.IAsyncResult result) {
             return base.Channel.EndCreateTradeRequestLink(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndCreateTradeRequestLink(System.IAsyncResult result) {
-            MobileWebSvcV2Client.CreateTradeRequestLinkResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndCreateTradeRequestLink(result);
+            CreateTradeRequestLinkResponse retVal = ((MobileWSV2Soap)(this)).EndCreateTradeRequestLink(result);
             return retVal.Body.CreateTradeRequestLinkResult;
         }
         
@@ -106,8 +105,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnCreateTradeRequestLinkCompleted(object state) {
             if ((this.CreateTradeRequestLinkCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateTradeRequestLinkCompleted(this, new MobileWebSvcV2Client.CreateTradeRequestLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.CreateTradeRequestLinkCompleted(this, new CreateTradeRequestLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -132,27 +131,27 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginCreateReplacementRequest(MobileWebSvcV2Client.CreateReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginCreateReplacementRequest(CreateReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateReplacementRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginCreateReplacementRequest(string userName, string rplXML, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.CreateReplacementRequestRequest inValue = new MobileWebSvcV2Client.CreateReplacementRequestRequest();
-            inValue.Body = new MobileWebSvcV2Client.CreateReplacementRequestRequestBody();
+            CreateReplacementRequestRequest inValue = new CreateReplacementRequestRequest();
+            inValue.Body = new CreateReplacementRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.rplXML = rplXML;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginCreateReplacementRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginCreateReplacementRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.CreateReplacementRequestResponse MobileWebSvcV2Client.MobileWSV2Soap.EndCreateReplacementRequest(System.IAsyncResult result) {
+        CreateReplacementRequestResponse MobileWSV2Soap.EndCreateReplacementRequest(System.IAsyncResult result) {
             return base.Channel.EndCreateReplacementRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndCreateReplacementRequest(System.IAsyncResult result) {
-            MobileWebSvcV2Client.CreateReplacementRequestResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndCreateReplacementRequest(result);
+            CreateReplacementRequestResponse retVal = ((MobileWSV2Soap)(this)).EndCreateReplacementRequest(result);
             return retVal.Body.CreateReplacementRequestResult;
         }
         
@@ -170,8 +169,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnCreateReplacementRequestCompleted(object state) {
             if ((this.CreateReplacementRequestCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateReplacementRequestCompleted(this, new MobileWebSvcV2Client.CreateReplacementRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.CreateReplacementRequestCompleted(this, new CreateReplacementRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,27 +194,27 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginGetNordaRoSettingsByUser(MobileWebSvcV2Client.GetNordaRoSettingsByUserRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginGetNordaRoSettingsByUser(GetNordaRoSettingsByUserRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetNordaRoSettingsByUser(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginGetNordaRoSettingsByUser(string userName, string application, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.GetNordaRoSettingsByUserRequest inValue = new MobileWebSvcV2Client.GetNordaRoSettingsByUserRequest();
-            inValue.Body = new MobileWebSvcV2Client.GetNordaRoSettingsByUserRequestBody();
+            GetNordaRoSettingsByUserRequest inValue = new GetNordaRoSettingsByUserRequest();
+            inValue.Body = new GetNordaRoSettingsByUserRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.application = application;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginGetNordaRoSettingsByUser(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginGetNordaRoSettingsByUser(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.GetNordaRoSettingsByUserResponse MobileWebSvcV2Client.MobileWSV2Soap.EndGetNordaRoSettingsByUser(System.IAsyncResult result) {
+        GetNordaRoSettingsByUserResponse MobileWSV2Soap.EndGetNordaRoSettingsByUser(System.IAsyncResult result) {
             return base.Channel.EndGetNordaRoSettingsByUser(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndGetNordaRoSettingsByUser(System.IAsyncResult result) {
-            MobileWebSvcV2Client.GetNordaRoSettingsByUserResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndGetNordaRoSettingsByUser(result);
+            GetNordaRoSettingsByUserResponse retVal = ((MobileWSV2Soap)(this)).EndGetNordaRoSettingsByUser(result);
             return retVal.Body.GetNordaRoSettingsByUserResult;
         }
         
@@ -233,8 +232,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnGetNordaRoSettingsByUserCompleted(object state) {
             if ((this.GetNordaRoSettingsByUserCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.GetNordaRoSettingsByUserCompleted(this, new MobileWebSvcV2Client.GetNordaRoSettingsByUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.GetNordaRoSettingsByUserCompleted(this, new GetNordaRoSettingsByUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -258,28 +257,28 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginApproveReplacementRequest(MobileWebSvcV2Client.ApproveReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginApproveReplacementRequest(ApproveReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApproveReplacementRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginApproveReplacementRequest(string userName, System.Guid laborScheduleSlotId, System.Guid employeeId, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.ApproveReplacementRequestRequest inValue = new MobileWebSvcV2Client.ApproveReplacementRequestRequest();
-            inValue.Body = new MobileWebSvcV2Client.ApproveReplacementRequestRequestBody();
+            ApproveReplacementRequestRequest inValue = new ApproveReplacementRequestRequest();
+            inValue.Body = new ApproveReplacementRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.laborScheduleSlotId = laborScheduleSlotId;
             inValue.Body.employeeId = employeeId;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginApproveReplacementRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginApproveReplacementRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.ApproveReplacementRequestResponse MobileWebSvcV2Client.MobileWSV2Soap.EndApproveReplacementRequest(System.IAsyncResult result) {
+        ApproveReplacementRequestResponse MobileWSV2Soap.EndApproveReplacementRequest(System.IAsyncResult result) {
             return base.Channel.EndApproveReplacementRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndApproveReplacementRequest(System.IAsyncResult result) {
-            MobileWebSvcV2Client.ApproveReplacementRequestResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndApproveReplacementRequest(result);
+            ApproveReplacementRequestResponse retVal = ((MobileWSV2Soap)(this)).EndApproveReplacementRequest(result);
             return retVal.Body.ApproveReplacementRequestResult;
         }
         
@@ -298,8 +297,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnApproveReplacementRequestCompleted(object state) {
             if ((this.ApproveReplacementRequestCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.ApproveReplacementRequestCompleted(this, new MobileWebSvcV2Client.ApproveReplacementRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.ApproveReplacementRequestCompleted(this, new ApproveReplacementRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -324,27 +323,27 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginDenyReplacementRequest(MobileWebSvcV2Client.DenyReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginDenyReplacementRequest(DenyReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDenyReplacementRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginDenyReplacementRequest(string userName, System.Guid laborScheduleSlotId, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.DenyReplacementRequestRequest inValue = new MobileWebSvcV2Client.DenyReplacementRequestRequest();
-            inValue.Body = new MobileWebSvcV2Client.DenyReplacementRequestRequestBody();
+            DenyReplacementRequestRequest inValue = new DenyReplacementRequestRequest();
+            inValue.Body = new DenyReplacementRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.laborScheduleSlotId = laborScheduleSlotId;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginDenyReplacementRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginDenyReplacementRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.DenyReplacementRequestResponse MobileWebSvcV2Client.MobileWSV2Soap.EndDenyReplacementRequest(System.IAsyncResult result) {
+        DenyReplacementRequestResponse MobileWSV2Soap.EndDenyReplacementRequest(System.IAsyncResult result) {
             return base.Channel.EndDenyReplacementRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndDenyReplacementRequest(System.IAsyncResult result) {
-            MobileWebSvcV2Client.DenyReplacementRequestResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndDenyReplacementRequest(result);
+            DenyReplacementRequestResponse retVal = ((MobileWSV2Soap)(this)).EndDenyReplacementRequest(result);
             return retVal.Body.DenyReplacementRequestResult;
         }
         
@@ -362,8 +361,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnDenyReplacementRequestCompleted(object state) {
             if ((this.DenyReplacementRequestCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.DenyReplacementRequestCompleted(this, new MobileWebSvcV2Client.DenyReplacementRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.DenyReplacementRequestCompleted(this, new DenyReplacementRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -387,28 +386,28 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginDenyEmployeeTradeRequest(MobileWebSvcV2Client.DenyEmployeeTradeRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginDenyEmployeeTradeRequest(DenyEmployeeTradeRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDenyEmployeeTradeRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginDenyEmployeeTradeRequest(string userName, System.Guid laborScheduleSlotId, System.Guid swapEmployeeId, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.DenyEmployeeTradeRequestRequest inValue = new MobileWebSvcV2Client.DenyEmployeeTradeRequestRequest();
-            inValue.Body = new MobileWebSvcV2Client.DenyEmployeeTradeRequestRequestBody();
+            DenyEmployeeTradeRequestRequest inValue = new DenyEmployeeTradeRequestRequest();
+            inValue.Body = new DenyEmployeeTradeRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.laborScheduleSlotId = laborScheduleSlotId;
             inValue.Body.swapEmployeeId = swapEmployeeId;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginDenyEmployeeTradeRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginDenyEmployeeTradeRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.DenyEmployeeTradeRequestResponse MobileWebSvcV2Client.MobileWSV2Soap.EndDenyEmployeeTradeRequest(System.IAsyncResult result) {
+        DenyEmployeeTradeRequestResponse MobileWSV2Soap.EndDenyEmployeeTradeRequest(System.IAsyncResult result) {
             return base.Channel.EndDenyEmployeeTradeRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndDenyEmployeeTradeRequest(System.IAsyncResult result) {
-            MobileWebSvcV2Client.DenyEmployeeTradeRequestResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndDenyEmployeeTradeRequest(result);
+            DenyEmployeeTradeRequestResponse retVal = ((MobileWSV2Soap)(this)).EndDenyEmployeeTradeRequest(result);
             return retVal.Body.DenyEmployeeTradeRequestResult;
         }
         
@@ -427,8 +426,8 @@ namespace MobileWebSvcV2Client {
         
         private void OnDenyEmployeeTradeRequestCompleted(object state) {
             if ((this.DenyEmployeeTradeRequestCompleted != null)) {
-                MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWebSvcV2Client.MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
-                this.DenyEmployeeTradeRequestCompleted(this, new MobileWebSvcV2Client.DenyEmployeeTradeRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs e = ((MobileWSV2SoapClient.InvokeAsyncCompletedEventArgs)(state));
+                this.DenyEmployeeTradeRequestCompleted(this, new DenyEmployeeTradeRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,27 +452,27 @@ namespace MobileWebSvcV2Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileWebSvcV2Client.MobileWSV2Soap.BeginDeleteReplacementRequest(MobileWebSvcV2Client.DeleteReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult MobileWSV2Soap.BeginDeleteReplacementRequest(DeleteReplacementRequestRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteReplacementRequest(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginDeleteReplacementRequest(string userName, System.Guid laborScheduleSlotId, System.AsyncCallback callback, object asyncState) {
-            MobileWebSvcV2Client.DeleteReplacementRequestRequest inValue = new MobileWebSvcV2Client.DeleteReplacementRequestRequest();
-            inValue.Body = new MobileWebSvcV2Client.DeleteReplacementRequestRequestBody();
+            DeleteReplacementRequestRequest inValue = new DeleteReplacementRequestRequest();
+            inValue.Body = new DeleteReplacementRequestRequestBody();
             inValue.Body.userName = userName;
             inValue.Body.laborScheduleSlotId = laborScheduleSlotId;
-            return ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).BeginDeleteReplacementRequest(inValue, callback, asyncState);
+            return ((MobileWSV2Soap)(this)).BeginDeleteReplacementRequest(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MobileWebSvcV2Client.DeleteReplacementRequestResponse MobileWebSvcV2Client.MobileWSV2Soap.EndDeleteReplacementRequest(System.IAsyncResult result) {
+        DeleteReplacementRequestResponse MobileWSV2Soap.EndDeleteReplacementRequest(System.IAsyncResult result) {
             return base.Channel.EndDeleteReplacementRequest(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private string EndDeleteReplacementRequest(System.IAsyncResult result) {
-            MobileWebSvcV2Client.DeleteReplacementRequestResponse retVal = ((MobileWebSvcV2Client.MobileWSV2Soap)(this)).EndDeleteReplacementRequest(result);
+            DeleteReplacementRequestResponse retVal = ((MobileWSV2Soap)(this)).EndDeleteReplacementRequest(result);
             return retVal.Body.DeleteReplacementRequestResult;
         }
         
@@ -489,4 +488,3 @@ namespace MobileWebSvcV2Client {
                     retVal};
         }
     }
-}

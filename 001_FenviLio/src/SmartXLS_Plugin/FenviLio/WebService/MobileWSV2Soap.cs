@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SmartXLSPlugin.FenviLio.WebService {
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
@@ -487,6 +486,5 @@ namespace SmartXLSPlugin.FenviLio.WebService {
             return ((MobileWSV2Soap)(this)).BeginRegisterNewUser(inValue, callback, asyncState);
         }
     }
-}
 
 #pragma warning restore 1591

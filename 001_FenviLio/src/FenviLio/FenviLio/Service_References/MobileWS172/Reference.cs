@@ -1,4 +1,3 @@
-namespace FenviLio.MobileWS172 {
     
     
     public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
@@ -576,4 +575,3 @@ namespace FenviLio.MobileWS172 {
             }
         }
     }
-}

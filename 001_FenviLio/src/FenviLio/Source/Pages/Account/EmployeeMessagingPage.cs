@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 
-using ELLEDOR.Mobile.Controllers;
 using ELLEDOR.Mobile.Objects;
 using ELLEDOR.Mobile.Data;
 

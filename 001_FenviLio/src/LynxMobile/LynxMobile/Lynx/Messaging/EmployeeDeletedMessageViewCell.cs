@@ -46,7 +46,7 @@ namespace FenviLio
             Grid.SetRowSpan(boxView5, 5);
 
             BoxView boxView6 = new BoxView() { VerticalOptions = LayoutOptions.FillAndExpand, HorizontalOptions = LayoutOptions.Start };
-            boxView6.SetBinding(BackgroundColorProperty, "ReadColor");
+            boxView6.SetBinding(VisualElement.BackgroundColorProperty, "ReadColor");
             grid.Children.Add(boxView6, 1, 0);
             Grid.SetRowSpan(boxView6, 5);
 
@@ -134,7 +134,7 @@ namespace FenviLio
                 {
                     Text = "Restore"
                 };
-                cueSoft.SetBinding(MenuItem.CommandParameterProperty, new Binding(".")); //use the ViewModel as command parameter
+                cueSoft.SetBinding(Xamarin.Forms.MenuItem.CommandParameterProperty, new Binding(".")); //use the ViewModel as command parameter
                 cueSoft.SetBinding(ELLEDORMenuItem.TagProperty, "MobileEmployeeMessageId");
                 cueSoft.Clicked += (object sender, EventArgs e) =>
                 {

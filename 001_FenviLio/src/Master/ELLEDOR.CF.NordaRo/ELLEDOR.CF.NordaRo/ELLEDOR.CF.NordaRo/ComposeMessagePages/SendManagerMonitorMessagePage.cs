@@ -31,8 +31,8 @@ namespace FenviLio
             viewModel.GetDataStarted += GetDataStarted;
             BindingContext = viewModel;
             Title = viewModel.Title;
-            SetBinding(TitleProperty, "Title");
-            SetBinding(IsLoadingDataProperty, "IsBusy");
+            this.SetBinding(TitleProperty, "Title");
+            this.SetBinding(IsLoadingDataProperty, "IsBusy");
 
             Title = "Send Manager Monitor Message";
 

@@ -5,7 +5,6 @@ namespace FenviLio
     using System.ComponentModel;
     using Syncfusion.SfChart.XForms;
     using Xamarin.Forms;
-    using ELLEDOR.Log;
 
     public class UserPerformanceDetailViewCell : ViewCell
     {

@@ -82,7 +82,7 @@ namespace FenviLio
                     IWSResponse response = PlatformObjects.GetWSResponse(e.Result);
                     if (response.Parsed == true)
                     {
-                        string responseText = response.Result;
+                        bool responseText = response.Result;
 
                         List<BaseObject> list = response.GetTable("StorePerformanceCompleteDataSource");
 
@@ -188,7 +188,7 @@ namespace FenviLio
                     IWSResponse response = PlatformObjects.GetWSResponse(e.Result);
                     if (response.Parsed == true)
                     {
-                        string responseText = response.Result;
+                        bool responseText = response.Result;
 
                         List<BaseObject> list = response.GetTable("StoreSummaryDataSource");
 
@@ -286,7 +286,7 @@ namespace FenviLio
                     IWSResponse response = PlatformObjects.GetWSResponse(e.Result);
                     if (response.Parsed == true)
                     {
-                        string responseText = response.Result;
+                        bool responseText = response.Result;
 
                         List<BaseObject> list = response.GetTable("StoreSummaryDataSource");
 
@@ -392,7 +392,7 @@ namespace FenviLio
                     IWSResponse response = PlatformObjects.GetWSResponse(e.Result);
                     if (response.Parsed == true)
                     {
-                        string responseText = response.Result;
+                        bool responseText = response.Result;
 
                         List<BaseObject> list = response.GetTable("StoreSummaryDataSource");
 

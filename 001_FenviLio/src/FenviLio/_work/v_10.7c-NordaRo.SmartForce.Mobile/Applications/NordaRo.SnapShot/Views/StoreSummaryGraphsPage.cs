@@ -3,9 +3,6 @@ using System;
 using Xamarin.Forms;
 using ELLEDOR.Mobile;
 using ELLEDOR.Mobile.Objects;
-using ELLEDOR.Common.Enumerations;
-using NordaRo.SnapShot.ViewModels;
-using NordaRo.SnapShot;
 
 namespace FenviLio
 {
@@ -152,7 +149,7 @@ namespace FenviLio
         /// Pulls new data for graphs.  Needed to include a try/catch because on Android. when clicking the refresh button too rapidly it will cause PageSlider
         /// to crash
         /// </summary>
-        public void Refresh()
+        public override void Refresh()
         {
             Device.BeginInvokeOnMainThread(() =>
             {

@@ -1,0 +1,295 @@
+// Stand-in for Xamarin.Forms (not served by any registry here): value types, enums, images,
+// commands and keyboards.
+using System;
+using System.Globalization;
+using System.Windows.Input;
+
+namespace Xamarin.Forms
+{
+    public struct Color
+    {
+        readonly bool isDefault;
+
+        public Color(double r, double g, double b, double a)
+        {
+            R = Clamp(r);
+            G = Clamp(g);
+            B = Clamp(b);
+            A = Clamp(a);
+            isDefault = false;
+        }
+
+        public Color(double r, double g, double b) : this(r, g, b, 1) { }
+
+        Color(bool isDefault) : this(-1, -1, -1, -1)
+        {
+            this.isDefault = isDefault;
+        }
+
+        public double R { get; }
+        public double G { get; }
+        public double B { get; }
+        public double A { get; }
+        public bool IsDefault { get { return isDefault; } }
+
+        static double Clamp(double v)
+        {
+            return v < 0 ? 0 : v > 1 ? 1 : v;
+        }
+
+        public static Color Default { get { return new Color(true); } }
+        public static readonly Color Transparent = new Color(1, 1, 1, 0);
+        public static readonly Color White = new Color(1, 1, 1);
+        public static readonly Color Black = new Color(0, 0, 0);
+        public static readonly Color Gray = FromRgb(128, 128, 128);
+        public static readonly Color Red = FromRgb(255, 0, 0);
+        public static readonly Color Green = FromRgb(0, 128, 0);
+        public static readonly Color Blue = FromRgb(0, 0, 255);
+        public static readonly Color DarkRed = FromRgb(139, 0, 0);
+        public static readonly Color DarkGreen = FromRgb(0, 100, 0);
+        public static readonly Color Yellow = FromRgb(255, 255, 0);
+        public static readonly Color Silver = FromRgb(192, 192, 192);
+        public static readonly Color Orange = FromRgb(255, 165, 0);
+        public static readonly Color Navy = FromRgb(0, 0, 128);
+
+        public static Color FromRgb(int r, int g, int b)
+        {
+            return FromRgba(r, g, b, 255);
+        }
+
+        public static Color FromRgb(double r, double g, double b)
+        {
+            return new Color(r, g, b);
+        }
+
+        public static Color FromRgba(int r, int g, int b, int a)
+        {
+            return new Color(r / 255.0, g / 255.0, b / 255.0, a / 255.0);
+        }
+
+        public static Color FromRgba(double r, double g, double b, double a)
+        {
+            return new Color(r, g, b, a);
+        }
+
+        // "#RGB", "#ARGB", "#RRGGBB" or "#AARRGGBB", with or without the '#'.
+        public static Color FromHex(string hex)
+        {
+            hex = (hex ?? string.Empty).TrimStart('#');
+            if (hex.Length == 3 || hex.Length == 4)
+            {
+                var expanded = string.Empty;
+                foreach (var c in hex)
+                    expanded += new string(c, 2);
+                hex = expanded;
+            }
+            if (hex.Length == 6)
+                hex = "FF" + hex;
+            if (hex.Length != 8)
+                return Default;
+            uint v = uint.Parse(hex, NumberStyles.HexNumber, CultureInfo.InvariantCulture);
+            return FromRgba((int)((v >> 16) & 0xFF), (int)((v >> 8) & 0xFF), (int)(v & 0xFF), (int)(v >> 24));
+        }
+
+        public string ToHex()
+        {
+            return string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", (int)Math.Round(A * 255), (int)Math.Round(R * 255), (int)Math.Round(G * 255), (int)Math.Round(B * 255));
+        }
+
+        public override string ToString()
+        {
+            return isDefault ? "Default" : ToHex();
+        }
+
+        public static bool operator ==(Color a, Color b) { return a.Equals(b); }
+
+        public static bool operator !=(Color a, Color b) { return !a.Equals(b); }
+
+        public override bool Equals(object obj)
+        {
+            if (!(obj is Color))
+                return false;
+            var other = (Color)obj;
+            return isDefault == other.isDefault && R == other.R && G == other.G && B == other.B && A == other.A;
+        }
+
+        public override int GetHashCode()
+        {
+            return ToString().GetHashCode();
+        }
+    }
+
+    public struct Thickness
+    {
+        public Thickness(double uniformSize) : this(uniformSize, uniformSize, uniformSize, uniformSize) { }
+
+        public Thickness(double horizontalSize, double verticalSize) : this(horizontalSize, verticalSize, horizontalSize, verticalSize) { }
+
+        public Thickness(double left, double top, double right, double bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public double Left { get; set; }
+        public double Top { get; set; }
+        public double Right { get; set; }
+        public double Bottom { get; set; }
+
+        public static implicit operator Thickness(double uniformSize)
+        {
+            return new Thickness(uniformSize);
+        }
+    }
+
+    public struct Size
+    {
+        public Size(double width, double height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public double Width { get; set; }
+        public double Height { get; set; }
+    }
+
+    public enum GridUnitType { Absolute, Star, Auto }
+
+    public struct GridLength
+    {
+        public GridLength(double value) : this(value, GridUnitType.Absolute) { }
+
+        public GridLength(double value, GridUnitType type)
+        {
+            Value = value;
+            GridUnitType = type;
+        }
+
+        public double Value { get; }
+        public GridUnitType GridUnitType { get; }
+        public static GridLength Auto { get { return new GridLength(1, GridUnitType.Auto); } }
+        public static GridLength Star { get { return new GridLength(1, GridUnitType.Star); } }
+
+        public static implicit operator GridLength(double absoluteValue)
+        {
+            return new GridLength(absoluteValue);
+        }
+    }
+
+    public enum LayoutAlignment { Start, Center, End, Fill }
+
+    public struct LayoutOptions
+    {
+        public LayoutOptions(LayoutAlignment alignment, bool expands)
+        {
+            Alignment = alignment;
+            Expands = expands;
+        }
+
+        public LayoutAlignment Alignment { get; set; }
+        public bool Expands { get; set; }
+
+        public static readonly LayoutOptions Start = new LayoutOptions(LayoutAlignment.Start, false);
+        public static readonly LayoutOptions Center = new LayoutOptions(LayoutAlignment.Center, false);
+        public static readonly LayoutOptions End = new LayoutOptions(LayoutAlignment.End, false);
+        public static readonly LayoutOptions Fill = new LayoutOptions(LayoutAlignment.Fill, false);
+        public static readonly LayoutOptions StartAndExpand = new LayoutOptions(LayoutAlignment.Start, true);
+        public static readonly LayoutOptions CenterAndExpand = new LayoutOptions(LayoutAlignment.Center, true);
+        public static readonly LayoutOptions EndAndExpand = new LayoutOptions(LayoutAlignment.End, true);
+        public static readonly LayoutOptions FillAndExpand = new LayoutOptions(LayoutAlignment.Fill, true);
+    }
+
+    public enum TextAlignment { Start, Center, End }
+
+    [Flags]
+    public enum FontAttributes { None = 0, Bold = 1, Italic = 2 }
+
+    public enum LineBreakMode { NoWrap, WordWrap, CharacterWrap, HeadTruncation, TailTruncation, MiddleTruncation }
+
+    public enum Aspect { AspectFit, AspectFill, Fill }
+
+    public abstract class ImageSource : Element
+    {
+        public static ImageSource FromFile(string file)
+        {
+            return new FileImageSource { File = file };
+        }
+
+        public static implicit operator ImageSource(string source)
+        {
+            return FromFile(source);
+        }
+    }
+
+    public sealed class FileImageSource : ImageSource
+    {
+        public string File { get; set; }
+
+        public static implicit operator FileImageSource(string file)
+        {
+            return file == null ? null : new FileImageSource { File = file };
+        }
+
+        public static implicit operator string(FileImageSource file)
+        {
+            return file == null ? null : file.File;
+        }
+
+        public override string ToString()
+        {
+            return File;
+        }
+    }
+
+    public class Command : ICommand
+    {
+        readonly Action<object> execute;
+        readonly Func<object, bool> canExecute;
+
+        public Command(Action execute) : this(o => execute()) { }
+
+        public Command(Action<object> execute)
+        {
+            this.execute = execute;
+        }
+
+        public Command(Action execute, Func<bool> canExecute) : this(o => execute(), o => canExecute()) { }
+
+        public Command(Action<object> execute, Func<object, bool> canExecute)
+        {
+            this.execute = execute;
+            this.canExecute = canExecute;
+        }
+
+        public event EventHandler CanExecuteChanged;
+
+        public bool CanExecute(object parameter)
+        {
+            return canExecute == null || canExecute(parameter);
+        }
+
+        public void Execute(object parameter)
+        {
+            execute(parameter);
+        }
+
+        public void ChangeCanExecute()
+        {
+            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    public class Keyboard
+    {
+        public static Keyboard Default { get; } = new Keyboard();
+        public static Keyboard Chat { get; } = new Keyboard();
+        public static Keyboard Email { get; } = new Keyboard();
+        public static Keyboard Numeric { get; } = new Keyboard();
+        public static Keyboard Telephone { get; } = new Keyboard();
+        public static Keyboard Text { get; } = new Keyboard();
+        public static Keyboard Url { get; } = new Keyboard();
+    }
+}
