@@ -30,6 +30,9 @@ namespace Xamarin.Forms
             set { current = value; }
         }
 
+        // The platform's hook: it learns of each page that becomes the main page.
+        public static event EventHandler<Page> MainPageSet;
+
         public Page MainPage
         {
             get { return mainPage; }
@@ -40,6 +43,7 @@ namespace Xamarin.Forms
                 if (value != null)
                     value.Parent = this;
                 OnPropertyChanged("MainPage");
+                MainPageSet?.Invoke(this, value);
                 old?.SendDisappearing();
                 value?.SendAppearing();
             }

@@ -3,6 +3,7 @@ using Android.Gms.Common;
 using Java.Lang;
 using FenviLio;
 
+[assembly: Xamarin.Forms.Dependency(typeof(FenviLio.Droid.AppInfo))]
 namespace FenviLio.Droid
 {
     public class AppInfo : Object, IAppInfo

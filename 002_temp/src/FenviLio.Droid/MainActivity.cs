@@ -6,12 +6,10 @@ using Android.OS;
 using Android.Runtime;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using Android.Support.V4.Content;
 using Android.Gms.Common;
 using Android.Util;
 
 using FenviLio.Droid.PushNotifications;
-using FenviLio.Resources;
 using Firebase.Iid;
 
 namespace FenviLio.Droid
@@ -50,7 +48,7 @@ namespace FenviLio.Droid
             ELLEDORApplication.ScreenWidth = (int)((pixelWidth - 0.5f) / scale);
             ELLEDORApplication.ScreenHeight = (int)((Resources.DisplayMetrics.HeightPixels - 0.5f) / scale);
             
-            ELLEDORApplication.ScreenSize = new Size((int)(this.Resources.DisplayMetrics.WidthPixels / this.Resources.DisplayMetrics.Density), (int)(this.Resources.DisplayMetrics.HeightPixels / this.Resources.DisplayMetrics.Density));
+            ELLEDORApplication.ScreenSize = new Xamarin.Forms.Size((int)(this.Resources.DisplayMetrics.WidthPixels / this.Resources.DisplayMetrics.Density), (int)(this.Resources.DisplayMetrics.HeightPixels / this.Resources.DisplayMetrics.Density));
             if (this.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
             {
                 if (ELLEDORApplication.ScreenHeight > 700)
@@ -108,7 +106,7 @@ namespace FenviLio.Droid
         {
             try
             {
-                return Android.Provider.Settings.Secure.GetString(Application.Context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
+                return Android.Provider.Settings.Secure.GetString(Android.App.Application.Context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
             }
             catch (Exception ex)
             {

@@ -1,5 +1,6 @@
 using FenviLio.Droid.PushNotifications;
 
+[assembly: Xamarin.Forms.Dependency(typeof(FenviLio.Droid.NotificationRegistrationManager))]
 namespace FenviLio.Droid
 {
     public class NotificationRegistrationManager : INotificationRegistrationManager

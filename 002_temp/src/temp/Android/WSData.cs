@@ -7,8 +7,6 @@ using System.IO;
 using ELLEDOR.Mobile;
 using ELLEDOR.Mobile.Data;
 using ELLEDOR.Mobile.Objects;
-using ELLEDOR.Mobile.JSON;
-using ELLEDOR.Mobile.JSON.Partner;
 
 [assembly: Xamarin.Forms.Dependency(typeof(FenviLio.Droid.WSData))]
 namespace FenviLio.Droid

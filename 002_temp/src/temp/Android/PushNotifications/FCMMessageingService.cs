@@ -7,7 +7,6 @@ using Android.Content;
 using Android.Net;
 using Android.OS;
 using Android.Provider;
-using Android.Service.Notification;
 using Android.Support.V4.App;
 using Android.Util;
 
@@ -17,10 +16,7 @@ using Firebase.Iid;
 
 using ELLEDOR.Mobile;
 using ELLEDOR.Mobile.Data;
-using ELLEDOR.Mobile.JSON;
-using ELLEDOR.Mobile.JSON.Partner;
 using ELLEDOR.Mobile.Objects;
-using FenviLio.Objects;
 
 using NotificationApp = Android.App;
 

@@ -5,17 +5,13 @@ using Android.Content;
 using Android.OS;
 using Android.Provider;
 using Android.Support.V4.App;
-using Android.Telephony;
 using Android.Util;
 
 using Firebase.Iid;
 
 using ELLEDOR.Mobile;
 using ELLEDOR.Mobile.Data;
-using ELLEDOR.Mobile.JSON;
-using ELLEDOR.Mobile.JSON.Partner;
 using ELLEDOR.Mobile.Objects;
-using FenviLio.Objects;
 
 using NotificationApp = Android.App;
 

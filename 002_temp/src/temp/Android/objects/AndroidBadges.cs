@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Android.Content;
 using Android.Content.PM;
-using Android.Database;
 using Android.Net;
 using Android.OS;
 using FenviLio.Droid;
