@@ -21,6 +21,21 @@ namespace FenviLio.Tests
             Assert.Equal("", Types.GetString(null));
         }
 
+        [Fact]
+        public void EmailCheckRefusesABadAddressInTheSettingsThatWSDataBuilds()
+        {
+            var settings = new System.Collections.ObjectModel.ObservableCollection<MobileWSUserParameterItem>
+            {
+                new MobileWSUserParameterItem { PropId = "StoreNameFormat", Value = "{StoreName}" },
+                new MobileWSUserParameterItem { PropId = "EmailAddress", Value = "manager@store.example" }
+            };
+            var data = new FenviLio.Droid.WSData();
+            Assert.True(Validations.ValidateEmailWithXml(data.GetGeneralSettingsDTString(settings)));
+
+            settings[1].Value = "manager at store";
+            Assert.False(Validations.ValidateEmailWithXml(data.GetGeneralSettingsDTString(settings)));
+        }
+
         [Theory]
         [InlineData("Ab1", false)]        // too short
         [InlineData("Abcdefg", false)]    // no digit
