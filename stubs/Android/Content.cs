@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Collections.Concurrent;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -169,7 +171,24 @@ namespace Android.App
             return assembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
         }
 
+        static MainLooper looper;
+
+        // Runs the action on the app's main thread and waits for it, as input from the person
+        // arrives there; completions the app's web calls post come back to this thread too.
+        public static void RunOnMainThread(Action action)
+        {
+            lock (typeof(AndroidHost))
+                if (looper == null)
+                    looper = new MainLooper();
+            looper.Send(_ => action(), null);
+        }
+
         public static void Start(Intent intent)
+        {
+            RunOnMainThread(() => Create(intent));
+        }
+
+        static void Create(Intent intent)
         {
             if (intent.Action == Intent.ActionDial)
             {
@@ -180,6 +199,66 @@ namespace Android.App
             activity.Intent = intent;
             Activities.Add(activity);
             activity.Create(null);
+        }
+    }
+}
+
+namespace Android.App
+{
+    // The main thread's message loop, with its SynchronizationContext.
+    sealed class MainLooper : SynchronizationContext
+    {
+        readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+        readonly Thread thread;
+
+        public MainLooper()
+        {
+            thread = new Thread(Loop) { IsBackground = true, Name = "main" };
+            thread.Start();
+        }
+
+        void Loop()
+        {
+            SetSynchronizationContext(this);
+            foreach (var work in queue.GetConsumingEnumerable())
+            {
+                try
+                {
+                    work();
+                }
+                catch (Exception e)
+                {
+                    Console.Error.WriteLine("Unhandled exception on the main thread: " + e);
+                    Android.Runtime.AndroidEnvironment.Raise(e);
+                }
+            }
+        }
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            queue.Add(() => d(state));
+        }
+
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            if (Thread.CurrentThread == thread)
+            {
+                d(state);
+                return;
+            }
+            Exception error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                queue.Add(() =>
+                {
+                    try { d(state); }
+                    catch (Exception e) { error = e; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (error != null)
+                throw new TargetInvocationException(error);
         }
     }
 }
