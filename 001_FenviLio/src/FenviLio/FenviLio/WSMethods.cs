@@ -12,7 +12,7 @@ namespace FenviLio
         // Get Default Binding
         private static BasicHttpBinding GetBinding()
         {
-            BasicHttpBinding result = new BasicHttpBinding();
+            BasicHttpBinding result = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             result.Name = "basicHttpBinding";
             result.MaxReceivedMessageSize = 67108864;
 
