@@ -292,16 +292,5 @@ namespace Xamarin.Forms
                 s.Callback(sender, null);
         }
 
-        public static void Unsubscribe<TSender, TArgs>(object subscriber, string message) where TSender : class
-        {
-            lock (subscriptions)
-                subscriptions.RemoveAll(s => s.Subscriber.Target == subscriber && s.Message == message && s.SenderType == typeof(TSender) && s.ArgsType == typeof(TArgs));
-        }
-
-        public static void Unsubscribe<TSender>(object subscriber, string message) where TSender : class
-        {
-            lock (subscriptions)
-                subscriptions.RemoveAll(s => s.Subscriber.Target == subscriber && s.Message == message && s.SenderType == typeof(TSender) && s.ArgsType == null);
-        }
     }
 }

@@ -175,11 +175,6 @@ namespace Xamarin.Forms
                 applied.PushBack(value);
         }
 
-        public void ClearValue(BindableProperty property)
-        {
-            values.Remove(property);
-        }
-
         public void SetBinding(BindableProperty targetProperty, BindingBase binding)
         {
             AppliedBinding old;
@@ -188,16 +183,6 @@ namespace Xamarin.Forms
             var applied = new AppliedBinding(this, targetProperty, (Binding)binding);
             bindings[targetProperty] = applied;
             applied.Apply();
-        }
-
-        public void RemoveBinding(BindableProperty property)
-        {
-            AppliedBinding old;
-            if (bindings.TryGetValue(property, out old))
-            {
-                old.Detach();
-                bindings.Remove(property);
-            }
         }
 
         void ApplyBindings()

@@ -149,16 +149,6 @@ namespace Xamarin.Forms
         public string Text { get; set; }
     }
 
-    public class EntryCell : Cell
-    {
-        public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(EntryCell), null, BindingMode.TwoWay);
-
-        public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
-        public string Label { get; set; }
-        public string Placeholder { get; set; }
-        public Keyboard Keyboard { get; set; }
-    }
-
     public class SelectedItemChangedEventArgs : EventArgs
     {
         public SelectedItemChangedEventArgs(object selectedItem)
@@ -169,23 +159,9 @@ namespace Xamarin.Forms
         public object SelectedItem { get; private set; }
     }
 
-    public class ItemTappedEventArgs : EventArgs
-    {
-        public ItemTappedEventArgs(object group, object item)
-        {
-            Group = group;
-            Item = item;
-        }
-
-        public object Group { get; private set; }
-        public object Item { get; private set; }
-    }
-
     public enum ListViewCachingStrategy { RetainElement, RecycleElement }
 
     public enum SeparatorVisibility { Default, None }
-
-    public enum ScrollToPosition { MakeVisible, Start, Center, End }
 
     public abstract class ItemsView<TVisual> : View where TVisual : BindableObject
     {
@@ -225,17 +201,12 @@ namespace Xamarin.Forms
         public bool IsPullToRefreshEnabled { get { return (bool)GetValue(IsPullToRefreshEnabledProperty); } set { SetValue(IsPullToRefreshEnabledProperty, value); } }
         public bool IsGroupingEnabled { get; set; }
         public BindingBase GroupDisplayBinding { get; set; }
-        public BindingBase GroupShortNameBinding { get; set; }
         public DataTemplate GroupHeaderTemplate { get; set; }
         public bool HasUnevenRows { get; set; }
-        public int RowHeight { get; set; }
         public SeparatorVisibility SeparatorVisibility { get; set; }
         public Color SeparatorColor { get; set; }
-        public object Header { get; set; }
-        public object Footer { get; set; }
 
         public event EventHandler<SelectedItemChangedEventArgs> ItemSelected;
-        public event EventHandler<ItemTappedEventArgs> ItemTapped;
         public event EventHandler Refreshing;
 
         // The cells shown for the items (and, when grouped, the group headers), as the renderer makes them.
@@ -255,18 +226,9 @@ namespace Xamarin.Forms
             IsRefreshing = false;
         }
 
-        public void ScrollTo(object item, ScrollToPosition position, bool animated) { }
-
         // What the platform does when a row is tapped: the item becomes the selected item.
         public void SendItemTapped(object item)
         {
-            object group = null;
-            if (IsGroupingEnabled && ItemsSource != null)
-                foreach (var g in ItemsSource)
-                    foreach (var i in (IEnumerable)g)
-                        if (Equals(i, item))
-                            group = g;
-            ItemTapped?.Invoke(this, new ItemTappedEventArgs(group, item));
             SelectedItem = item;
         }
 
@@ -404,12 +366,10 @@ namespace Xamarin.Forms
         public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(MenuItem), null);
         public static readonly BindableProperty CommandProperty = BindableProperty.Create("Command", typeof(ICommand), typeof(MenuItem), null);
         public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create("CommandParameter", typeof(object), typeof(MenuItem), null);
-        public static readonly BindableProperty IsDestructiveProperty = BindableProperty.Create("IsDestructive", typeof(bool), typeof(MenuItem), false);
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
         public ICommand Command { get { return (ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
         public object CommandParameter { get { return GetValue(CommandParameterProperty); } set { SetValue(CommandParameterProperty, value); } }
-        public bool IsDestructive { get { return (bool)GetValue(IsDestructiveProperty); } set { SetValue(IsDestructiveProperty, value); } }
         public FileImageSource Icon { get; set; }
         public event EventHandler Clicked;
 

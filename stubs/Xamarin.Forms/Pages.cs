@@ -34,34 +34,9 @@ namespace Xamarin.Forms
         }
     }
 
-    public class ActionSheetArguments
-    {
-        readonly TaskCompletionSource<string> result = new TaskCompletionSource<string>();
-
-        public ActionSheetArguments(string title, string cancel, string destruction, IEnumerable<string> buttons)
-        {
-            Title = title;
-            Cancel = cancel;
-            Destruction = destruction;
-            Buttons = buttons.ToList();
-        }
-
-        public string Title { get; private set; }
-        public string Cancel { get; private set; }
-        public string Destruction { get; private set; }
-        public IList<string> Buttons { get; private set; }
-        public TaskCompletionSource<string> Result { get { return result; } }
-
-        public void SetResult(string button)
-        {
-            result.TrySetResult(button);
-        }
-    }
-
     public class Page : VisualElement
     {
         public const string AlertSignalName = "Xamarin.SendAlert";
-        public const string ActionSheetSignalName = "Xamarin.ShowActionSheet";
 
         public static readonly BindableProperty TitleProperty = BindableProperty.Create("Title", typeof(string), typeof(Page), null);
         public static readonly BindableProperty IconProperty = BindableProperty.Create("Icon", typeof(FileImageSource), typeof(Page), null);
@@ -104,31 +79,11 @@ namespace Xamarin.Forms
             return DisplayAlert(title, message, null, cancel);
         }
 
-        public Task<string> DisplayActionSheet(string title, string cancel, string destruction, params string[] buttons)
-        {
-            var args = new ActionSheetArguments(title, cancel, destruction, buttons);
-            if (!MessagingCenter.HasSubscribers<Page, ActionSheetArguments>(ActionSheetSignalName))
-                args.SetResult(cancel);
-            else
-                MessagingCenter.Send(this, ActionSheetSignalName, args);
-            return args.Result.Task;
-        }
-
         public void ForceLayout() { }
 
         protected virtual void OnAppearing() { }
 
         protected virtual void OnDisappearing() { }
-
-        protected virtual bool OnBackButtonPressed()
-        {
-            return false;
-        }
-
-        public bool SendBackButtonPressed()
-        {
-            return OnBackButtonPressed();
-        }
 
         // What the platform does when the page is shown.
         public virtual void SendAppearing()
@@ -178,14 +133,11 @@ namespace Xamarin.Forms
         Task PushAsync(Page page, bool animated);
         Task<Page> PopAsync();
         Task<Page> PopAsync(bool animated);
-        Task PopToRootAsync();
-        Task PopToRootAsync(bool animated);
         Task PushModalAsync(Page page);
         Task PushModalAsync(Page page, bool animated);
         Task<Page> PopModalAsync();
         Task<Page> PopModalAsync(bool animated);
         void InsertPageBefore(Page page, Page before);
-        void RemovePage(Page page);
     }
 
     // Navigation of a page: the stack of the NavigationPage it stands in, and the modal stack of the app.
@@ -233,13 +185,6 @@ namespace Xamarin.Forms
             return Host != null ? Host.PopAsync(animated) : Task.FromResult<Page>(null);
         }
 
-        public Task PopToRootAsync() { return PopToRootAsync(true); }
-
-        public Task PopToRootAsync(bool animated)
-        {
-            return Host != null ? Host.PopToRootAsync(animated) : Task.CompletedTask;
-        }
-
         public Task PushModalAsync(Page page) { return PushModalAsync(page, true); }
 
         public Task PushModalAsync(Page page, bool animated)
@@ -270,10 +215,6 @@ namespace Xamarin.Forms
             Host.Insert(page, before);
         }
 
-        public void RemovePage(Page page)
-        {
-            Host.Remove(page);
-        }
     }
 
     public class NavigationPage : Page
@@ -305,11 +246,7 @@ namespace Xamarin.Forms
             get { return stack.Count == 0 ? null : stack[0]; }
         }
 
-        public Color BarBackgroundColor { get; set; }
         public Color BarTextColor { get; set; }
-
-        public event EventHandler<NavigationEventArgs> Pushed;
-        public event EventHandler<NavigationEventArgs> Popped;
 
         internal override IEnumerable<Element> LogicalChildren
         {
@@ -340,7 +277,6 @@ namespace Xamarin.Forms
                 previous?.SendDisappearing();
                 page.SendAppearing();
             }
-            Pushed?.Invoke(this, new NavigationEventArgs(page));
             return Task.CompletedTask;
         }
 
@@ -355,15 +291,7 @@ namespace Xamarin.Forms
                 page.SendDisappearing();
                 CurrentPage.SendAppearing();
             }
-            Popped?.Invoke(this, new NavigationEventArgs(page));
             return Task.FromResult(page);
-        }
-
-        public Task PopToRootAsync(bool animated)
-        {
-            while (stack.Count > 2)
-                stack.RemoveAt(stack.Count - 1);
-            return PopAsync(animated);
         }
 
         internal void Insert(Page page, Page before)
@@ -372,10 +300,6 @@ namespace Xamarin.Forms
             page.Parent = this;
         }
 
-        internal void Remove(Page page)
-        {
-            stack.Remove(page);
-        }
 
         public override void SendAppearing()
         {
@@ -390,16 +314,6 @@ namespace Xamarin.Forms
             CurrentPage?.SendDisappearing();
             base.SendDisappearing();
         }
-    }
-
-    public class NavigationEventArgs : EventArgs
-    {
-        public NavigationEventArgs(Page page)
-        {
-            Page = page;
-        }
-
-        public Page Page { get; private set; }
     }
 
     public enum MasterBehavior { Default, Popover, Split, SplitOnLandscape, SplitOnPortrait }
@@ -505,12 +419,7 @@ namespace Xamarin.Forms
             }
         }
 
-        public event EventHandler CurrentPageChanged;
-
-        protected virtual void OnCurrentPageChanged()
-        {
-            CurrentPageChanged?.Invoke(this, EventArgs.Empty);
-        }
+        protected virtual void OnCurrentPageChanged() { }
 
         internal override IEnumerable<Element> LogicalChildren
         {
@@ -539,8 +448,6 @@ namespace Xamarin.Forms
 
     public class TabbedPage : MultiPage<Page>
     {
-        public Color BarBackgroundColor { get; set; }
-        public Color BarTextColor { get; set; }
     }
 
     public class CarouselPage : MultiPage<ContentPage> { }

@@ -47,10 +47,6 @@ namespace Xamarin.Forms
         public static readonly Color Blue = FromRgb(0, 0, 255);
         public static readonly Color DarkRed = FromRgb(139, 0, 0);
         public static readonly Color DarkGreen = FromRgb(0, 100, 0);
-        public static readonly Color Yellow = FromRgb(255, 255, 0);
-        public static readonly Color Silver = FromRgb(192, 192, 192);
-        public static readonly Color Orange = FromRgb(255, 165, 0);
-        public static readonly Color Navy = FromRgb(0, 0, 128);
 
         public static Color FromRgb(int r, int g, int b)
         {

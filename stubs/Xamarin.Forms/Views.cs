@@ -23,46 +23,9 @@ namespace Xamarin.Forms
         public double WidthRequest { get { return (double)GetValue(WidthRequestProperty); } set { SetValue(WidthRequestProperty, value); } }
         public double HeightRequest { get { return (double)GetValue(HeightRequestProperty); } set { SetValue(HeightRequestProperty, value); } }
         public double Opacity { get { return (double)GetValue(OpacityProperty); } set { SetValue(OpacityProperty, value); } }
-        public double MinimumHeightRequest { get; set; }
-        public double MinimumWidthRequest { get; set; }
-        public bool InputTransparent { get; set; }
         public double Width { get { return WidthRequest; } }
         public double Height { get { return HeightRequest; } }
-        public double Rotation { get; set; }
         public double Scale { get; set; }
-        public bool IsFocused { get; private set; }
-
-        public void BatchBegin() { }
-
-        public void BatchCommit() { }
-
-        public event EventHandler<FocusEventArgs> Focused;
-        public event EventHandler<FocusEventArgs> Unfocused;
-
-        public bool Focus()
-        {
-            IsFocused = true;
-            Focused?.Invoke(this, new FocusEventArgs(this, true));
-            return true;
-        }
-
-        public void Unfocus()
-        {
-            IsFocused = false;
-            Unfocused?.Invoke(this, new FocusEventArgs(this, false));
-        }
-    }
-
-    public class FocusEventArgs : EventArgs
-    {
-        public FocusEventArgs(VisualElement visualElement, bool isFocused)
-        {
-            VisualElement = visualElement;
-            IsFocused = isFocused;
-        }
-
-        public VisualElement VisualElement { get; private set; }
-        public bool IsFocused { get; private set; }
 
         public void BatchBegin() { }
 
@@ -147,10 +110,6 @@ namespace Xamarin.Forms
         public double Spacing { get; set; }
     }
 
-    public class AbsoluteLayout : Layout<View> { }
-
-    public class RelativeLayout : Layout<View> { }
-
     public class Grid : Layout<View>
     {
         public static readonly BindableProperty RowProperty = BindableProperty.Create("Row", typeof(int), typeof(Grid), 0);
@@ -180,15 +139,11 @@ namespace Xamarin.Forms
         public static void SetColumn(BindableObject bindable, int value) { bindable.SetValue(ColumnProperty, value); }
         public static void SetRowSpan(BindableObject bindable, int value) { bindable.SetValue(RowSpanProperty, value); }
         public static void SetColumnSpan(BindableObject bindable, int value) { bindable.SetValue(ColumnSpanProperty, value); }
-        public static int GetRow(BindableObject bindable) { return (int)bindable.GetValue(RowProperty); }
-        public static int GetColumn(BindableObject bindable) { return (int)bindable.GetValue(ColumnProperty); }
 
         public interface IGridList<T> : IList<T> where T : View
         {
             void Add(View view, int left, int top);
             void Add(View view, int left, int right, int top, int bottom);
-            void AddHorizontal(View view);
-            void AddVertical(View view);
         }
 
         sealed class GridChildren : ElementCollection<View>, IGridList<View>
@@ -208,18 +163,6 @@ namespace Xamarin.Forms
                 SetRow(view, top);
                 SetColumnSpan(view, right - left);
                 SetRowSpan(view, bottom - top);
-                Add(view);
-            }
-
-            public void AddHorizontal(View view)
-            {
-                SetColumn(view, Count);
-                Add(view);
-            }
-
-            public void AddVertical(View view)
-            {
-                SetRow(view, Count);
                 Add(view);
             }
         }
@@ -341,18 +284,6 @@ namespace Xamarin.Forms
         }
     }
 
-    public class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(string oldTextValue, string newTextValue)
-        {
-            OldTextValue = oldTextValue;
-            NewTextValue = newTextValue;
-        }
-
-        public string OldTextValue { get; private set; }
-        public string NewTextValue { get; private set; }
-    }
-
     public class InputView : View
     {
         public static readonly BindableProperty KeyboardProperty = BindableProperty.Create("Keyboard", typeof(Keyboard), typeof(InputView), Keyboard.Default);
@@ -362,8 +293,7 @@ namespace Xamarin.Forms
 
     public class Entry : InputView
     {
-        public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(Entry), null, BindingMode.TwoWay,
-            (b, o, n) => ((Entry)b).TextChanged?.Invoke(b, new TextChangedEventArgs((string)o, (string)n)));
+        public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(Entry), null, BindingMode.TwoWay);
         public static readonly BindableProperty PlaceholderProperty = BindableProperty.Create("Placeholder", typeof(string), typeof(Entry), null);
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
@@ -373,37 +303,22 @@ namespace Xamarin.Forms
         public Color PlaceholderColor { get; set; }
         public double FontSize { get; set; }
         public TextAlignment HorizontalTextAlignment { get; set; }
-        public event EventHandler<TextChangedEventArgs> TextChanged;
     }
 
     public class Editor : InputView
     {
-        public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(Editor), null, BindingMode.TwoWay,
-            (b, o, n) => ((Editor)b).TextChanged?.Invoke(b, new TextChangedEventArgs((string)o, (string)n)));
+        public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(Editor), null, BindingMode.TwoWay);
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
         public Color TextColor { get; set; }
         public double FontSize { get; set; }
-        public event EventHandler<TextChangedEventArgs> TextChanged;
-    }
-
-    public class ToggledEventArgs : EventArgs
-    {
-        public ToggledEventArgs(bool value)
-        {
-            Value = value;
-        }
-
-        public bool Value { get; private set; }
     }
 
     public class Switch : View
     {
-        public static readonly BindableProperty IsToggledProperty = BindableProperty.Create("IsToggled", typeof(bool), typeof(Switch), false, BindingMode.TwoWay,
-            (b, o, n) => ((Switch)b).Toggled?.Invoke(b, new ToggledEventArgs((bool)n)));
+        public static readonly BindableProperty IsToggledProperty = BindableProperty.Create("IsToggled", typeof(bool), typeof(Switch), false, BindingMode.TwoWay);
 
         public bool IsToggled { get { return (bool)GetValue(IsToggledProperty); } set { SetValue(IsToggledProperty, value); } }
-        public event EventHandler<ToggledEventArgs> Toggled;
     }
 
     public class Picker : View
@@ -446,29 +361,15 @@ namespace Xamarin.Forms
         }
     }
 
-    public class DateChangedEventArgs : EventArgs
-    {
-        public DateChangedEventArgs(DateTime oldDate, DateTime newDate)
-        {
-            OldDate = oldDate;
-            NewDate = newDate;
-        }
-
-        public DateTime OldDate { get; private set; }
-        public DateTime NewDate { get; private set; }
-    }
-
     public class DatePicker : View
     {
-        public static readonly BindableProperty DateProperty = BindableProperty.Create("Date", typeof(DateTime), typeof(DatePicker), DateTime.Today, BindingMode.TwoWay,
-            (b, o, n) => ((DatePicker)b).DateSelected?.Invoke(b, new DateChangedEventArgs((DateTime)o, (DateTime)n)));
+        public static readonly BindableProperty DateProperty = BindableProperty.Create("Date", typeof(DateTime), typeof(DatePicker), DateTime.Today, BindingMode.TwoWay);
 
         public DateTime Date { get { return (DateTime)GetValue(DateProperty); } set { SetValue(DateProperty, value); } }
         public DateTime MinimumDate { get; set; }
         public DateTime MaximumDate { get; set; }
         public string Format { get; set; }
         public Color TextColor { get; set; }
-        public event EventHandler<DateChangedEventArgs> DateSelected;
     }
 
     public class TimePicker : View
