@@ -72,17 +72,11 @@ namespace Xamarin.Forms
         public IList<MenuItem> ContextActions { get; private set; }
         public double Height { get; set; }
         public bool IsEnabled { get; set; } = true;
-        public event EventHandler Tapped;
         public event EventHandler Appearing;
 
         internal override IEnumerable<Element> LogicalChildren
         {
             get { return ContextActions; }
-        }
-
-        protected virtual void OnTapped()
-        {
-            Tapped?.Invoke(this, EventArgs.Empty);
         }
 
         protected virtual void OnAppearing()
@@ -95,10 +89,6 @@ namespace Xamarin.Forms
             OnAppearing();
         }
 
-        internal void SendTapped()
-        {
-            OnTapped();
-        }
     }
 
     public class ViewCell : Cell
