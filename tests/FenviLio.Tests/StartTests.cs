@@ -1,8 +1,11 @@
+using System.Linq;
 using System.Threading;
+using Xamarin.Forms;
 using Xunit;
 
 namespace FenviLio.Tests
 {
+    // J0 start, J20 server status, J21 logout.
     public class StartTests
     {
         [Fact]
@@ -16,6 +19,75 @@ namespace FenviLio.Tests
             Assert.Equal("Server Problem", alert.Title);
             SpinWait.SpinUntil(() => harness.App.MainPage is LoginPage, 5000);
             Assert.IsType<LoginPage>(harness.App.MainPage);
+        }
+
+        [Fact]
+        public void StartLoggedInLoadsTheUsersSettingsAndOpensStorePerformanceWithTheMenu()
+        {
+            using (var harness = new AppHarness())
+            {
+                harness.LaunchAndLogIn("manager1", "Welcome1");
+                harness.WaitFor(() => harness.App.MainPage is StartPage, "start page");
+                harness.Pages.Clear();
+
+                harness.Launch();
+
+                harness.WaitFor(() => harness.Pages.OfType<StartPage>().Any(), "start page");
+                Assert.DoesNotContain(harness.Pages, p => p is LoginPage);
+                Assert.Equal("pat.lee@fenvilio.example", harness.App.Properties["EmailAddress"]);
+                Assert.True(harness.App.EnableManagerMonitorScreens);
+                var menu = AppHarness.All<MenuCell>(harness.App.MainPage).Select(c => c.Text).ToList();
+                Assert.Contains("Manager Monitor", menu);
+                Assert.IsType<StorePerformancePage>(((NavigationPage)((StartPage)harness.App.MainPage).Detail).CurrentPage);
+                Assert.Contains("logged in: True", harness.Server.WaitForLog("for manager1"));
+            }
+        }
+
+        [Fact]
+        public void MenuHidesManagerMonitorWhenTheUsersSettingDisablesIt()
+        {
+            using (var harness = new AppHarness())
+            {
+                harness.LaunchAndLogIn("manager2", "Welcome2");
+                harness.WaitFor(() => harness.App.MainPage is StartPage, "start page");
+
+                var menu = AppHarness.All<MenuCell>(harness.App.MainPage).Select(c => c.Text).ToList();
+                Assert.DoesNotContain("Manager Monitor", menu);
+                Assert.Contains("User Messages", menu);
+            }
+        }
+
+        [Fact]
+        public void CheckServerStatusGoesOnlineBackToTheStartPage()
+        {
+            using (var harness = new AppHarness())
+            {
+                harness.LaunchAndLogIn("manager1", "Welcome1");
+                var status = harness.OpenMenu("Check Server Status");
+                harness.Pages.Clear();
+
+                harness.Run(() => AppHarness.Button(status, "Go Online").SendClicked());
+
+                harness.WaitFor(() => harness.Pages.OfType<StartPage>().Any(), "start page");
+            }
+        }
+
+        [Fact]
+        public void LogoutReturnsToLoginAndTheNextStartAsksToLogIn()
+        {
+            using (var harness = new AppHarness())
+            {
+                harness.LaunchAndLogIn("manager1", "Welcome1");
+                harness.OpenMenu("Logout");
+
+                Assert.IsType<LoginPage>(harness.App.MainPage);
+                Assert.False(harness.App.IsLoggedIn);
+                harness.Server.WaitForLog("logged in: False");
+                harness.Pages.Clear();
+                harness.Launch();
+                harness.WaitFor(() => harness.Pages.Count(p => p is LoginPage) == 2, "login page");
+                Assert.DoesNotContain(harness.Pages, p => p is StartPage);
+            }
         }
     }
 }
