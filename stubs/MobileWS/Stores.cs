@@ -34,6 +34,137 @@ namespace MobileWS
             }));
         }
 
+        // The user's summary tiles (up to ten data sources) of one of the user's stores.
+        public Reply GetStoreSummaryPerformance(Args args)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            DataRow store = refusal == null ? UserStore(user, args.Str("storeId"), out refusal) : null;
+            if (refusal != null)
+                return refusal;
+            DateTime day = args.Date("businessDate").Date;
+            return Reply.Ok()
+                .Set("LastUpdated", "As of " + (day == DateTime.Today ? DateTime.Now : day.AddDays(1).AddMinutes(-1)).ToString("M/d/yyyy h:mm tt", CultureInfo.InvariantCulture))
+                .Set("EnableMessaging", B(user, "EnableMessaging"))
+                .Table("StoreSummaryPerformance", Codes(user, "SummaryCodes", 10).Select(Source).Where(source => source != null).Select(source => new
+                {
+                    Description = S(source, "Description"),
+                    Value = Display(source, Figure(store, S(source, "DetailCode"), day)),
+                    PerformanceType = S(source, "PerformanceType"),
+                    DetailCode = S(source, "DetailCode"),
+                    ColumnHeaders = S(source, "ColumnHeaders"),
+                    DetailType = S(source, "DetailType"),
+                    MaxPeriodCode = S(source, "MaxPeriodCode")
+                }));
+        }
+
+        public Reply GetStorePhoneNumber(Args args)
+        {
+            DataRow store = Rows("Store").FirstOrDefault(s => S(s, "StoreId") == args.Str("storeId"));
+            return store == null ? Reply.Fail("Unknown store") : Reply.Ok().Set("PhoneNumber", S(store, "PhoneNumber"));
+        }
+
+        // The three charts of the user's performance items: the day by half hour from the store's
+        // opening (series 1) against the same day a week before (series 2).
+        public Reply GetDashboardDataByUser(Args args)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            DataRow store = refusal == null ? UserStore(user, args.Str("storeId"), out refusal) : null;
+            if (refusal != null)
+                return refusal;
+            DateTime day = args.Date("businessDate").Date;
+            Reply reply = Reply.Ok().Set("StartTime", day + TimeSpan.Parse(S(store, "OpenTime"), CultureInfo.InvariantCulture));
+            string[] codes = Codes(user, "PerfCodes", 3);
+            for (int chart = 1; chart <= 3; chart++)
+            {
+                DataRow source = Source(codes[chart - 1]);
+                if (source == null)
+                    continue;
+                DataRow current = Figure(store, codes[chart - 1], day), lastWeek = Figure(store, codes[chart - 1], day.AddDays(-7));
+                reply.Set("Chart" + chart + "Title1", S(source, "Description") + " " + day.ToString("M/d", CultureInfo.InvariantCulture))
+                    .Set("Chart" + chart + "Value1", Display(source, current))
+                    .Set("Chart" + chart + "Title2", "Last week")
+                    .Set("Chart" + chart + "Value2", Display(source, lastWeek))
+                    .Table("Chart" + chart + "Series1Detail", Series(source, current))
+                    .Table("Chart" + chart + "Series2Detail", Series(source, lastWeek));
+            }
+            return reply;
+        }
+
+        // A data source of one of the user's stores for a period of the business date: DAY by
+        // day part, WTD (from Monday) by day, PTD (from the first of the month) by week; each row
+        // the actual, the target and the difference (green when it is good), then the total.
+        public Reply GetStoreDetail(Args args)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            DataRow store = refusal == null ? UserStore(user, args.Str("storeId"), out refusal) : null;
+            if (refusal != null)
+                return refusal;
+            DataRow source = Source(args.Str("detailCode"));
+            if (source == null)
+                return Reply.Fail("Unknown data source " + args.Str("detailCode"));
+            DateTime day = args.Date("businessDate").Date;
+            DateTime from = args.Str("periodCode") == "WTD" ? day.AddDays(-(((int)day.DayOfWeek + 6) % 7))
+                : args.Str("periodCode") == "PTD" ? new DateTime(day.Year, day.Month, 1) : day;
+            var days = Enumerable.Range(0, (day - from).Days + 1).Select(d => from.AddDays(d))
+                .Select(d => (Day: d, Figure: Figure(store, S(source, "DetailCode"), d))).Where(d => d.Figure != null).ToList();
+            var rows = new List<(string, decimal, decimal)>();
+            if (args.Str("periodCode") == "WTD")
+                rows.AddRange(days.Select(d => (d.Day.ToString("ddd M/d", CultureInfo.InvariantCulture), D(d.Figure, "Value"), D(d.Figure, "Target"))));
+            else if (args.Str("periodCode") == "PTD")
+                rows.AddRange(days.GroupBy(d => (d.Day.Day - 1) / 7).Select(week => ("Week of " + week.First().Day.ToString("M/d", CultureInfo.InvariantCulture),
+                    Total(source, week.Select(d => D(d.Figure, "Value"))), Total(source, week.Select(d => D(d.Figure, "Target"))))));
+            else
+                rows.AddRange(days.SelectMany(d => Rows("Daypart").GroupBy(p => S(p, "Name")).Select(part => (part.Key,
+                    Share(source, D(d.Figure, "Value"), part), Share(source, D(d.Figure, "Target"), part)))));
+            rows.Add(("Total", Total(source, days.Select(d => D(d.Figure, "Value"))), Total(source, days.Select(d => D(d.Figure, "Target")))));
+            return Reply.Ok().Table("StoreDataDetail", rows.Select(r => new
+            {
+                Description = r.Item1,
+                Value1 = Format(source, r.Item2),
+                Value2 = Format(source, r.Item3),
+                Value3 = Format(source, r.Item2 - r.Item3),
+                Value3TextColorHex = (r.Item2 >= r.Item3) == B(source, "HigherIsBetter") ? "#008000" : "#FF0000"
+            }));
+        }
+
+        // One of the user's stores, or the refusal.
+        DataRow UserStore(DataRow user, string storeId, out Reply refusal)
+        {
+            DataRow store = Stores(user).FirstOrDefault(s => S(s, "StoreId") == storeId);
+            refusal = store == null ? Reply.Fail("Store " + storeId + " is not one of your stores") : null;
+            return store;
+        }
+
+        // A figure over several days: the sum of a cumulative source, else the average.
+        static decimal Total(DataRow source, IEnumerable<decimal> values)
+        {
+            var list = values.ToList();
+            return list.Count == 0 ? 0m : B(source, "Cumulative") ? list.Sum() : Math.Round(list.Average(), 1);
+        }
+
+        // The part of a day's figure in some half hours: their share of a cumulative source;
+        // for an average, the figure scaled by how busy they are against the whole day.
+        decimal Share(DataRow source, decimal value, IEnumerable<DataRow> slots)
+        {
+            var list = slots.ToList();
+            decimal share = list.Sum(p => D(p, "Share"));
+            int count = Rows("Daypart").Count();
+            return Math.Round(B(source, "Cumulative") ? value * share : value * share * count / list.Count, 1);
+        }
+
+        // The day's figure by half hour (Index from the opening), cumulative for a summed source.
+        IEnumerable<Point> Series(DataRow source, DataRow figure)
+        {
+            if (figure == null)
+                return Enumerable.Empty<Point>();
+            decimal running = 0m;
+            return Rows("Daypart").Select((slot, index) =>
+            {
+                running += Share(source, D(figure, "Value"), new[] { slot });
+                return new Point(index, B(source, "Cumulative") ? running : Share(source, D(figure, "Value"), new[] { slot }));
+            }).ToList();
+        }
+
         // The stores the user manages.
         IEnumerable<DataRow> Stores(DataRow user)
         {
@@ -82,5 +213,7 @@ namespace MobileWS
             bool good = up == B(source, "HigherIsBetter");
             return (good ? "G" : "R") + (up ? "U" : "D");
         }
+
+        public sealed record Point(int Index, decimal Value);
     }
 }

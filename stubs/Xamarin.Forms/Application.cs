@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Threading;
 using System.Threading.Tasks;
@@ -237,15 +238,21 @@ namespace Xamarin.Forms
             public string Message;
             public Type SenderType;
             public Type ArgsType;
-            public Action<object, object> Callback;
+            public WeakReference<Action<object, object>> Callback;
         }
 
         static readonly List<Subscription> subscriptions = new List<Subscription>();
 
+        // A callback lives as long as its subscriber and no longer: subscribers are weak.
+        static readonly ConditionalWeakTable<object, List<Action<object, object>>> callbacks = new ConditionalWeakTable<object, List<Action<object, object>>>();
+
         static void Add(object subscriber, string message, Type senderType, Type argsType, Action<object, object> callback)
         {
             lock (subscriptions)
-                subscriptions.Add(new Subscription { Subscriber = new WeakReference(subscriber), Message = message, SenderType = senderType, ArgsType = argsType, Callback = callback });
+            {
+                callbacks.GetOrCreateValue(subscriber).Add(callback);
+                subscriptions.Add(new Subscription { Subscriber = new WeakReference(subscriber), Message = message, SenderType = senderType, ArgsType = argsType, Callback = new WeakReference<Action<object, object>>(callback) });
+            }
         }
 
         static List<Subscription> Find(string message, Type senderType, Type argsType)
@@ -283,13 +290,15 @@ namespace Xamarin.Forms
         public static void Send<TSender, TArgs>(TSender sender, string message, TArgs args) where TSender : class
         {
             foreach (var s in Find(message, typeof(TSender), typeof(TArgs)))
-                s.Callback(sender, args);
+                if (s.Callback.TryGetTarget(out var callback))
+                    callback(sender, args);
         }
 
         public static void Send<TSender>(TSender sender, string message) where TSender : class
         {
             foreach (var s in Find(message, typeof(TSender), null))
-                s.Callback(sender, null);
+                if (s.Callback.TryGetTarget(out var callback))
+                    callback(sender, null);
         }
 
     }

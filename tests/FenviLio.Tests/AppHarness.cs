@@ -42,6 +42,10 @@ namespace FenviLio.Tests
             var settings = new Xamarin.Forms.Application();
             settings.Properties["HostName"] = hostName;
             settings.SavePropertiesAsync().Wait();
+            // The app of an earlier test is gone, as with a new process.
+            AndroidHost.Activities.Clear();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             current = this;
         }
 

@@ -315,6 +315,7 @@ namespace FenviLio
 
                         List<StorePerformanceStoreGroup> allSuggestedGroups = new List<StorePerformanceStoreGroup>();
 
+                        ELLEDORApplication.Current.StoreLinks?.Clear();
                         foreach (ELLEDOR.Mobile.Objects.StorePerformance sp in table)
                         {
                             StorePerformanceStoreGroup sg = new StorePerformanceStoreGroup(sp.StoreName, sp.FieldColor.ToString(), sp);

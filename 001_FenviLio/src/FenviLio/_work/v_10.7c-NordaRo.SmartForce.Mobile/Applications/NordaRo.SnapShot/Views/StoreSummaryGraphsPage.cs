@@ -82,8 +82,8 @@ namespace FenviLio
                 iOffset = 0;
 
             var lsFrame = GetGraphFrame(s.Item1, ctrlLaborGraph, 1);
-            var sosFrame = GetGraphFrame(s.Item2, ctrlSosGraph, 2);
-            var salFrame = GetGraphFrame(s.Item3, ctrlSalesGraph, 3);
+            var sosFrame = GetGraphFrame(s.Item2, ctrlSosGraph, s.Item1.DetailCode == "UNDEF" ? 1 : 2);
+            var salFrame = GetGraphFrame(s.Item3, ctrlSalesGraph, (s.Item1.DetailCode == "UNDEF" ? 2 : 3) - (s.Item2.DetailCode == "UNDEF" ? 1 : 0));
 
             var grid = new Grid
             {
