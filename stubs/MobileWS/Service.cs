@@ -20,6 +20,15 @@ namespace MobileWS
         {
             this.log = log;
             data.ReadXml(seedPath, XmlReadMode.InferSchema);
+            // A seed column XDaysAgo gives the column XDate: that many days before today, 9:00.
+            foreach (DataTable table in data.Tables)
+                foreach (DataColumn ago in table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("DaysAgo")).ToList())
+                {
+                    string name = ago.ColumnName.Replace("DaysAgo", "Date");
+                    table.Columns.Add(name, typeof(string));
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => S(r, ago.ColumnName) != ""))
+                        row[name] = Text(DateTime.Today.AddDays(-I(row, ago.ColumnName)).AddHours(9));
+                }
         }
 
         // Runs the operation named as the SOAP action, one call at a time.
@@ -77,6 +86,11 @@ namespace MobileWS
         static string S(DataRow row, string column)
         {
             return row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? (string)row[column] : "";
+        }
+
+        static DateTime Dt(DataRow row, string column)
+        {
+            return DateTime.TryParse(S(row, column), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
         }
 
         static bool B(DataRow row, string column)

@@ -251,6 +251,12 @@ namespace Xamarin.Forms
             {
                 foreach (var group in ItemsSource)
                 {
+                    // A change inside a group changes the rows too.
+                    if (group is INotifyCollectionChanged notify)
+                    {
+                        notify.CollectionChanged -= OnCollectionChanged;
+                        notify.CollectionChanged += OnCollectionChanged;
+                    }
                     if (GroupHeaderTemplate != null)
                         headers.Add(MakeCell(GroupHeaderTemplate, group));
                     foreach (var item in (IEnumerable)group)

@@ -23,17 +23,22 @@ namespace FenviLio.Droid
 	    {
 	    }
 
+	    // The number the launcher shows now.
+	    static int count;
+
 	    public void DecrementBadge(int num)
 	    {
+	        SetBadge(Math.Max(0, count - num));
 	    }
 
 	    public void IncrementBadge(int num)
 	    {
-	        
+	        SetBadge(count + num);
 	    }
 
 	    public void SetBadge(int num)
 	    {
+	        count = num;
             string manufacturer = AndroidBadges.GetManufacturer().ToLower();
 	        switch (manufacturer)
 	        {
