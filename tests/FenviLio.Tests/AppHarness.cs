@@ -26,6 +26,8 @@ namespace FenviLio.Tests
         public readonly MobileWSServer Server;
         readonly TaskCompletionSource<AlertArguments> firstAlert = new TaskCompletionSource<AlertArguments>(TaskCreationOptions.RunContinuationsAsynchronously);
 
+        readonly string data;
+
         public AppHarness() : this(null)
         {
         }
@@ -37,7 +39,7 @@ namespace FenviLio.Tests
                 Server = new MobileWSServer();
                 hostName = Server.HostName;
             }
-            var data = Path.Combine(Path.GetTempPath(), "fenvilio-tests-" + Guid.NewGuid().ToString("N"));
+            data = Path.Combine(Path.GetTempPath(), "fenvilio-tests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
             var settings = new Xamarin.Forms.Application();
             settings.Properties["HostName"] = hostName;
@@ -176,6 +178,8 @@ namespace FenviLio.Tests
         public void Dispose()
         {
             Server?.Dispose();
+            if (Directory.Exists(data))
+                Directory.Delete(data, true);
         }
     }
 
