@@ -25,8 +25,9 @@ namespace MobileWS
                     string prefix = "Performance" + (i + 1);
                     row[prefix + "DetailCode"] = source == null ? "UNDEF" : codes[i];
                     row[prefix + "Description"] = source == null ? "" : S(source, "Description");
-                    row[prefix + "Value"] = source == null ? "" : Display(source, Figure(store, codes[i], day));
-                    row[prefix + "Icon"] = source == null ? "" : Icon(source, Figure(store, codes[i], day));
+                    DataRow figure = source == null ? null : Figure(store, codes[i], day);
+                    row[prefix + "Value"] = source == null ? "" : Display(source, figure);
+                    row[prefix + "Icon"] = source == null ? "" : Icon(source, figure);
                     foreach (string column in new[] { "ColumnHeaders", "MaxPeriodCode", "DetailType", "TabDescription" })
                         row[prefix + column] = source == null ? "" : S(source, column);
                 }
@@ -37,8 +38,7 @@ namespace MobileWS
         // The user's summary tiles (up to ten data sources) of one of the user's stores.
         public Reply GetStoreSummaryPerformance(Args args)
         {
-            DataRow user = User(args.Str("userName"), out Reply refusal);
-            DataRow store = refusal == null ? UserStore(user, args.Str("storeId"), out refusal) : null;
+            DataRow store = UserStore(args, out DataRow user, out Reply refusal);
             if (refusal != null)
                 return refusal;
             DateTime day = args.Date("businessDate").Date;
@@ -67,8 +67,7 @@ namespace MobileWS
         // opening (series 1) against the same day a week before (series 2).
         public Reply GetDashboardDataByUser(Args args)
         {
-            DataRow user = User(args.Str("userName"), out Reply refusal);
-            DataRow store = refusal == null ? UserStore(user, args.Str("storeId"), out refusal) : null;
+            DataRow store = UserStore(args, out DataRow user, out Reply refusal);
             if (refusal != null)
                 return refusal;
             DateTime day = args.Date("businessDate").Date;
@@ -95,8 +94,7 @@ namespace MobileWS
         // the actual, the target and the difference (green when it is good), then the total.
         public Reply GetStoreDetail(Args args)
         {
-            DataRow user = User(args.Str("userName"), out Reply refusal);
-            DataRow store = refusal == null ? UserStore(user, args.Str("storeId"), out refusal) : null;
+            DataRow store = UserStore(args, out _, out Reply refusal);
             if (refusal != null)
                 return refusal;
             DataRow source = Source(args.Str("detailCode"));
@@ -127,11 +125,14 @@ namespace MobileWS
             }));
         }
 
-        // One of the user's stores, or the refusal.
-        DataRow UserStore(DataRow user, string storeId, out Reply refusal)
+        // The caller's store asked for, when it is one of the caller's stores; else the refusal.
+        DataRow UserStore(Args args, out DataRow user, out Reply refusal)
         {
-            DataRow store = Stores(user).FirstOrDefault(s => S(s, "StoreId") == storeId);
-            refusal = store == null ? Reply.Fail("Store " + storeId + " is not one of your stores") : null;
+            user = User(args.Str("userName"), out refusal);
+            if (refusal != null)
+                return null;
+            DataRow store = Stores(user).FirstOrDefault(s => S(s, "StoreId") == args.Str("storeId"));
+            refusal = store == null ? Reply.Fail("Store " + args.Str("storeId") + " is not one of your stores") : null;
             return store;
         }
 
@@ -160,8 +161,9 @@ namespace MobileWS
             decimal running = 0m;
             return Rows("Daypart").Select((slot, index) =>
             {
-                running += Share(source, D(figure, "Value"), new[] { slot });
-                return new Point(index, B(source, "Cumulative") ? running : Share(source, D(figure, "Value"), new[] { slot }));
+                decimal share = Share(source, D(figure, "Value"), new[] { slot });
+                running += share;
+                return new Point(index, B(source, "Cumulative") ? running : share);
             }).ToList();
         }
 
