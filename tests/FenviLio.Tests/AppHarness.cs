@@ -88,6 +88,12 @@ namespace FenviLio.Tests
         {
             Launch();
             WaitFor(() => Pages.Count(p => p is LoginPage) == 2);
+            LogIn(userName, password);
+        }
+
+        // Fills the login page shown now and presses Login.
+        public void LogIn(string userName, string password)
+        {
             var login = App.MainPage;
             Run(() =>
             {

@@ -77,14 +77,7 @@ namespace FenviLio.Tests
                 harness.WaitFor(() => AndroidHost.Activities.Any(a => a is NotificationActivity), "notification activity");
                 harness.WaitFor(() => harness.Pages.Count(p => p is LoginPage) == 2, "login page");
                 Assert.DoesNotContain(harness.Pages, p => p is StartPage);
-                var login = harness.App.MainPage;
-                harness.Run(() =>
-                {
-                    var entries = AppHarness.All<Entry>(login).ToList();
-                    entries[0].Text = "manager1";
-                    entries[1].Text = "Welcome1";
-                    AppHarness.Button(login, "Login").SendClicked();
-                });
+                harness.LogIn("manager1", "Welcome1");
                 harness.WaitFor(() => harness.App.MainPage is StartPage, "start page");
                 Assert.IsType<NotificationDetailPage>(((NavigationPage)((StartPage)harness.App.MainPage).Detail).CurrentPage);
             }
