@@ -41,9 +41,12 @@ namespace FenviLio.Tests
             }
             data = Path.Combine(Path.GetTempPath(), "fenvilio-tests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+            // Late answers to the app of an earlier test still find that app, as in its own process.
+            var earlier = Xamarin.Forms.Application.Current;
             var settings = new Xamarin.Forms.Application();
             settings.Properties["HostName"] = hostName;
             settings.SavePropertiesAsync().Wait();
+            Xamarin.Forms.Application.Current = earlier;
             // The app of an earlier test is gone, as with a new process.
             AndroidHost.Activities.Clear();
             GC.Collect();

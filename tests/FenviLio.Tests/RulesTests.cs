@@ -22,12 +22,13 @@ namespace FenviLio.Tests
         }
 
         [Fact]
-        public void EmailCheckRefusesABadAddressInTheSettingsThatWSDataBuilds()
+        public void EmailCheckRefusesABadAddressButNotAnEmailFlagInTheSettingsThatWSDataBuilds()
         {
             var settings = new System.Collections.ObjectModel.ObservableCollection<MobileWSUserParameterItem>
             {
                 new MobileWSUserParameterItem { PropId = "StoreNameFormat", Value = "{StoreName}" },
-                new MobileWSUserParameterItem { PropId = "EmailAddress", Value = "manager@store.example" }
+                new MobileWSUserParameterItem { PropId = "EmailAddress", Value = "manager@store.example" },
+                new MobileWSUserParameterItem { PropId = "DailySummaryEmail", Value = "true" }
             };
             var data = new FenviLio.Droid.WSData();
             Assert.True(Validations.ValidateEmailWithXml(data.GetGeneralSettingsDTString(settings)));

@@ -10,7 +10,7 @@ namespace ELLEDOR.Mobile.Data
         static readonly Regex EmailPattern = new Regex(@"^[^@\s;,]+@[^@\s;,]+\.[^@\s;,]+$");
 
         // Checks the settings DataSet XML (PropId, Value rows) that WSData builds: every e-mail
-        // setting must be empty or hold a valid e-mail address.
+        // setting must be empty or hold a valid e-mail address (a true/false flag is no address).
         public static bool ValidateEmailWithXml(string settingsXml)
         {
             DataSet ds = new DataSet();
@@ -24,7 +24,8 @@ namespace ELLEDOR.Mobile.Data
                 {
                     string propId = Types.GetString(row["PropId"]);
                     string value = Types.GetString(row["Value"]).Trim();
-                    if (propId.IndexOf("email", StringComparison.OrdinalIgnoreCase) >= 0 && value.Length > 0 && !EmailPattern.IsMatch(value))
+                    bool flag;
+                    if (propId.IndexOf("email", StringComparison.OrdinalIgnoreCase) >= 0 && value.Length > 0 && !bool.TryParse(value, out flag) && !EmailPattern.IsMatch(value))
                         return false;
                 }
             }

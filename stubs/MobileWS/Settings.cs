@@ -1,0 +1,157 @@
+// Stand-in for the MobileWSV2 SOAP server: the user's settings. General settings (UserSetting)
+// and notification choices (NotificationSetting) are kept per user and property; the chosen
+// performance items, their graphs and details and the summary tiles are the user's code lists.
+using System.Data;
+
+namespace MobileWS
+{
+    public partial class Service
+    {
+        public Reply SetUserGeneralSettings(Args args)
+        {
+            return SetUserRows(args, "UserSetting", "Value", row => row["Value"] as string ?? "");
+        }
+
+        // The user's three performance items, each with its graph and its detail.
+        public Reply GetUserStorePerformanceDataSources(Args args)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            if (refusal != null)
+                return refusal;
+            string[] perf = Codes(user, "PerfCodes", 3), graph = Codes(user, "GraphCodes", 3), detail = Codes(user, "DetailCodes", 3);
+            return Reply.Ok()
+                .Set("CurrentPerfSettingString", string.Join(",", perf))
+                .Set("CurrentGraphSettingString", string.Join(",", graph))
+                .Set("CurrentDetailSettingString", string.Join(",", detail))
+                .Table("StorePerformanceCompleteDataSource", perf.Select((code, i) => new
+                {
+                    Description = Described(code),
+                    DescriptionDetail = Source(code) == null ? "Tap to choose an item" : S(Source(code), "DescriptionDetail"),
+                    DetailCode = code,
+                    PerformanceType = Source(code) == null ? "UNDEF" : S(Source(code), "PerformanceType"),
+                    GraphCode = graph[i],
+                    GraphDescription = "Graph: " + Described(graph[i]),
+                    DetailDetailCode = detail[i],
+                    DetailDescription = "Detail: " + Described(detail[i]),
+                    NumOfSeries = 2
+                }));
+        }
+
+        public Reply GetAvailableStorePerformanceDataSources(Args args)
+        {
+            return Available(Rows("DataSource"), null);
+        }
+
+        // The graphs of a performance type: its data sources, the day against a week before.
+        public Reply GetAvailableStorePerformanceGraphDataSourcesByType(Args args)
+        {
+            return Available(Rows("DataSource").Where(d => S(d, "PerformanceType") == args.Str("type")), "2");
+        }
+
+        public Reply GetAvailableStorePerformanceDetailDataSourcesByType(Args args)
+        {
+            return Available(Rows("DataSource").Where(d => S(d, "PerformanceType") == args.Str("type")), null);
+        }
+
+        public Reply SetUserStorePerformanceDataSources(Args args)
+        {
+            return SetCodes(args, ("PerfCodes", "perfCodes", 3), ("GraphCodes", "graphCodes", 3), ("DetailCodes", "detailCodes", 3));
+        }
+
+        // The user's ten summary tiles in their order, an unchosen tile as UNDEF.
+        public Reply GetUserStoreSummaryDataSources(Args args)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            if (refusal != null)
+                return refusal;
+            string[] codes = Codes(user, "SummaryCodes", 10);
+            return Reply.Ok().Set("CurrentSettingString", string.Join(",", codes))
+                .Table("StoreSummaryDataSource", codes.Select(code => new
+                {
+                    Description = Described(code),
+                    DetailCode = code,
+                    PerformanceType = Source(code) == null ? "UNDEF" : S(Source(code), "PerformanceType"),
+                    GenericDisplayValue = Source(code) == null ? "" : Format(Source(code), 0m)
+                }));
+        }
+
+        public Reply GetAvailableSummaryDataSources(Args args)
+        {
+            return Available(Rows("DataSource"), null);
+        }
+
+        public Reply SetUserStoreSummaryDataSources(Args args)
+        {
+            return SetCodes(args, ("SummaryCodes", "settingsString", 10));
+        }
+
+        public Reply GetAvailableNotifications(Args args)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            return refusal ?? Reply.Ok().Table("MobileWSUserParameterItem", Rows("NotificationSetting")
+                .Where(n => S(n, "UserName") == S(user, "UserName"))
+                .Select(n => new { PropId = S(n, "PropId"), Description = S(n, "Description"), ObjectSelected = B(n, "Selected") }));
+        }
+
+        public Reply SetUserNotificationSettings(Args args)
+        {
+            return SetUserRows(args, "NotificationSetting", "Selected", row => (bool)row["ObjectSelected"] ? "true" : "false");
+        }
+
+        string Described(string code)
+        {
+            return Source(code) == null ? "Not Selected" : S(Source(code), "Description");
+        }
+
+        Reply Available(IEnumerable<DataRow> sources, string columnHeaders)
+        {
+            return Reply.Ok().Table("StoreSummaryDataSource", sources.Select(d => new
+            {
+                Description = S(d, "Description"),
+                DescriptionDetail = S(d, "DescriptionDetail"),
+                DetailCode = S(d, "DetailCode"),
+                PerformanceType = S(d, "PerformanceType"),
+                ColumnHeaders = columnHeaders ?? S(d, "ColumnHeaders"),
+                MaxPeriodCode = S(d, "MaxPeriodCode")
+            }));
+        }
+
+        // Stores the user's code lists (column, parameter, length): each code a data source or
+        // UNDEF; nothing is stored when one is not.
+        Reply SetCodes(Args args, params (string Column, string Parameter, int Count)[] lists)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            if (refusal != null)
+                return refusal;
+            var codes = lists.Select(l => (l.Column, Codes: (args.Str(l.Parameter) ?? "").Split(','), l.Count)).ToList();
+            foreach (var list in codes)
+            {
+                string wrong = list.Codes.FirstOrDefault(c => c != "UNDEF" && Source(c) == null);
+                if (list.Codes.Length != list.Count || wrong != null)
+                    return Reply.Fail(wrong == null ? list.Count + " items are required" : "Unknown data source " + wrong);
+            }
+            foreach (var list in codes)
+                user[list.Column] = string.Join(",", list.Codes);
+            return Reply.Ok();
+        }
+
+        // Sets the column of the user's rows of the table from the DataSet XML rows (PropId and
+        // the value), all or none: a property the user does not have refuses the whole.
+        Reply SetUserRows(Args args, string table, string column, Func<DataRow, string> value)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            if (refusal != null)
+                return refusal;
+            var sent = new DataSet();
+            sent.ReadXml(new StringReader(args.Str("DSXML") ?? ""), XmlReadMode.ReadSchema);
+            var changes = sent.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>())
+                .Select(r => (Row: Rows(table).FirstOrDefault(s => S(s, "UserName") == S(user, "UserName") && S(s, "PropId") == (string)r["PropId"]), Value: value(r)))
+                .ToList();
+            if (changes.Any(c => c.Row == null))
+                return Reply.Fail("Unknown setting");
+            foreach (var change in changes)
+                change.Row[column] = change.Value;
+            return Reply.Ok();
+        }
+    }
+}
