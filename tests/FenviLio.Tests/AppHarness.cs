@@ -117,6 +117,12 @@ namespace FenviLio.Tests
             return ((NavigationPage)start.Detail).CurrentPage;
         }
 
+        // The page shown in the start page's detail.
+        public Page CurrentPage
+        {
+            get { return ((NavigationPage)((StartPage)App.MainPage).Detail).CurrentPage; }
+        }
+
         public static void Tap(View view)
         {
             view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);

@@ -48,5 +48,20 @@ namespace FenviLio.Tests
             var page = new ChangePasswordPage(null, false);
             Assert.Equal(accepted, page.ValidatePasswordStrength(password) == null);
         }
+
+        [Fact]
+        public void ReplyGoesToTheSenderAndForwardToNobodyBothKeepingThePriority()
+        {
+            var message = new ELLEDOR.Mobile.Objects.MobileEmployeeMessage
+            {
+                Subject = "Shift swap", SenderUserName = "manager2", SenderDisplayName = "Sam Diaz", Options = "ManagerMessage@@PRI"
+            };
+            var reply = message.GetReply("manager1");
+            var forward = message.GetForward("manager1");
+
+            Assert.Equal(new[] { "RE: Shift swap", "Sam Diaz", "!" }, new[] { reply.Subject, reply.RecipientString, reply.PriorityText });
+            Assert.Equal(new[] { "FW: Shift swap", "", "!" }, new[] { forward.Subject, forward.RecipientString, forward.PriorityText });
+            Assert.NotEqual(message.MobileEmployeeMessageId, reply.MobileEmployeeMessageId);
+        }
     }
 }

@@ -9,11 +9,6 @@ namespace FenviLio.Tests
     // J18 user settings: general, store performance items, summary tiles, notification choices.
     public class SettingsTests
     {
-        static Page Current(AppHarness harness)
-        {
-            return ((NavigationPage)((StartPage)harness.App.MainPage).Detail).CurrentPage;
-        }
-
         // Opens User Settings and presses the button; the page it opens, once it shows its list.
         static ListView Open<T>(AppHarness harness, string button, int items) where T : Page
         {
@@ -24,8 +19,8 @@ namespace FenviLio.Tests
 
         static ListView Next<T>(AppHarness harness, int items) where T : Page
         {
-            harness.WaitFor(() => Current(harness) is T, typeof(T).Name);
-            var list = AppHarness.All<ListView>(Current(harness)).First();
+            harness.WaitFor(() => harness.CurrentPage is T, typeof(T).Name);
+            var list = AppHarness.All<ListView>(harness.CurrentPage).First();
             harness.WaitFor(() => list.Cells.Count == items, items + " items");
             return list;
         }
@@ -42,7 +37,7 @@ namespace FenviLio.Tests
             {
                 harness.LaunchAndLogIn("manager1", "Welcome1");
                 var list = Open<UserSettingsGeneralPage>(harness, "Set General Settings", 3);
-                var page = Current(harness);
+                var page = harness.CurrentPage;
                 var email = AppHarness.All<Entry>(list).First();
                 Assert.Equal("pat.lee@fenvilio.example", email.Text);
 
@@ -62,7 +57,7 @@ namespace FenviLio.Tests
             {
                 harness.LaunchAndLogIn("manager1", "Welcome1");
                 var items = Open<UserSettingsStorePerformancePage>(harness, "Set Store Performance", 3);
-                var before = Current(harness);
+                var before = harness.CurrentPage;
                 harness.Run(() => items.SelectedItem = ((IList)items.ItemsSource)[2]);
                 Select<StoreSummaryDataSource>(harness, Next<UserSettingsStorePerformanceSelectionPage>(harness, 5), d => d.Description == "Average Check");
                 // The graphs and details offered are those of the item's performance type (SALES).
@@ -70,10 +65,10 @@ namespace FenviLio.Tests
                 Select<StorePerformanceCompleteDataSource>(harness, graphs, d => d.Description == "Average Check");
                 var details = Next<UserSettingsStorePerformanceDetailSelectionPage>(harness, 2);
                 Select<StoreSummaryDataSource>(harness, details, d => d.Description == "Net Sales");
-                harness.Run(() => AppHarness.Toolbar(Current(harness), "Save").Activate());
+                harness.Run(() => AppHarness.Toolbar(harness.CurrentPage, "Save").Activate());
 
-                harness.WaitFor(() => Current(harness) is UserSettingsStorePerformancePage && Current(harness) != before, "reloaded items");
-                var saved = AppHarness.All<ListView>(Current(harness)).First();
+                harness.WaitFor(() => harness.CurrentPage is UserSettingsStorePerformancePage && harness.CurrentPage != before, "reloaded items");
+                var saved = AppHarness.All<ListView>(harness.CurrentPage).First();
                 harness.WaitFor(() => saved.Cells.Count == 3, "3 items");
                 var texts = AppHarness.All<Label>(saved).Select(l => l.Text).ToList();
                 Assert.Equal(new[] { "Average Check", "Graph: Average Check", "Detail: Net Sales" }, texts.Skip(6).Take(3));
@@ -91,21 +86,21 @@ namespace FenviLio.Tests
                 harness.LaunchAndLogIn("manager1", "Welcome1");
                 var settings = harness.OpenMenu("User Settings");
                 harness.Run(() => AppHarness.Button(settings, "Set Summary Items").SendClicked());
-                harness.WaitFor(() => Current(harness) is UserSettingsStoreSummaryDetailPage, "summary settings");
-                var tiles = Current(harness);
+                harness.WaitFor(() => harness.CurrentPage is UserSettingsStoreSummaryDetailPage, "summary settings");
+                var tiles = harness.CurrentPage;
                 harness.WaitFor(() => AppHarness.All<ELLEDORButton>(tiles).Count() == 10, "ten tiles");
                 Assert.Equal(6, AppHarness.All<Label>(tiles).Count(l => l.Text == "Not Selected"));
 
                 harness.Run(() => AppHarness.All<ELLEDORButton>(tiles).ElementAt(4).SendClicked());
                 var choices = Next<UserSettingsStoreSummaryDetailSelectionPage>(harness, 5);
                 Select<StoreSummaryDataSource>(harness, choices, d => d.Description == "Average Check");
-                harness.Run(() => AppHarness.Toolbar(Current(harness), "Save").Activate());
-                harness.WaitFor(() => Current(harness) == tiles && AppHarness.All<Label>(tiles).Count(l => l.Text == "Not Selected") == 5, "saved tile");
+                harness.Run(() => AppHarness.Toolbar(harness.CurrentPage, "Save").Activate());
+                harness.WaitFor(() => harness.CurrentPage == tiles && AppHarness.All<Label>(tiles).Count(l => l.Text == "Not Selected") == 5, "saved tile");
 
                 var list = AppHarness.All<ListView>(harness.OpenMenu("Store Performance")).First();
                 harness.WaitFor(() => list.Cells.Count == 6, "performance list");
                 harness.Run(() => AppHarness.All<ELLEDORButton>(list.GroupHeaderCells).First().SendClicked());
-                harness.WaitFor(() => Current(harness) is StoreSummaryPerformancePage && AppHarness.All<Label>(Current(harness)).Any(l => l.Text == "Average Check"), "Average Check tile");
+                harness.WaitFor(() => harness.CurrentPage is StoreSummaryPerformancePage && AppHarness.All<Label>(harness.CurrentPage).Any(l => l.Text == "Average Check"), "Average Check tile");
             }
         }
 
@@ -124,7 +119,7 @@ namespace FenviLio.Tests
                 {
                     switches[0].IsToggled = false;
                     switches[1].IsToggled = true;
-                    AppHarness.Toolbar(Current(harness), "Save").Activate();
+                    AppHarness.Toolbar(harness.CurrentPage, "Save").Activate();
                 });
 
                 // Once saved, the page loads the choices again.

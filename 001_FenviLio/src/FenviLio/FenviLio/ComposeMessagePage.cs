@@ -155,8 +155,9 @@ namespace FenviLio
 					messageObject.SenderUserName = ELLEDORApplication.Current.CurrentUserName;
 					messageObject.SentDateTime = DateTime.Now;
 					messageObject.MobileEmployeeMessageId = Guid.NewGuid();
-					messageObject.IsPriority = checkPriority.IsToggled;
+					bool isPriority = checkPriority.IsToggled;
 					messageObject.Options = "ManagerMessage@";
+					messageObject.IsPriority = isPriority;
 					IWSData wsData = PlatformObjects.GetWSData();
 					List<MobileEmployeeMessageRecipient> list = new List<MobileEmployeeMessageRecipient>();
 					foreach (MobileEmployeeMessageRecipient recipient in messageObject.Recipients)
