@@ -123,6 +123,21 @@ namespace FenviLio.Tests
             get { return ((NavigationPage)((StartPage)App.MainPage).Detail).CurrentPage; }
         }
 
+        // The list's items as they are now; the app fills it on the main thread meanwhile.
+        public static T[] Items<T>(ListView list)
+        {
+            while (true)
+            {
+                try
+                {
+                    return ((IEnumerable)list.ItemsSource).Cast<T>().ToArray();
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+        }
+
         public static void Tap(View view)
         {
             view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);

@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Linq;
 using ELLEDOR.Mobile.Objects;
 using Xamarin.Forms;
@@ -11,7 +10,7 @@ namespace FenviLio.Tests
     {
         static MobileEmployeeMessage[] Messages(ListView list)
         {
-            return ((IEnumerable)list.ItemsSource).Cast<MobileEmployeeMessage>().ToArray();
+            return AppHarness.Items<MobileEmployeeMessage>(list);
         }
 
         // Opens User Messages; its list once it shows that many messages.

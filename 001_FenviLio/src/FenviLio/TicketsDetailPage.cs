@@ -913,11 +913,9 @@ namespace FenviLio
                 string xmlParticipants;
                 if (!string.IsNullOrEmpty(userName))
                 {
-                    string[] userN = userName.Split(' ');
                     foreach (AllELLEDORStoreUsers user in ticket.UserList)
                     {
-                        if (userN[0].ToLower().Trim().Equals(user.FirstName.ToLower().Trim()) &&
-                            userN[1].ToLower().Trim().Equals(user.LastName.ToLower().Trim()))
+                        if (userName.Equals(user.UserId))
                         {
                             stUsersList.Add(
                                 new SupportTicketUser()

@@ -72,6 +72,13 @@ namespace FenviLio
 
             this.Add(new MenuItem()
             {
+                Title = "CommLynX",
+                IconSource = "message.png",
+                TargetType = typeof(TicketsPage)
+            });
+
+            this.Add(new MenuItem()
+            {
                 Title = "Device Settings",
                 IconSource = "services.png",
                 TargetType = typeof(SettingsPage)

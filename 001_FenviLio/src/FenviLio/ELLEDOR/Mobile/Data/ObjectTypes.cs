@@ -55,6 +55,7 @@ namespace ELLEDOR.Mobile.Data
 
         public string UserId { get; set; }
         public string CustomerCode { get; set; }
+        public string FullName { get; set; }
 
         public bool IsSelected
         {
