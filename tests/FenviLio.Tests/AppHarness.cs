@@ -44,9 +44,9 @@ namespace FenviLio.Tests
             // Late answers to the app of an earlier test still find that app, as in its own process.
             var earlier = Xamarin.Forms.Application.Current;
             var settings = new Xamarin.Forms.Application();
+            Xamarin.Forms.Application.Current = earlier;
             settings.Properties["HostName"] = hostName;
             settings.SavePropertiesAsync().Wait();
-            Xamarin.Forms.Application.Current = earlier;
             // The app of an earlier test is gone, as with a new process.
             AndroidHost.Activities.Clear();
             GC.Collect();
@@ -208,6 +208,9 @@ namespace FenviLio.Tests
         public void Dispose()
         {
             Server?.Dispose();
+            // The app's late answers (failing now that its server is gone) end in its own folder.
+            Thread.Sleep(300);
+            Run(() => { });
             if (Directory.Exists(data))
                 Directory.Delete(data, true);
         }
