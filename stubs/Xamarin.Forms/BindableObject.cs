@@ -146,7 +146,8 @@ namespace Xamarin.Forms
         public object GetValue(BindableProperty property)
         {
             object value;
-            return values.TryGetValue(property, out value) ? value : property.DefaultValue;
+            lock (values)
+                return values.TryGetValue(property, out value) ? value : property.DefaultValue;
         }
 
         public void SetValue(BindableProperty property, object value)
@@ -159,7 +160,8 @@ namespace Xamarin.Forms
             value = ConvertTo(value, property.ReturnType);
             object old = GetValue(property);
             bool changed = !Equals(old, value);
-            values[property] = value;
+            lock (values)
+                values[property] = value;
             if (changed)
             {
                 property.PropertyChanged?.Invoke(this, old, value);
@@ -245,7 +247,8 @@ namespace Xamarin.Forms
                     foreach (var inpc in binding.Observed(source))
                     {
                         inpc.PropertyChanged += OnSourceChanged;
-                        observed.Add(inpc);
+                        lock (observed)
+                            observed.Add(inpc);
                     }
                 if (Mode == BindingMode.OneWayToSource)
                     PushBack(target.GetValue(property));
@@ -253,11 +256,18 @@ namespace Xamarin.Forms
                     Pull();
             }
 
+            // The app may change a page's property from a web call's thread while the main
+            // thread changes it too, as Xamarin.Forms tolerates.
             public void Detach()
             {
-                foreach (var inpc in observed)
+                INotifyPropertyChanged[] old;
+                lock (observed)
+                {
+                    old = observed.ToArray();
+                    observed.Clear();
+                }
+                foreach (var inpc in old)
                     inpc.PropertyChanged -= OnSourceChanged;
-                observed.Clear();
             }
 
             void OnSourceChanged(object sender, PropertyChangedEventArgs e)
