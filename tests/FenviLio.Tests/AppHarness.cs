@@ -132,7 +132,7 @@ namespace FenviLio.Tests
                 {
                     return ((IEnumerable)list.ItemsSource).Cast<T>().ToArray();
                 }
-                catch (InvalidOperationException)
+                catch (Exception e) when (e is InvalidOperationException || e is ArgumentException)
                 {
                 }
             }
