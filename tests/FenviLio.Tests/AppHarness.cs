@@ -156,7 +156,20 @@ namespace FenviLio.Tests
 
         public void WaitFor(Func<bool> condition, string what = "condition")
         {
-            Assert.True(SpinWait.SpinUntil(() => { lock (Pages) lock (Alerts) return condition(); }, 30000), "timed out waiting for " + what);
+            Assert.True(SpinWait.SpinUntil(() => { lock (Pages) lock (Alerts) return Holds(condition); }, 30000), "timed out waiting for " + what);
+        }
+
+        // A condition on what the app is changing meanwhile; not yet when it changed halfway.
+        static bool Holds(Func<bool> condition)
+        {
+            try
+            {
+                return condition();
+            }
+            catch (Exception e) when (e is InvalidOperationException || e is ArgumentException)
+            {
+                return false;
+            }
         }
 
         public AlertArguments WaitForAlert()
