@@ -63,10 +63,7 @@ namespace MobileWS
 
         public Reply GetUserGeneralSettings(Args args)
         {
-            DataRow user = User(args.Str("userName"), out Reply refusal);
-            return refusal ?? Reply.Ok().Table("MobileWSUserParameterItem", Rows("UserSetting")
-                .Where(s => S(s, "UserName") == S(user, "UserName"))
-                .Select(s => new { PropId = S(s, "PropId"), Description = S(s, "Description"), Value = S(s, "Value") }));
+            return UserItems(args, "UserSetting", s => new { PropId = S(s, "PropId"), Description = S(s, "Description"), Value = S(s, "Value") });
         }
 
         public Reply GetNordaRoSettingsByUser(Args args)

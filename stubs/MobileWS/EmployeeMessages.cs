@@ -47,8 +47,7 @@ namespace MobileWS
             DataRow user = User(args.Str("userName"), out Reply refusal);
             if (refusal != null)
                 return refusal;
-            var sent = new DataSet();
-            sent.ReadXml(new StringReader(args.Str("msgAndRecipXML") ?? ""), XmlReadMode.ReadSchema);
+            DataSet sent = args.DataSet("msgAndRecipXML");
             DataRow message = sent.Tables.Count == 2 ? sent.Tables[0].Rows.Cast<DataRow>().FirstOrDefault() : null;
             if (message == null)
                 return Reply.Fail("A message and its recipients are required");

@@ -160,6 +160,14 @@ namespace MobileWS
             return DateTimeOffset.Parse(Required(name), CultureInfo.InvariantCulture).DateTime;
         }
 
+        // A DataSet the app wrote as XML with its schema (WSData).
+        public DataSet DataSet(string name)
+        {
+            var data = new DataSet();
+            data.ReadXml(new StringReader(Str(name) ?? ""), XmlReadMode.ReadSchema);
+            return data;
+        }
+
         string Required(string name)
         {
             return Str(name) ?? throw new ArgumentException("Missing parameter " + name);

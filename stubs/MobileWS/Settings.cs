@@ -23,16 +23,16 @@ namespace MobileWS
                 .Set("CurrentPerfSettingString", string.Join(",", perf))
                 .Set("CurrentGraphSettingString", string.Join(",", graph))
                 .Set("CurrentDetailSettingString", string.Join(",", detail))
-                .Table("StorePerformanceCompleteDataSource", perf.Select((code, i) => new
+                .Table("StorePerformanceCompleteDataSource", perf.Select((code, i) => (Code: code, Source: Source(code), Index: i)).Select(item => new
                 {
-                    Description = Described(code),
-                    DescriptionDetail = Source(code) == null ? "Tap to choose an item" : S(Source(code), "DescriptionDetail"),
-                    DetailCode = code,
-                    PerformanceType = Source(code) == null ? "UNDEF" : S(Source(code), "PerformanceType"),
-                    GraphCode = graph[i],
-                    GraphDescription = "Graph: " + Described(graph[i]),
-                    DetailDetailCode = detail[i],
-                    DetailDescription = "Detail: " + Described(detail[i]),
+                    Description = Described(item.Source),
+                    DescriptionDetail = item.Source == null ? "Tap to choose an item" : S(item.Source, "DescriptionDetail"),
+                    DetailCode = item.Code,
+                    PerformanceType = item.Source == null ? "UNDEF" : S(item.Source, "PerformanceType"),
+                    GraphCode = graph[item.Index],
+                    GraphDescription = "Graph: " + Described(Source(graph[item.Index])),
+                    DetailDetailCode = detail[item.Index],
+                    DetailDescription = "Detail: " + Described(Source(detail[item.Index])),
                     NumOfSeries = 2
                 }));
         }
@@ -66,12 +66,12 @@ namespace MobileWS
                 return refusal;
             string[] codes = Codes(user, "SummaryCodes", 10);
             return Reply.Ok().Set("CurrentSettingString", string.Join(",", codes))
-                .Table("StoreSummaryDataSource", codes.Select(code => new
+                .Table("StoreSummaryDataSource", codes.Select(code => (Code: code, Source: Source(code))).Select(tile => new
                 {
-                    Description = Described(code),
-                    DetailCode = code,
-                    PerformanceType = Source(code) == null ? "UNDEF" : S(Source(code), "PerformanceType"),
-                    GenericDisplayValue = Source(code) == null ? "" : Format(Source(code), 0m)
+                    Description = Described(tile.Source),
+                    DetailCode = tile.Code,
+                    PerformanceType = tile.Source == null ? "UNDEF" : S(tile.Source, "PerformanceType"),
+                    GenericDisplayValue = tile.Source == null ? "" : Format(tile.Source, 0m)
                 }));
         }
 
@@ -87,10 +87,7 @@ namespace MobileWS
 
         public Reply GetAvailableNotifications(Args args)
         {
-            DataRow user = User(args.Str("userName"), out Reply refusal);
-            return refusal ?? Reply.Ok().Table("MobileWSUserParameterItem", Rows("NotificationSetting")
-                .Where(n => S(n, "UserName") == S(user, "UserName"))
-                .Select(n => new { PropId = S(n, "PropId"), Description = S(n, "Description"), ObjectSelected = B(n, "Selected") }));
+            return UserItems(args, "NotificationSetting", n => new { PropId = S(n, "PropId"), Description = S(n, "Description"), ObjectSelected = B(n, "Selected") });
         }
 
         public Reply SetUserNotificationSettings(Args args)
@@ -98,9 +95,9 @@ namespace MobileWS
             return SetUserRows(args, "NotificationSetting", "Selected", row => (bool)row["ObjectSelected"] ? "true" : "false");
         }
 
-        string Described(string code)
+        static string Described(DataRow source)
         {
-            return Source(code) == null ? "Not Selected" : S(Source(code), "Description");
+            return source == null ? "Not Selected" : S(source, "Description");
         }
 
         Reply Available(IEnumerable<DataRow> sources, string columnHeaders)
@@ -135,6 +132,14 @@ namespace MobileWS
             return Reply.Ok();
         }
 
+        // The user's rows of the table (general settings or notification choices) as the app's
+        // MobileWSUserParameterItem list.
+        Reply UserItems<T>(Args args, string table, Func<DataRow, T> item)
+        {
+            DataRow user = User(args.Str("userName"), out Reply refusal);
+            return refusal ?? Reply.Ok().Table("MobileWSUserParameterItem", Rows(table).Where(r => S(r, "UserName") == S(user, "UserName")).Select(item));
+        }
+
         // Sets the column of the user's rows of the table from the DataSet XML rows (PropId and
         // the value), all or none: a property the user does not have refuses the whole.
         Reply SetUserRows(Args args, string table, string column, Func<DataRow, string> value)
@@ -142,9 +147,7 @@ namespace MobileWS
             DataRow user = User(args.Str("userName"), out Reply refusal);
             if (refusal != null)
                 return refusal;
-            var sent = new DataSet();
-            sent.ReadXml(new StringReader(args.Str("DSXML") ?? ""), XmlReadMode.ReadSchema);
-            var changes = sent.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>())
+            var changes = args.DataSet("DSXML").Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>())
                 .Select(r => (Row: Rows(table).FirstOrDefault(s => S(s, "UserName") == S(user, "UserName") && S(s, "PropId") == (string)r["PropId"]), Value: value(r)))
                 .ToList();
             if (changes.Any(c => c.Row == null))

@@ -170,8 +170,13 @@ namespace MobileWS
         // The stores the user manages.
         IEnumerable<DataRow> Stores(DataRow user)
         {
-            var ids = Rows("UserStore").Where(us => S(us, "UserName") == S(user, "UserName")).Select(us => S(us, "StoreId")).ToList();
+            var ids = StoreIds(user);
             return Rows("Store").Where(s => ids.Contains(S(s, "StoreId")));
+        }
+
+        List<string> StoreIds(DataRow user)
+        {
+            return Rows("UserStore").Where(us => S(us, "UserName") == S(user, "UserName")).Select(us => S(us, "StoreId")).ToList();
         }
 
         // The user's chosen data source codes (a comma separated column), padded with UNDEF.

@@ -14,7 +14,7 @@ namespace MobileWS
             DataRow user = User(args.Str("userName"), out Reply refusal);
             if (refusal != null)
                 return refusal;
-            var stores = Stores(user).Select(s => S(s, "StoreId")).ToList();
+            var stores = StoreIds(user);
             return PickLists(user, Reply.Ok(), Rows("Ticket").Where(t => stores.Contains(S(t, "StoreId")))
                 .OrderByDescending(t => I(t, "TicketNumber")));
         }
@@ -117,7 +117,7 @@ namespace MobileWS
             if (refusal != null)
                 return null;
             int number = args.Int(parameter);
-            var stores = Stores(user).Select(s => S(s, "StoreId")).ToList();
+            var stores = StoreIds(user);
             DataRow ticket = Rows("Ticket").FirstOrDefault(t => I(t, "TicketNumber") == number && stores.Contains(S(t, "StoreId")));
             refusal = ticket == null ? Reply.Fail("Unknown case " + number) : null;
             return ticket;
@@ -126,7 +126,7 @@ namespace MobileWS
         // The users of the user's stores, one row per user and store.
         IEnumerable<DataRow> StoreUsers(DataRow user)
         {
-            var stores = Stores(user).Select(s => S(s, "StoreId")).ToList();
+            var stores = StoreIds(user);
             return Rows("UserStore").Where(us => stores.Contains(S(us, "StoreId")))
                 .Where(us => Rows("User").Any(u => S(u, "UserName") == S(us, "UserName") && !B(u, "Disabled")));
         }
@@ -177,7 +177,7 @@ namespace MobileWS
         string PersonName(string userId)
         {
             DataRow person = Rows("User").FirstOrDefault(u => S(u, "UserName") == userId) ?? Rows("SupportUser").FirstOrDefault(u => S(u, "UserId") == userId);
-            return person == null ? userId : S(person, "FirstName") + " " + S(person, "LastName");
+            return person == null ? userId : FullName(person);
         }
 
         // The SupportTicketUser elements that SupportTicketUser.CreateXmlString writes.
