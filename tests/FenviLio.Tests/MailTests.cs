@@ -64,7 +64,7 @@ namespace FenviLio.Tests
         }
 
         [Fact]
-        public void ReplyGoesToTheSenderAndDeleteClosesTheMessage()
+        public void ReplyGoesToTheSenderForwardToTheChosenUserAndDeleteClosesTheMessage()
         {
             using (var harness = new AppHarness())
             {
@@ -81,12 +81,26 @@ namespace FenviLio.Tests
                 harness.Run(() => AppHarness.Button(reply, "Send").SendClicked());
                 harness.WaitFor(() => harness.CurrentPage == read, "sent");
 
+                harness.Run(() => AppHarness.Toolbar(read, "Forward").Activate());
+                harness.WaitFor(() => harness.CurrentPage is ComposeMessagePage, "forward");
+                var forward = harness.CurrentPage;
+                var model = (ComposeMessageViewModel)forward.BindingContext;
+                harness.WaitFor(() => model.FilteredRecipients.Any(r => r.UserName == "manager2"), "recipients");
+                harness.Run(() =>
+                {
+                    AppHarness.All<ListView>(forward).First(l => l.ItemsSource == model.FilteredRecipients).SelectedItem = model.FilteredRecipients.First(r => r.UserName == "manager2");
+                    AppHarness.Button(forward, "OK").SendClicked();
+                    AppHarness.Button(forward, "Send").SendClicked();
+                });
+                harness.WaitFor(() => harness.CurrentPage == read, "forwarded");
+                harness.WaitFor(() => !((ReadMessagePage)read).IsLoadingData, "no busy message");
+
                 harness.Run(() => AppHarness.Toolbar(read, "Delete").Activate());
                 harness.WaitFor(() => harness.CurrentPage == mailbox, "closed");
                 Show(harness, mailbox, list, "In-Box", 1);
-                Show(harness, mailbox, list, "Sent Items", 2);
-                Assert.Equal("Sam Diaz", Messages(list)[0].RecipientString);
-                Assert.Equal("RE: Shift swap", Messages(list)[0].Subject);
+                Show(harness, mailbox, list, "Sent Items", 3);
+                Assert.Contains(Messages(list), m => m.RecipientString == "Sam Diaz" && m.Subject == "RE: Shift swap");
+                Assert.Contains(Messages(list), m => m.Subject == "FW: Shift swap");
             }
         }
 

@@ -60,12 +60,25 @@ namespace FenviLio.Tests
         }
 
         [Fact]
-        public void CheckServerStatusGoesOnlineBackToTheStartPage()
+        public void CheckServerStatusShowsAFailedPingOfflineAndGoesOnlineBackToTheStartPage()
         {
             using (var harness = new AppHarness())
             {
                 harness.LaunchAndLogIn("manager1", "Welcome1");
-                var status = harness.OpenMenu("Check Server Status");
+                var status = (ServerNotAvailablePage)harness.OpenMenu("Check Server Status");
+                var list = AppHarness.All<ListView>(status).First();
+                Assert.Contains(AppHarness.All<Label>(status), l => l.Text == "Online");
+                string hostName = harness.App.HostName;
+                harness.App.HostName = "localhost:1";
+
+                harness.Run(() => list.RefreshCommand.Execute(null));
+
+                Assert.Equal("The server is currently unavailable, please try again later", harness.WaitForAlert("Server Not Reachable").Message);
+                harness.WaitFor(() => !status.IsLoadingData, "busy message hidden");
+                Assert.Contains(AppHarness.All<Label>(status), l => l.Text == "Offline");
+                harness.App.HostName = hostName;
+                harness.Run(() => list.RefreshCommand.Execute(null));
+                harness.WaitFor(() => AppHarness.All<Label>(status).Any(l => l.Text == "Online"), "online");
                 harness.Pages.Clear();
 
                 harness.Run(() => AppHarness.Button(status, "Go Online").SendClicked());

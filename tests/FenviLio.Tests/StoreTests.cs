@@ -80,7 +80,7 @@ namespace FenviLio.Tests
         }
 
         [Fact]
-        public void GraphsShowTheDayAgainstLastWeekAndATapOpensTheGraphsTabEvenAfterAnUndefinedItem()
+        public void GraphsShowTheDayAgainstLastWeekAndATapOpensItsOwnPagesGraphsTabEvenAfterAnUndefinedItem()
         {
             using (var harness = new AppHarness())
             {
@@ -101,6 +101,15 @@ namespace FenviLio.Tests
                 harness.WaitFor(() => tabs.CurrentPage.Title == "Sales", "sales tab");
                 harness.Run(() => buttons[1].SendClicked());
                 harness.WaitFor(() => tabs.CurrentPage.Title == "Cars", "cars tab");
+
+                // Another store's graphs: a tap there leaves the earlier graph page as it was.
+                harness.Run(() => ELLEDORApplication.PopSynch());
+                harness.Run(() => list.SendItemTapped(Items(list)[3]));
+                harness.WaitFor(() => Detail(harness).CurrentPage is StoreGraphTabbedPage && Detail(harness).CurrentPage != tabs, "other graph page");
+                var other = (TabbedPage)Detail(harness).CurrentPage;
+                harness.Run(() => AppHarness.All<ELLEDORButton>(other.Children[0]).First().SendClicked());
+                harness.WaitFor(() => other.CurrentPage.Title == "Sales", "other sales tab");
+                Assert.Equal("Cars", tabs.CurrentPage.Title);
             }
         }
 

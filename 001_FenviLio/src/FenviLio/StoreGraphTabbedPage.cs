@@ -76,7 +76,7 @@ namespace FenviLio
                 (Page sender, ICarouselIndexPage arg) =>
                 {
                     this.CurrentPage = Children[arg.Index];
-                });
+                }, _GraphPage);
 
             MessagingCenter.Subscribe<Page, int>(
                 this,
@@ -84,7 +84,7 @@ namespace FenviLio
                 (Page sender, int arg) =>
                 {
                     this.CurrentPage = Children[arg];
-                });
+                }, _GraphPage);
 
             BatchCommit();
 

@@ -274,6 +274,8 @@ namespace FenviLio
 
                         ELLEDORApplication.PushSynch(new ComposeMessagePage(this, Forward));
 
+                        (this as IIsBusy).HideBusyMessage();
+
                     }, ToolbarItemOrder.Default, 0) { Order = ToolbarItemOrder.Secondary });
 
                     //  Delete

@@ -139,26 +139,23 @@ namespace FenviLio
 
 			lock(WSMethods.WebClientLock)
 			{
-				if (string.IsNullOrEmpty (message)) 
+				if (!string.IsNullOrEmpty (message) || !e.Result) 
 				{
-					if (!e.Result) 
-					{
-						Device.BeginInvokeOnMainThread (() => {
-							SetAvailabilityStatus("Offline");
+					Device.BeginInvokeOnMainThread (() => {
+						SetAvailabilityStatus("Offline");
 
-							DisplayAlert ("Server Not Reachable", "The server is currently unavailable, please try again later", "OK");
-						});
+						DisplayAlert ("Server Not Reachable", "The server is currently unavailable, please try again later", "OK");
+					});
 
-						HideBusyMessage ();
+					HideBusyMessage ();
 
-					} 
-					else 
-					{
-						Device.BeginInvokeOnMainThread (() => {
-							SetAvailabilityStatus("Online");
-							button.IsEnabled = true;
-						});
-					}
+				} 
+				else 
+				{
+					Device.BeginInvokeOnMainThread (() => {
+						SetAvailabilityStatus("Online");
+						button.IsEnabled = true;
+					});
 				} 
 			}
 		}
