@@ -77,13 +77,14 @@ namespace MobileWS
                 CreateDate = DateTime.Now,
                 UpdatedDate = DateTime.Now
             });
-            SetParticipants(ticket, participants);
+            AddParticipants(ticket, participants);
             AddThread(ticket, user, args.Str("note"));
             return PickLists(user, Reply.Ok(), new[] { ticket });
         }
 
-        // Changes the case's assigned user and participants (from the XML), status and tags, and
-        // adds the note to its thread.
+        // Changes the case's assigned user (the "LCL" row of the XML), status and tags, adds the
+        // users sent to its participants and the note to its thread. The app sends only the users
+        // picked in this visit, never the case's participants, so those are kept.
         public Reply UpdateSupportTicket(Args args)
         {
             DataRow ticket = Ticket(args, "supportTicketHeaderId", out DataRow user, out Reply refusal);
@@ -100,8 +101,7 @@ namespace MobileWS
                 ticket["Status"] = status;
             if (assigned != null)
                 ticket["AssignedTo"] = assigned.UserId;
-            if (participants.Count > 0)
-                SetParticipants(ticket, participants);
+            AddParticipants(ticket, participants);
             string tag = args.Str("tags");
             if (!string.IsNullOrEmpty(tag) && !S(ticket, "Tags").Split('|').Contains(tag))
                 ticket["Tags"] = S(ticket, "Tags") == "" ? tag : S(ticket, "Tags") + "|" + tag;
@@ -189,11 +189,11 @@ namespace MobileWS
                 .Select(e => new TicketUser((string)e.Element("UserId") ?? "", (string)e.Element("StoreId") ?? "", (string)e.Element("Options") ?? "")).ToList();
         }
 
-        void SetParticipants(DataRow ticket, List<TicketUser> participants)
+        // The participants not yet on the case.
+        void AddParticipants(DataRow ticket, List<TicketUser> participants)
         {
-            foreach (DataRow old in Rows("TicketUser").Where(p => S(p, "TicketNumber") == S(ticket, "TicketNumber")).ToList())
-                old.Table.Rows.Remove(old);
-            foreach (TicketUser p in participants.GroupBy(p => p.UserId).Select(g => g.First()))
+            var present = Rows("TicketUser").Where(p => S(p, "TicketNumber") == S(ticket, "TicketNumber")).Select(p => S(p, "UserId")).ToList();
+            foreach (TicketUser p in participants.GroupBy(p => p.UserId).Select(g => g.First()).Where(p => !present.Contains(p.UserId)))
                 Add("TicketUser", new { TicketNumber = S(ticket, "TicketNumber"), p.UserId, p.StoreId, p.Options });
         }
 

@@ -31,7 +31,7 @@ namespace FenviLio.Tests
         }
 
         [Fact]
-        public void CaseOpensWithItsThreadAndAnUpdateChangesStatusAssignmentAndThread()
+        public void CaseOpensWithItsThreadAndAnUpdateChangesStatusAssignmentAndThreadAndAddsTheChosenParticipants()
         {
             using (var harness = new AppHarness())
             {
@@ -50,6 +50,18 @@ namespace FenviLio.Tests
                 {
                     Picker(detail, "Closed").SelectedItem = "Closed";
                     Picker(detail, "manager2").SelectedItem = "manager2";
+                    Picker(detail, "Participant").SelectedItem = "Participant";
+                    AppHarness.Button(detail, "Add/Remove/View Users Selected").SendClicked();
+                });
+                var chooser = AppHarness.All<ListView>(detail).First(l => l.Cells.OfType<ParticipantViewCell>().Any());
+                var support = AppHarness.Items<ELLEDOR.Mobile.Data.AllELLEDORUsers>(chooser).First(u => u.FullName == "Lee Chan");
+                harness.Run(() => chooser.SendItemTapped(support));
+                var picked = chooser.Cells.First(c => c.BindingContext == support);
+                Assert.Equal(FontAttributes.Bold, AppHarness.All<Label>(picked).Single().FontAttributes);
+                Assert.Equal("plus.png", ((FileImageSource)AppHarness.All<Image>(picked).Single().Source).File);
+                harness.Run(() =>
+                {
+                    AppHarness.Button(detail, "OK").SendClicked();
                     AppHarness.All<Entry>(detail).Last().Text = "Fryer fixed.";
                     AppHarness.Button(detail, "Save").SendClicked();
                 });
@@ -59,11 +71,12 @@ namespace FenviLio.Tests
                 Assert.Equal("manager2", texts[System.Array.IndexOf(texts, "Assigned To:") + 1]);
                 Assert.Equal("Closed", texts[System.Array.IndexOf(texts, "Status:") + 1]);
                 Assert.Contains("Fryer fixed.", texts);
+                Assert.Contains(texts, t => t != null && t.Replace(System.Environment.NewLine, "|") == "Sam Diaz|Pat Lee|Jo Park|Lee Chan|");
             }
         }
 
         [Fact]
-        public void NewCaseNeedsAnAssignedUserAndIsListedOnceSaved()
+        public void NewCaseNeedsAnAssignedUserAndIsListedUnderThePickedStoreOnceSaved()
         {
             using (var harness = new AppHarness())
             {
@@ -81,7 +94,7 @@ namespace FenviLio.Tests
                 harness.Run(() =>
                 {
                     Picker(create, "Harbor Road").SelectedItem = "Harbor Road";
-                    Picker(create, "Sam Diaz").SelectedItem = "Sam Diaz";
+                    Picker(create, "Pat Lee").SelectedItem = "Pat Lee";
                     Picker(create, "Payroll").SelectedItem = "Payroll";
                     AppHarness.All<Entry>(create).Last().Text = "Tips are missing on the last check.";
                     AppHarness.Button(create, "Save").SendClicked();

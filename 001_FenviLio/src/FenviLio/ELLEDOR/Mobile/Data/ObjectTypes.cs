@@ -66,6 +66,32 @@ namespace ELLEDOR.Mobile.Data
                 OnPropertyChanged("IsSelected");
             }
         }
+
+        public string ObjectSelectedImg
+        {
+            get
+            {
+                string l_Retval = "none.png";
+                if (ObjectSelected) { l_Retval = "plus.png"; }
+                return l_Retval;
+            }
+        }
+
+        public FontAttributes BoldFont
+        {
+            get
+            {
+                FontAttributes l_Retval = FontAttributes.None;
+                if (ObjectSelected) { l_Retval = FontAttributes.Bold; }
+                return l_Retval;
+            }
+        }
+
+        public override bool ObjectSelected
+        {
+            get { return base.ObjectSelected; }
+            set { base.ObjectSelected = value; OnPropertyChanged("BoldFont"); OnPropertyChanged("ObjectSelectedImg"); }
+        }
     }
 
     public class AllELLEDORStoreUsers : AllELLEDORUsers

@@ -788,7 +788,8 @@ namespace FenviLio
                     if (!string.IsNullOrEmpty(userString))
                     {
                         var names = userString.Split(' ');
-                        sl = _allStoreUsersList.Find(a => a.FirstName.ToLower().Equals(names[0].ToLower()) && a.LastName.ToLower().Equals(names[1].ToLower()));
+                        Stores store = _StoreList.Find(s => s.Name.ToLower().Equals(_HQPicker.SelectedItem.ToString().ToLower()));
+                        sl = _allStoreUsersList.Find(a => a.FirstName.ToLower().Equals(names[0].ToLower()) && a.LastName.ToLower().Equals(names[1].ToLower()) && a.StoreId.Equals(store.StoreId));
                     }
 
                     if (sl == null)
