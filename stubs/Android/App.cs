@@ -32,10 +32,7 @@ namespace Android.App
     {
         public IntentFilterAttribute(string[] actions)
         {
-            Actions = actions;
         }
-
-        public string[] Actions { get; private set; }
     }
 
     public class Application : Context
@@ -47,7 +44,6 @@ namespace Android.App
     public class Activity : Context
     {
         public Intent Intent { get; internal set; }
-        public bool IsFinishing { get; private set; }
 
         internal void Create(Bundle savedInstanceState)
         {
@@ -62,14 +58,13 @@ namespace Android.App
 
         public void Finish()
         {
-            IsFinishing = true;
         }
     }
 
     public class Service : Context { }
 
     [Flags]
-    public enum PendingIntentFlags { OneShot = 0x40000000, UpdateCurrent = 0x8000000 }
+    public enum PendingIntentFlags { OneShot = 0x40000000 }
 
     public sealed class PendingIntent
     {
@@ -92,29 +87,22 @@ namespace Android.App
         }
     }
 
-    public enum NotificationImportance { None = 0, Min = 1, Low = 2, Default = 3, High = 4 }
+    public enum NotificationImportance { Default = 3 }
 
-    public enum NotificationVisibility { Secret = -1, Private = 0, Public = 1 }
+    public enum NotificationVisibility { Private = 0 }
 
     public class NotificationChannel
     {
         public NotificationChannel(string id, string name, NotificationImportance importance)
         {
-            Id = id;
-            Name = name;
-            Importance = importance;
         }
 
-        public string Id { get; private set; }
-        public string Name { get; private set; }
-        public NotificationImportance Importance { get; private set; }
         public NotificationVisibility LockscreenVisibility { get; set; }
     }
 
     public class Notification
     {
         public string Title { get; internal set; }
-        public string Text { get; internal set; }
         public int Number { get; internal set; }
         public IList<string> Lines { get; internal set; }
         public PendingIntent ContentIntent { get; internal set; }
@@ -123,11 +111,8 @@ namespace Android.App
     public class NotificationManager
     {
         public IDictionary<int, Notification> Posted { get; } = new Dictionary<int, Notification>();
-        public IList<NotificationChannel> Channels { get; } = new List<NotificationChannel>();
-
         public void CreateNotificationChannel(NotificationChannel channel)
         {
-            Channels.Add(channel);
         }
 
         public void Notify(int id, Notification notification)
@@ -139,7 +124,7 @@ namespace Android.App
 
 namespace Android.Content.PM
 {
-    public enum LaunchMode { Multiple, SingleTop, SingleTask, SingleInstance }
+    public enum LaunchMode { SingleTop, SingleTask }
 
     [Flags]
     public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }

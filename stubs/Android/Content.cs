@@ -16,7 +16,7 @@ using Android.OS;
 namespace Android.Content
 {
     [Flags]
-    public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x4000000, SingleTop = 0x20000000 }
+    public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x4000000 }
 
     public class Context : Java.Lang.Object
     {
@@ -116,8 +116,6 @@ namespace Android.Content
         public string Action { get; private set; }
         public Android.Net.Uri Data { get; private set; }
         public Type ComponentType { get; private set; }
-        public ActivityFlags Flags { get; private set; }
-        public IList<string> Categories { get; } = new List<string>();
 
         public Bundle Extras
         {
@@ -146,10 +144,10 @@ namespace Android.Content
             return extras == null ? null : extras.GetString(name);
         }
 
-        public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
-        public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
+        public Intent AddFlags(ActivityFlags flags) { return this; }
+        public Intent SetFlags(ActivityFlags flags) { return this; }
         public Intent SetAction(string action) { Action = action; return this; }
-        public Intent AddCategory(string category) { Categories.Add(category); return this; }
+        public Intent AddCategory(string category) { return this; }
     }
 }
 
@@ -229,7 +227,7 @@ namespace Android.App
                 catch (Exception e)
                 {
                     Console.Error.WriteLine("Unhandled exception on the main thread: " + e);
-                    Android.Runtime.AndroidEnvironment.Raise(e);
+                    Android.Runtime.AndroidEnvironment.Raise();
                 }
             }
         }

@@ -2,7 +2,6 @@
 // Build, resources, Uri, settings, logging and Java.Lang.Object.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Java.Lang
 {
@@ -28,7 +27,7 @@ namespace Android.OS
         }
     }
 
-    public enum BuildVersionCodes { NMr1 = 25, O = 26 }
+    public enum BuildVersionCodes { NMr1 = 25 }
 
     public static class Build
     {
@@ -63,7 +62,7 @@ namespace Android.Util
 
 namespace Android.Content.Res
 {
-    public enum Orientation { Undefined, Portrait, Landscape }
+    public enum Orientation { Portrait, Landscape }
 
     public class Configuration
     {
@@ -122,16 +121,15 @@ namespace Android.Runtime
 {
     public class RaiseThrowableEventArgs : EventArgs
     {
-        public Exception Exception { get; set; }
     }
 
     public static class AndroidEnvironment
     {
         public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
 
-        internal static void Raise(Exception e)
+        internal static void Raise()
         {
-            UnhandledExceptionRaiser?.Invoke(null, new RaiseThrowableEventArgs { Exception = e });
+            UnhandledExceptionRaiser?.Invoke(null, new RaiseThrowableEventArgs());
         }
     }
 }

@@ -100,11 +100,9 @@ namespace Android.Support.V4.App
         public class InboxStyle : Style
         {
             internal readonly List<string> Lines = new List<string>();
-            internal string BigContentTitle;
-            internal string SummaryText;
 
-            public InboxStyle SetBigContentTitle(string title) { BigContentTitle = title; return this; }
-            public InboxStyle SetSummaryText(string text) { SummaryText = text; return this; }
+            public InboxStyle SetBigContentTitle(string title) { return this; }
+            public InboxStyle SetSummaryText(string text) { return this; }
             public InboxStyle AddLine(string line) { Lines.Add(line); return this; }
         }
 
@@ -116,7 +114,7 @@ namespace Android.Support.V4.App
 
             public Builder SetSmallIcon(int icon) { return this; }
             public Builder SetContentTitle(string title) { notification.Title = title; return this; }
-            public Builder SetContentText(string text) { notification.Text = text; return this; }
+            public Builder SetContentText(string text) { return this; }
             public Builder SetNumber(int number) { notification.Number = number; return this; }
             public Builder SetBadgeIconType(int type) { return this; }
             public Builder SetAutoCancel(bool autoCancel) { return this; }
@@ -140,15 +138,10 @@ namespace Android.Support.V4.App
 
 namespace Xamarin.Forms.Platform.Android
 {
-    using global::Android.OS;
-
     public class FormsApplicationActivity : Activity
     {
-        public Application LoadedApplication { get; private set; }
-
         public void LoadApplication(Application application)
         {
-            LoadedApplication = application;
             application.SendStart();
         }
     }
@@ -158,15 +151,11 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         // Registers the loaded assemblies for DependencyService, as the platform does.
         public static void Init(global::Android.Content.Context activity, global::Android.OS.Bundle bundle)
         {
             Device.RuntimePlatform = Device.Android;
-            Device.Idiom = TargetIdiom.Phone;
             DependencyService.Initialize(AppDomain.CurrentDomain.GetAssemblies());
-            IsInitialized = true;
         }
     }
 }

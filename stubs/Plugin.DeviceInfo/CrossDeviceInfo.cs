@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Plugin.DeviceInfo.Abstractions
 {
-    public enum Platform { Android, iOS, WindowsPhone, Windows, WindowsTablet, WindowsPhoneRT, Unknown }
+    public enum Platform { Windows, Unknown }
 
     public interface IDeviceInfo
     {

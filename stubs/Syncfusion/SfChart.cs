@@ -1,6 +1,5 @@
 // Stand-in for Syncfusion.SfChart.XForms (not served by any registry here): the chart is a
 // Xamarin.Forms View that holds its series and axes; it draws nothing.
-using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
@@ -14,10 +13,8 @@ namespace Syncfusion.SfChart.XForms
         public SfChart()
         {
             Licensing.SyncfusionLicenseProvider.WarnOnce();
-            Series = new ChartSeriesCollection();
         }
 
-        public ChartSeriesCollection Series { get { return (ChartSeriesCollection)GetValue(SeriesProperty); } set { SetValue(SeriesProperty, value); } }
         public ChartAxis PrimaryAxis { get; set; }
         public RangeAxisBase SecondaryAxis { get; set; }
     }
@@ -36,12 +33,7 @@ namespace Syncfusion.SfChart.XForms
     {
         public ChartDataPoint(object xValue, double yValue)
         {
-            XValue = xValue;
-            YValue = yValue;
         }
-
-        public object XValue { get; set; }
-        public double YValue { get; set; }
     }
 
     public class ChartLineStyle
@@ -68,7 +60,7 @@ namespace Syncfusion.SfChart.XForms
 
     public class NumericalAxis : RangeAxisBase { }
 
-    public enum DateTimeIntervalType { Auto, Milliseconds, Seconds, Minutes, Hours, Days, Months, Years }
+    public enum DateTimeIntervalType { Minutes }
 
     public class DateTimeAxis : RangeAxisBase
     {

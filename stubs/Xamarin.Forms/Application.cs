@@ -103,35 +103,19 @@ namespace Xamarin.Forms
 
         protected virtual void OnResume() { }
 
-        // What the platform does at the start, on going to the background and on coming back.
+        // What the platform does at the start.
         public void SendStart() { OnStart(); }
-
-        public void SendSleep() { OnSleep(); }
-
-        public void SendResume() { OnResume(); }
     }
 
-    public enum TargetPlatform { Other, iOS, Android, WinPhone, Windows }
-
-    public enum TargetIdiom { Unsupported, Phone, Tablet, Desktop, TV, Watch }
-
-    public enum NamedSize { Default, Micro, Small, Medium, Large }
+    public enum NamedSize { Micro, Small, Medium, Large }
 
     public static class Device
     {
         public const string iOS = "iOS";
         public const string Android = "Android";
-        public const string UWP = "UWP";
 
         // Set by the platform's Forms.Init.
         public static string RuntimePlatform { get; internal set; }
-
-        public static TargetPlatform OS
-        {
-            get { return RuntimePlatform == iOS ? TargetPlatform.iOS : RuntimePlatform == Android ? TargetPlatform.Android : TargetPlatform.Other; }
-        }
-
-        public static TargetIdiom Idiom { get; internal set; }
 
         // The stand-in has no separate UI thread: the action runs at once, as in Forms' own test platform.
         public static void BeginInvokeOnMainThread(Action action)
@@ -151,12 +135,7 @@ namespace Xamarin.Forms
 
         public static T OnPlatform<T>(T iOS, T Android, T WinPhone)
         {
-            switch (OS)
-            {
-                case TargetPlatform.iOS: return iOS;
-                case TargetPlatform.Android: return Android;
-                default: return WinPhone;
-            }
+            return RuntimePlatform == Device.iOS ? iOS : RuntimePlatform == Device.Android ? Android : WinPhone;
         }
 
         public static double GetNamedSize(NamedSize size, Type targetElementType)
@@ -166,13 +145,10 @@ namespace Xamarin.Forms
                 case NamedSize.Micro: return 10;
                 case NamedSize.Small: return 14;
                 case NamedSize.Medium: return 17;
-                case NamedSize.Large: return 22;
-                default: return 14;
+                default: return 22;
             }
         }
     }
-
-    public enum DependencyFetchTarget { GlobalInstance, NewInstance }
 
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
     public class DependencyAttribute : Attribute
@@ -201,22 +177,13 @@ namespace Xamarin.Forms
                             types.Add(attribute.Implementor);
         }
 
-        public static void Register<T>() where T : class
-        {
-            lock (sync)
-                if (!types.Contains(typeof(T)))
-                    types.Add(typeof(T));
-        }
-
-        public static T Get<T>(DependencyFetchTarget fetchTarget = DependencyFetchTarget.GlobalInstance) where T : class
+        public static T Get<T>() where T : class
         {
             Type implementor;
             lock (sync)
                 implementor = types.FirstOrDefault(t => typeof(T).IsAssignableFrom(t));
             if (implementor == null)
                 return null;
-            if (fetchTarget == DependencyFetchTarget.NewInstance)
-                return (T)Activator.CreateInstance(implementor);
             lock (sync)
             {
                 object instance;

@@ -2,7 +2,6 @@
 // bindings and the element tree that Xamarin.Forms.Core provides. Plain working behaviour for the
 // members the FenviLio app uses; no renderer.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
@@ -13,12 +12,11 @@ using System.Runtime.CompilerServices;
 
 namespace Xamarin.Forms
 {
-    public enum BindingMode { Default, TwoWay, OneWay, OneWayToSource, OneTime }
+    public enum BindingMode { Default, TwoWay, OneWay, OneWayToSource }
 
+    // The app passes no converter.
     public interface IValueConverter
     {
-        object Convert(object value, Type targetType, object parameter, CultureInfo culture);
-        object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture);
     }
 
     public sealed class BindableProperty
@@ -27,7 +25,6 @@ namespace Xamarin.Forms
 
         public string PropertyName { get; private set; }
         public Type ReturnType { get; private set; }
-        public Type DeclaringType { get; private set; }
         public object DefaultValue { get; private set; }
         public BindingMode DefaultBindingMode { get; private set; }
         internal BindingPropertyChangedDelegate PropertyChanged;
@@ -41,7 +38,6 @@ namespace Xamarin.Forms
             {
                 PropertyName = propertyName,
                 ReturnType = returnType,
-                DeclaringType = declaringType,
                 DefaultValue = defaultValue,
                 DefaultBindingMode = defaultBindingMode,
                 PropertyChanged = propertyChanged
@@ -59,19 +55,13 @@ namespace Xamarin.Forms
     {
         public const string SelfPath = ".";
         public string Path { get; set; }
-        public IValueConverter Converter { get; set; }
-        public object ConverterParameter { get; set; }
         public object Source { get; set; }
-
-        public Binding() { }
 
         public Binding(string path, BindingMode mode = BindingMode.Default, IValueConverter converter = null,
             object converterParameter = null, string stringFormat = null, object source = null)
         {
             Path = path;
             Mode = mode;
-            Converter = converter;
-            ConverterParameter = converterParameter;
             StringFormat = stringFormat;
             Source = source;
         }
@@ -135,7 +125,6 @@ namespace Xamarin.Forms
         readonly Dictionary<BindableProperty, AppliedBinding> bindings = new Dictionary<BindableProperty, AppliedBinding>();
 
         public event PropertyChangedEventHandler PropertyChanged;
-        public event EventHandler BindingContextChanged;
 
         public object BindingContext
         {
@@ -195,7 +184,6 @@ namespace Xamarin.Forms
 
         protected virtual void OnBindingContextChanged()
         {
-            BindingContextChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
@@ -243,7 +231,7 @@ namespace Xamarin.Forms
                 source = binding.Source ?? target.BindingContext;
                 if (source == null)
                     return;
-                if (Mode != BindingMode.OneTime && Mode != BindingMode.OneWayToSource)
+                if (Mode != BindingMode.OneWayToSource)
                     foreach (var inpc in binding.Observed(source))
                     {
                         inpc.PropertyChanged += OnSourceChanged;
@@ -280,8 +268,6 @@ namespace Xamarin.Forms
                 object value;
                 if (!binding.TryGetValue(source, out value))
                     return;
-                if (binding.Converter != null)
-                    value = binding.Converter.Convert(value, property.ReturnType, binding.ConverterParameter, CultureInfo.CurrentCulture);
                 if (binding.StringFormat != null)
                     value = string.Format(binding.StringFormat, value);
                 updating = true;
@@ -293,8 +279,6 @@ namespace Xamarin.Forms
             {
                 if (updating || source == null || (Mode != BindingMode.TwoWay && Mode != BindingMode.OneWayToSource))
                     return;
-                if (binding.Converter != null)
-                    value = binding.Converter.ConvertBack(value, typeof(object), binding.ConverterParameter, CultureInfo.CurrentCulture);
                 binding.SetSourceValue(source, value);
             }
         }
@@ -327,7 +311,6 @@ namespace Xamarin.Forms
         bool inheritsOwnContext;
         bool settingInherited;
 
-        public string StyleId { get; set; }
         public string AutomationId { get; set; }
 
         internal virtual IEnumerable<Element> LogicalChildren

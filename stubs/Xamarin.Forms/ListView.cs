@@ -13,7 +13,6 @@ namespace Xamarin.Forms
     {
         readonly Func<object> loadTemplate;
         readonly Dictionary<BindableProperty, BindingBase> bindings = new Dictionary<BindableProperty, BindingBase>();
-        readonly Dictionary<BindableProperty, object> values = new Dictionary<BindableProperty, object>();
 
         public DataTemplate() { }
 
@@ -32,22 +31,13 @@ namespace Xamarin.Forms
             bindings[property] = binding;
         }
 
-        public void SetValue(BindableProperty property, object value)
-        {
-            values[property] = value;
-        }
-
         public object CreateContent()
         {
             var content = loadTemplate();
             var bindable = content as BindableObject;
             if (bindable != null)
-            {
-                foreach (var pair in values)
-                    bindable.SetValue(pair.Key, pair.Value);
                 foreach (var pair in bindings)
                     bindable.SetBinding(pair.Key, pair.Value);
-            }
             return content;
         }
     }
@@ -70,9 +60,6 @@ namespace Xamarin.Forms
         }
 
         public IList<MenuItem> ContextActions { get; private set; }
-        public double Height { get; set; }
-        public bool IsEnabled { get; set; } = true;
-        public event EventHandler Appearing;
 
         internal override IEnumerable<Element> LogicalChildren
         {
@@ -81,7 +68,6 @@ namespace Xamarin.Forms
 
         protected virtual void OnAppearing()
         {
-            Appearing?.Invoke(this, EventArgs.Empty);
         }
 
         internal void SendAppearing()
@@ -115,20 +101,14 @@ namespace Xamarin.Forms
     public class TextCell : Cell
     {
         public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(TextCell), null);
-        public static readonly BindableProperty DetailProperty = BindableProperty.Create("Detail", typeof(string), typeof(TextCell), null);
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
-        public string Detail { get { return (string)GetValue(DetailProperty); } set { SetValue(DetailProperty, value); } }
         public Color TextColor { get; set; }
-        public Color DetailColor { get; set; }
-        public ICommand Command { get; set; }
     }
 
     public class ImageCell : TextCell
     {
         public static readonly BindableProperty ImageSourceProperty = BindableProperty.Create("ImageSource", typeof(ImageSource), typeof(ImageCell), null);
-
-        public ImageSource ImageSource { get { return (ImageSource)GetValue(ImageSourceProperty); } set { SetValue(ImageSourceProperty, value); } }
     }
 
     public class SwitchCell : Cell
@@ -151,7 +131,7 @@ namespace Xamarin.Forms
 
     public enum ListViewCachingStrategy { RetainElement, RecycleElement }
 
-    public enum SeparatorVisibility { Default, None }
+    public enum SeparatorVisibility { None }
 
     public abstract class ItemsView<TVisual> : View where TVisual : BindableObject
     {
@@ -179,10 +159,8 @@ namespace Xamarin.Forms
 
         public ListView(ListViewCachingStrategy strategy)
         {
-            CachingStrategy = strategy;
         }
 
-        public ListViewCachingStrategy CachingStrategy { get; private set; }
         public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public DataTemplate ItemTemplate { get { return (DataTemplate)GetValue(ItemTemplateProperty); } set { SetValue(ItemTemplateProperty, value); } }
         public object SelectedItem { get { return GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
@@ -197,24 +175,10 @@ namespace Xamarin.Forms
         public Color SeparatorColor { get; set; }
 
         public event EventHandler<SelectedItemChangedEventArgs> ItemSelected;
-        public event EventHandler Refreshing;
 
         // The cells shown for the items (and, when grouped, the group headers), as the renderer makes them.
         public IReadOnlyList<Cell> Cells { get { Realize(); return cells; } }
         public IReadOnlyList<Cell> GroupHeaderCells { get { Realize(); return headers; } }
-
-        public void BeginRefresh()
-        {
-            IsRefreshing = true;
-            Refreshing?.Invoke(this, EventArgs.Empty);
-            if (RefreshCommand != null && RefreshCommand.CanExecute(null))
-                RefreshCommand.Execute(null);
-        }
-
-        public void EndRefresh()
-        {
-            IsRefreshing = false;
-        }
 
         // What the platform does when a row is tapped: the item becomes the selected item.
         public void SendItemTapped(object item)
@@ -289,45 +253,26 @@ namespace Xamarin.Forms
         }
     }
 
-    public enum TableIntent { Menu, Settings, Form, Data }
+    public enum TableIntent { Settings }
 
     public abstract class TableSectionBase<T> : List<T> where T : BindableObject
     {
-        public string Title { get; set; }
     }
 
     public sealed class TableSection : TableSectionBase<Cell>
     {
-        public TableSection() { }
-
         public TableSection(string title)
         {
-            Title = title;
         }
     }
 
     public sealed class TableRoot : List<TableSection>
     {
-        public TableRoot() { }
-
-        public TableRoot(string title)
-        {
-            Title = title;
-        }
-
-        public string Title { get; set; }
     }
 
     public class TableView : View
     {
         TableRoot root;
-
-        public TableView() { }
-
-        public TableView(TableRoot root)
-        {
-            Root = root;
-        }
 
         public TableRoot Root
         {
@@ -336,8 +281,6 @@ namespace Xamarin.Forms
         }
 
         public TableIntent Intent { get; set; }
-        public bool HasUnevenRows { get; set; }
-        public int RowHeight { get; set; }
 
         internal override IEnumerable<Element> LogicalChildren
         {
@@ -360,20 +303,14 @@ namespace Xamarin.Forms
     public class MenuItem : Element
     {
         public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(MenuItem), null);
-        public static readonly BindableProperty CommandProperty = BindableProperty.Create("Command", typeof(ICommand), typeof(MenuItem), null);
         public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create("CommandParameter", typeof(object), typeof(MenuItem), null);
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
-        public ICommand Command { get { return (ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
-        public object CommandParameter { get { return GetValue(CommandParameterProperty); } set { SetValue(CommandParameterProperty, value); } }
-        public FileImageSource Icon { get; set; }
         public event EventHandler Clicked;
 
         // What the platform does when the person picks the item.
         public void Activate()
         {
-            if (Command != null && Command.CanExecute(CommandParameter))
-                Command.Execute(CommandParameter);
             Clicked?.Invoke(this, EventArgs.Empty);
         }
     }
@@ -382,20 +319,14 @@ namespace Xamarin.Forms
 
     public class ToolbarItem : MenuItem
     {
-        public ToolbarItem() { }
-
         public ToolbarItem(string name, string icon, Action activated, ToolbarItemOrder order = ToolbarItemOrder.Default, int priority = 0)
         {
             Text = name;
-            Icon = icon;
             Order = order;
-            Priority = priority;
             if (activated != null)
                 Clicked += (s, e) => activated();
         }
 
-        public string Name { get { return Text; } set { Text = value; } }
         public ToolbarItemOrder Order { get; set; }
-        public int Priority { get; set; }
     }
 }

@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Threading.Tasks;
 
 namespace Xamarin.Forms
@@ -18,13 +17,11 @@ namespace Xamarin.Forms
         {
             Title = title;
             Message = message;
-            Accept = accept;
             Cancel = cancel;
         }
 
         public string Title { get; private set; }
         public string Message { get; private set; }
-        public string Accept { get; private set; }
         public string Cancel { get; private set; }
         public TaskCompletionSource<bool> Result { get { return result; } }
 
@@ -40,7 +37,6 @@ namespace Xamarin.Forms
 
         public static readonly BindableProperty TitleProperty = BindableProperty.Create("Title", typeof(string), typeof(Page), null);
         public static readonly BindableProperty IconProperty = BindableProperty.Create("Icon", typeof(FileImageSource), typeof(Page), null);
-        public static readonly BindableProperty IsBusyProperty = BindableProperty.Create("IsBusy", typeof(bool), typeof(Page), false);
 
         public Page()
         {
@@ -50,14 +46,9 @@ namespace Xamarin.Forms
 
         public string Title { get { return (string)GetValue(TitleProperty); } set { SetValue(TitleProperty, value); } }
         public FileImageSource Icon { get { return (FileImageSource)GetValue(IconProperty); } set { SetValue(IconProperty, value); } }
-        public bool IsBusy { get { return (bool)GetValue(IsBusyProperty); } set { SetValue(IsBusyProperty, value); } }
         public Thickness Padding { get; set; }
-        public string BackgroundImage { get; set; }
         public IList<ToolbarItem> ToolbarItems { get; private set; }
         public INavigation Navigation { get; internal set; }
-
-        public event EventHandler Appearing;
-        public event EventHandler Disappearing;
 
         internal override IEnumerable<Element> LogicalChildren
         {
@@ -89,18 +80,11 @@ namespace Xamarin.Forms
         public virtual void SendAppearing()
         {
             OnAppearing();
-            Appearing?.Invoke(this, EventArgs.Empty);
         }
 
         public virtual void SendDisappearing()
         {
             OnDisappearing();
-            Disappearing?.Invoke(this, EventArgs.Empty);
-        }
-
-        internal virtual Page Shown
-        {
-            get { return this; }
         }
     }
 
@@ -130,13 +114,9 @@ namespace Xamarin.Forms
         IReadOnlyList<Page> NavigationStack { get; }
         IReadOnlyList<Page> ModalStack { get; }
         Task PushAsync(Page page);
-        Task PushAsync(Page page, bool animated);
-        Task<Page> PopAsync();
         Task<Page> PopAsync(bool animated);
         Task PushModalAsync(Page page);
-        Task PushModalAsync(Page page, bool animated);
         Task<Page> PopModalAsync();
-        Task<Page> PopModalAsync(bool animated);
         void InsertPageBefore(Page page, Page before);
     }
 
@@ -169,34 +149,26 @@ namespace Xamarin.Forms
 
         public IReadOnlyList<Page> ModalStack { get { return modal; } }
 
-        public Task PushAsync(Page page) { return PushAsync(page, true); }
-
-        public Task PushAsync(Page page, bool animated)
+        public Task PushAsync(Page page)
         {
             if (Host == null)
                 throw new InvalidOperationException("PushAsync is not supported globally on Android, please use a NavigationPage.");
-            return Host.PushAsync(page, animated);
+            return Host.PushAsync(page, true);
         }
-
-        public Task<Page> PopAsync() { return PopAsync(true); }
 
         public Task<Page> PopAsync(bool animated)
         {
             return Host != null ? Host.PopAsync(animated) : Task.FromResult<Page>(null);
         }
 
-        public Task PushModalAsync(Page page) { return PushModalAsync(page, true); }
-
-        public Task PushModalAsync(Page page, bool animated)
+        public Task PushModalAsync(Page page)
         {
             modal.Add(page);
             page.SendAppearing();
             return Task.CompletedTask;
         }
 
-        public Task<Page> PopModalAsync() { return PopModalAsync(true); }
-
-        public Task<Page> PopModalAsync(bool animated)
+        public Task<Page> PopModalAsync()
         {
             if (modal.Count == 0)
                 return Task.FromResult<Page>(null);
@@ -219,14 +191,8 @@ namespace Xamarin.Forms
 
     public class NavigationPage : Page
     {
-        public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.Create("HasNavigationBar", typeof(bool), typeof(NavigationPage), true);
-        public static readonly BindableProperty HasBackButtonProperty = BindableProperty.Create("HasBackButton", typeof(bool), typeof(NavigationPage), true);
-        public static readonly BindableProperty BackButtonTitleProperty = BindableProperty.Create("BackButtonTitle", typeof(string), typeof(NavigationPage), null);
-
         readonly List<Page> stack = new List<Page>();
         bool shown;
-
-        public NavigationPage() { }
 
         public NavigationPage(Page root)
         {
@@ -241,30 +207,11 @@ namespace Xamarin.Forms
             get { return stack.Count == 0 ? null : stack[stack.Count - 1]; }
         }
 
-        public Page RootPage
-        {
-            get { return stack.Count == 0 ? null : stack[0]; }
-        }
-
         public Color BarTextColor { get; set; }
 
         internal override IEnumerable<Element> LogicalChildren
         {
             get { return stack; }
-        }
-
-        internal override Page Shown
-        {
-            get { return CurrentPage; }
-        }
-
-        public static void SetHasNavigationBar(BindableObject page, bool value) { page.SetValue(HasNavigationBarProperty, value); }
-        public static void SetHasBackButton(BindableObject page, bool value) { page.SetValue(HasBackButtonProperty, value); }
-        public static void SetBackButtonTitle(BindableObject page, string value) { page.SetValue(BackButtonTitleProperty, value); }
-
-        public Task PushAsync(Page page)
-        {
-            return PushAsync(page, true);
         }
 
         public Task PushAsync(Page page, bool animated)
@@ -316,8 +263,6 @@ namespace Xamarin.Forms
         }
     }
 
-    public enum MasterBehavior { Default, Popover, Split, SplitOnLandscape, SplitOnPortrait }
-
     public class MasterDetailPage : Page
     {
         Page master;
@@ -347,8 +292,6 @@ namespace Xamarin.Forms
         }
 
         public bool IsPresented { get; set; }
-        public MasterBehavior MasterBehavior { get; set; }
-        public bool IsGestureEnabled { get; set; }
 
         internal override IEnumerable<Element> LogicalChildren
         {
@@ -357,11 +300,6 @@ namespace Xamarin.Forms
                 yield return master;
                 yield return detail;
             }
-        }
-
-        internal override Page Shown
-        {
-            get { return detail?.Shown; }
         }
 
         public override void SendAppearing()
@@ -424,11 +362,6 @@ namespace Xamarin.Forms
         internal override IEnumerable<Element> LogicalChildren
         {
             get { return children; }
-        }
-
-        internal override Page Shown
-        {
-            get { return current?.Shown; }
         }
 
         public override void SendAppearing()

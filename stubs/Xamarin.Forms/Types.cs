@@ -30,7 +30,6 @@ namespace Xamarin.Forms
         public double G { get; }
         public double B { get; }
         public double A { get; }
-        public bool IsDefault { get { return isDefault; } }
 
         static double Clamp(double v)
         {
@@ -51,11 +50,6 @@ namespace Xamarin.Forms
         public static Color FromRgb(int r, int g, int b)
         {
             return FromRgba(r, g, b, 255);
-        }
-
-        public static Color FromRgb(double r, double g, double b)
-        {
-            return new Color(r, g, b);
         }
 
         public static Color FromRgba(int r, int g, int b, int a)
@@ -97,10 +91,6 @@ namespace Xamarin.Forms
             return isDefault ? "Default" : ToHex();
         }
 
-        public static bool operator ==(Color a, Color b) { return a.Equals(b); }
-
-        public static bool operator !=(Color a, Color b) { return !a.Equals(b); }
-
         public override bool Equals(object obj)
         {
             if (!(obj is Color))
@@ -123,16 +113,7 @@ namespace Xamarin.Forms
 
         public Thickness(double left, double top, double right, double bottom)
         {
-            Left = left;
-            Top = top;
-            Right = right;
-            Bottom = bottom;
         }
-
-        public double Left { get; set; }
-        public double Top { get; set; }
-        public double Right { get; set; }
-        public double Bottom { get; set; }
 
         public static implicit operator Thickness(double uniformSize)
         {
@@ -156,46 +137,21 @@ namespace Xamarin.Forms
 
     public struct GridLength
     {
-        public GridLength(double value) : this(value, GridUnitType.Absolute) { }
-
         public GridLength(double value, GridUnitType type)
         {
-            Value = value;
-            GridUnitType = type;
-        }
-
-        public double Value { get; }
-        public GridUnitType GridUnitType { get; }
-        public static GridLength Auto { get { return new GridLength(1, GridUnitType.Auto); } }
-        public static GridLength Star { get { return new GridLength(1, GridUnitType.Star); } }
-
-        public static implicit operator GridLength(double absoluteValue)
-        {
-            return new GridLength(absoluteValue);
         }
     }
 
-    public enum LayoutAlignment { Start, Center, End, Fill }
-
+    // Nothing is laid out here, so the options carry no values.
     public struct LayoutOptions
     {
-        public LayoutOptions(LayoutAlignment alignment, bool expands)
-        {
-            Alignment = alignment;
-            Expands = expands;
-        }
-
-        public LayoutAlignment Alignment { get; set; }
-        public bool Expands { get; set; }
-
-        public static readonly LayoutOptions Start = new LayoutOptions(LayoutAlignment.Start, false);
-        public static readonly LayoutOptions Center = new LayoutOptions(LayoutAlignment.Center, false);
-        public static readonly LayoutOptions End = new LayoutOptions(LayoutAlignment.End, false);
-        public static readonly LayoutOptions Fill = new LayoutOptions(LayoutAlignment.Fill, false);
-        public static readonly LayoutOptions StartAndExpand = new LayoutOptions(LayoutAlignment.Start, true);
-        public static readonly LayoutOptions CenterAndExpand = new LayoutOptions(LayoutAlignment.Center, true);
-        public static readonly LayoutOptions EndAndExpand = new LayoutOptions(LayoutAlignment.End, true);
-        public static readonly LayoutOptions FillAndExpand = new LayoutOptions(LayoutAlignment.Fill, true);
+        public static readonly LayoutOptions Start = new LayoutOptions();
+        public static readonly LayoutOptions Center = new LayoutOptions();
+        public static readonly LayoutOptions End = new LayoutOptions();
+        public static readonly LayoutOptions StartAndExpand = new LayoutOptions();
+        public static readonly LayoutOptions CenterAndExpand = new LayoutOptions();
+        public static readonly LayoutOptions EndAndExpand = new LayoutOptions();
+        public static readonly LayoutOptions FillAndExpand = new LayoutOptions();
     }
 
     public enum TextAlignment { Start, Center, End }
@@ -203,9 +159,9 @@ namespace Xamarin.Forms
     [Flags]
     public enum FontAttributes { None = 0, Bold = 1, Italic = 2 }
 
-    public enum LineBreakMode { NoWrap, WordWrap, CharacterWrap, HeadTruncation, TailTruncation, MiddleTruncation }
+    public enum LineBreakMode { NoWrap, WordWrap, TailTruncation }
 
-    public enum Aspect { AspectFit, AspectFill, Fill }
+    public enum Aspect { AspectFit, Fill }
 
     public abstract class ImageSource : Element
     {
@@ -229,11 +185,6 @@ namespace Xamarin.Forms
             return file == null ? null : new FileImageSource { File = file };
         }
 
-        public static implicit operator string(FileImageSource file)
-        {
-            return file == null ? null : file.File;
-        }
-
         public override string ToString()
         {
             return File;
@@ -242,19 +193,15 @@ namespace Xamarin.Forms
 
     public class Command : ICommand
     {
-        readonly Action<object> execute;
-        readonly Func<object, bool> canExecute;
+        readonly Action execute;
+        readonly Func<bool> canExecute;
 
-        public Command(Action execute) : this(o => execute()) { }
-
-        public Command(Action<object> execute)
+        public Command(Action execute)
         {
             this.execute = execute;
         }
 
-        public Command(Action execute, Func<bool> canExecute) : this(o => execute(), o => canExecute()) { }
-
-        public Command(Action<object> execute, Func<object, bool> canExecute)
+        public Command(Action execute, Func<bool> canExecute)
         {
             this.execute = execute;
             this.canExecute = canExecute;
@@ -264,12 +211,12 @@ namespace Xamarin.Forms
 
         public bool CanExecute(object parameter)
         {
-            return canExecute == null || canExecute(parameter);
+            return canExecute == null || canExecute();
         }
 
         public void Execute(object parameter)
         {
-            execute(parameter);
+            execute();
         }
 
         public void ChangeCanExecute()
@@ -283,9 +230,5 @@ namespace Xamarin.Forms
         public static Keyboard Default { get; } = new Keyboard();
         public static Keyboard Chat { get; } = new Keyboard();
         public static Keyboard Email { get; } = new Keyboard();
-        public static Keyboard Numeric { get; } = new Keyboard();
-        public static Keyboard Telephone { get; } = new Keyboard();
-        public static Keyboard Text { get; } = new Keyboard();
-        public static Keyboard Url { get; } = new Keyboard();
     }
 }

@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Windows.Input;
 
 namespace Xamarin.Forms
 {
@@ -23,8 +22,6 @@ namespace Xamarin.Forms
         public double WidthRequest { get { return (double)GetValue(WidthRequestProperty); } set { SetValue(WidthRequestProperty, value); } }
         public double HeightRequest { get { return (double)GetValue(HeightRequestProperty); } set { SetValue(HeightRequestProperty, value); } }
         public double Opacity { get { return (double)GetValue(OpacityProperty); } set { SetValue(OpacityProperty, value); } }
-        public double Width { get { return WidthRequest; } }
-        public double Height { get { return HeightRequest; } }
         public double Scale { get; set; }
 
         public void BatchBegin() { }
@@ -49,16 +46,11 @@ namespace Xamarin.Forms
 
     public class TapGestureRecognizer : Element, IGestureRecognizer
     {
-        public int NumberOfTapsRequired { get; set; }
-        public ICommand Command { get; set; }
-        public object CommandParameter { get; set; }
         public event EventHandler Tapped;
 
         // What the platform does when the view is tapped.
         public void SendTapped(View sender)
         {
-            if (Command != null && Command.CanExecute(CommandParameter))
-                Command.Execute(CommandParameter);
             Tapped?.Invoke(sender, EventArgs.Empty);
         }
     }
@@ -81,10 +73,7 @@ namespace Xamarin.Forms
 
     public abstract class Layout : View
     {
-        public void ForceLayout() { }
-
         public Thickness Padding { get; set; }
-        public bool IsClippedToBounds { get; set; }
     }
 
     public abstract class Layout<T> : Layout where T : View
@@ -112,11 +101,6 @@ namespace Xamarin.Forms
 
     public class Grid : Layout<View>
     {
-        public static readonly BindableProperty RowProperty = BindableProperty.Create("Row", typeof(int), typeof(Grid), 0);
-        public static readonly BindableProperty ColumnProperty = BindableProperty.Create("Column", typeof(int), typeof(Grid), 0);
-        public static readonly BindableProperty RowSpanProperty = BindableProperty.Create("RowSpan", typeof(int), typeof(Grid), 1);
-        public static readonly BindableProperty ColumnSpanProperty = BindableProperty.Create("ColumnSpan", typeof(int), typeof(Grid), 1);
-
         public Grid()
         {
             Children = new GridChildren(this);
@@ -135,10 +119,9 @@ namespace Xamarin.Forms
         public double RowSpacing { get; set; }
         public double ColumnSpacing { get; set; }
 
-        public static void SetRow(BindableObject bindable, int value) { bindable.SetValue(RowProperty, value); }
-        public static void SetColumn(BindableObject bindable, int value) { bindable.SetValue(ColumnProperty, value); }
-        public static void SetRowSpan(BindableObject bindable, int value) { bindable.SetValue(RowSpanProperty, value); }
-        public static void SetColumnSpan(BindableObject bindable, int value) { bindable.SetValue(ColumnSpanProperty, value); }
+        // Nothing is laid out here, so a child's cell is not kept.
+        public static void SetRowSpan(BindableObject bindable, int value) { }
+        public static void SetColumnSpan(BindableObject bindable, int value) { }
 
         public interface IGridList<T> : IList<T> where T : View
         {
@@ -152,17 +135,11 @@ namespace Xamarin.Forms
 
             public void Add(View view, int left, int top)
             {
-                SetColumn(view, left);
-                SetRow(view, top);
                 Add(view);
             }
 
             public void Add(View view, int left, int right, int top, int bottom)
             {
-                SetColumn(view, left);
-                SetRow(view, top);
-                SetColumnSpan(view, right - left);
-                SetRowSpan(view, bottom - top);
                 Add(view);
             }
         }
@@ -200,13 +177,10 @@ namespace Xamarin.Forms
 
     public class Frame : ContentView
     {
-        public Color OutlineColor { get; set; }
-        public Color BorderColor { get; set; }
         public bool HasShadow { get; set; }
-        public float CornerRadius { get; set; }
     }
 
-    public enum ScrollOrientation { Vertical, Horizontal, Both }
+    public enum ScrollOrientation { Vertical }
 
     public class ScrollView : Layout
     {
@@ -224,11 +198,6 @@ namespace Xamarin.Forms
         {
             get { yield return content; }
         }
-
-        public System.Threading.Tasks.Task ScrollToAsync(double x, double y, bool animated)
-        {
-            return System.Threading.Tasks.Task.CompletedTask;
-        }
     }
 
     public class Label : View
@@ -242,34 +211,21 @@ namespace Xamarin.Forms
         public Color TextColor { get { return (Color)GetValue(TextColorProperty); } set { SetValue(TextColorProperty, value); } }
         public FontAttributes FontAttributes { get { return (FontAttributes)GetValue(FontAttributesProperty); } set { SetValue(FontAttributesProperty, value); } }
         public double FontSize { get { return (double)GetValue(FontSizeProperty); } set { SetValue(FontSizeProperty, value); } }
-        public string FontFamily { get; set; }
         public TextAlignment HorizontalTextAlignment { get; set; }
         public TextAlignment VerticalTextAlignment { get; set; }
-        public TextAlignment XAlign { get { return HorizontalTextAlignment; } set { HorizontalTextAlignment = value; } }
-        public TextAlignment YAlign { get { return VerticalTextAlignment; } set { VerticalTextAlignment = value; } }
         public LineBreakMode LineBreakMode { get; set; }
-        public int MaxLines { get; set; }
     }
 
     public class Button : View
     {
         public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(Button), null);
         public static readonly BindableProperty TextColorProperty = BindableProperty.Create("TextColor", typeof(Color), typeof(Button), Color.Default);
-        public static readonly BindableProperty CommandProperty = BindableProperty.Create("Command", typeof(ICommand), typeof(Button), null);
-        public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create("CommandParameter", typeof(object), typeof(Button), null);
-        public static readonly BindableProperty ImageProperty = BindableProperty.Create("Image", typeof(FileImageSource), typeof(Button), null);
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
         public Color TextColor { get { return (Color)GetValue(TextColorProperty); } set { SetValue(TextColorProperty, value); } }
-        public ICommand Command { get { return (ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
-        public object CommandParameter { get { return GetValue(CommandParameterProperty); } set { SetValue(CommandParameterProperty, value); } }
-        public FileImageSource Image { get { return (FileImageSource)GetValue(ImageProperty); } set { SetValue(ImageProperty, value); } }
         public double FontSize { get; set; }
-        public FontAttributes FontAttributes { get; set; }
-        public string FontFamily { get; set; }
         public Color BorderColor { get; set; }
         public double BorderWidth { get; set; }
-        public int BorderRadius { get; set; }
         public int CornerRadius { get; set; }
         public event EventHandler Clicked;
 
@@ -278,8 +234,6 @@ namespace Xamarin.Forms
         {
             if (!IsEnabled)
                 return;
-            if (Command != null && Command.CanExecute(CommandParameter))
-                Command.Execute(CommandParameter);
             Clicked?.Invoke(this, EventArgs.Empty);
         }
     }
@@ -300,9 +254,6 @@ namespace Xamarin.Forms
         public string Placeholder { get { return (string)GetValue(PlaceholderProperty); } set { SetValue(PlaceholderProperty, value); } }
         public bool IsPassword { get; set; }
         public Color TextColor { get; set; }
-        public Color PlaceholderColor { get; set; }
-        public double FontSize { get; set; }
-        public TextAlignment HorizontalTextAlignment { get; set; }
     }
 
     public class Editor : InputView
@@ -311,7 +262,6 @@ namespace Xamarin.Forms
 
         public string Text { get { return (string)GetValue(TextProperty); } set { SetValue(TextProperty, value); } }
         public Color TextColor { get; set; }
-        public double FontSize { get; set; }
     }
 
     public class Switch : View
@@ -367,7 +317,6 @@ namespace Xamarin.Forms
 
         public DateTime Date { get { return (DateTime)GetValue(DateProperty); } set { SetValue(DateProperty, value); } }
         public DateTime MinimumDate { get; set; }
-        public DateTime MaximumDate { get; set; }
         public string Format { get; set; }
         public Color TextColor { get; set; }
     }
@@ -377,7 +326,6 @@ namespace Xamarin.Forms
         public static readonly BindableProperty TimeProperty = BindableProperty.Create("Time", typeof(TimeSpan), typeof(TimePicker), TimeSpan.Zero, BindingMode.TwoWay);
 
         public TimeSpan Time { get { return (TimeSpan)GetValue(TimeProperty); } set { SetValue(TimeProperty, value); } }
-        public string Format { get; set; }
         public Color TextColor { get; set; }
     }
 
@@ -401,6 +349,5 @@ namespace Xamarin.Forms
         public static readonly BindableProperty IsRunningProperty = BindableProperty.Create("IsRunning", typeof(bool), typeof(ActivityIndicator), false);
 
         public bool IsRunning { get { return (bool)GetValue(IsRunningProperty); } set { SetValue(IsRunningProperty, value); } }
-        public Color Color { get; set; }
     }
 }
