@@ -11,7 +11,7 @@ namespace MobileWS
     {
         public Reply GetMobileEmployeeMessageInboxMsgsWithAppName(Args args)
         {
-            return Mailbox(args, (user, recipients) => Own(user, recipients) is DataRow own && !B(own, "IsDeleted"), true);
+            return Mailbox(args, (user, recipients) => Own(user, recipients) is DataRow own && !GetBool(own, "IsDeleted"), true);
         }
 
         public Reply GetMobileEmployeeMessageSentItemsMsgs(Args args)
@@ -21,7 +21,7 @@ namespace MobileWS
 
         public Reply GetMobileEmployeeMessageDeletedItemsMsgs(Args args)
         {
-            return Mailbox(args, (user, recipients) => Own(user, recipients) is DataRow own && B(own, "IsDeleted"), true);
+            return Mailbox(args, (user, recipients) => Own(user, recipients) is DataRow own && GetBool(own, "IsDeleted"), true);
         }
 
         // Whom the user may write to: the other users of each of the user's stores, by store.
@@ -29,10 +29,10 @@ namespace MobileWS
         {
             DataRow user = User(args.Str("userName"), out Reply refusal);
             return refusal ?? Reply.Ok().Table("MobileEmployeeMessageRecipient", Stores(user).SelectMany(store => Rows("UserStore")
-                .Where(us => S(us, "StoreId") == S(store, "StoreId") && S(us, "UserName") != S(user, "UserName"))
-                .Select(us => Rows("User").First(u => S(u, "UserName") == S(us, "UserName")))
-                .Where(u => !B(u, "Disabled"))
-                .Select(u => new MessageRecipient(Guid.Empty, S(u, "UserName"), FullName(u), null, false, "", S(store, "StoreName") + "|" + S(store, "StoreId")))));
+                .Where(us => GetString(us, "StoreId") == GetString(store, "StoreId") && GetString(us, "UserName") != GetString(user, "UserName"))
+                .Select(us => Rows("User").First(u => GetString(u, "UserName") == GetString(us, "UserName")))
+                .Where(u => !GetBool(u, "Disabled"))
+                .Select(u => new MessageRecipient(Guid.Empty, GetString(u, "UserName"), FullName(u), null, false, "", GetString(store, "StoreName") + "|" + GetString(store, "StoreId")))));
         }
 
         public Reply GetMobileMessageRecipientsByMessageId(Args args)
@@ -52,17 +52,17 @@ namespace MobileWS
             if (message == null)
                 return Reply.Fail("A message and its recipients are required");
             var names = sent.Tables[1].Rows.Cast<DataRow>().Select(r => r["UserName"] as string ?? "").Distinct(StringComparer.OrdinalIgnoreCase).ToList();
-            string unknown = names.FirstOrDefault(name => !Rows("User").Any(u => Same(S(u, "UserName"), name) && !B(u, "Disabled"))
-                && !Stores(user).Any(s => S(s, "StoreId") == name));
+            string unknown = names.FirstOrDefault(name => !Rows("User").Any(u => Same(GetString(u, "UserName"), name) && !GetBool(u, "Disabled"))
+                && !Stores(user).Any(s => GetString(s, "StoreId") == name));
             if (names.Count == 0 || unknown != null)
                 return Reply.Fail(unknown == null ? "No recipient" : "Unknown recipient " + unknown);
             Guid id = (Guid)message["MobileEmployeeMessageId"];
-            if (Rows("EmployeeMessage").Any(m => Same(S(m, "MessageId"), id.ToString())))
+            if (Rows("EmployeeMessage").Any(m => Same(GetString(m, "MessageId"), id.ToString())))
                 return Reply.Fail("The message was sent already");
             Add("EmployeeMessage", new
             {
                 MessageId = id.ToString(),
-                SenderUserName = S(user, "UserName"),
+                SenderUserName = GetString(user, "UserName"),
                 SentDate = (DateTime)message["SentDateTime"],
                 Subject = message["Subject"] as string ?? "",
                 Body = message["Body"] as string ?? "",
@@ -85,7 +85,7 @@ namespace MobileWS
         public Reply MarkMobileEmployeeMessageRead(Args args)
         {
             DataRow own = OwnRecipient(args, out Reply refusal);
-            if (own != null && S(own, "ReadDate") == "")
+            if (own != null && GetString(own, "ReadDate") == "")
                 own["ReadDate"] = Text(args.Date("readDateTime"));
             return refusal ?? Reply.Ok();
         }
@@ -107,32 +107,32 @@ namespace MobileWS
             if (refusal != null)
                 return refusal;
             var messages = Rows("EmployeeMessage")
-                .Where(m => received || Same(S(m, "SenderUserName"), S(user, "UserName")))
+                .Where(m => received || Same(GetString(m, "SenderUserName"), GetString(user, "UserName")))
                 .Select(m => (Message: m, Recipients: Recipients(m).ToList()))
                 .Where(m => keep(user, m.Recipients))
-                .OrderByDescending(m => Dt(m.Message, "SentDate")).ToList();
+                .OrderByDescending(m => GetDate(m.Message, "SentDate")).ToList();
             return Reply.Ok()
                 .Table("MobileEmployeeMessage", messages.Select(m => new
                 {
-                    MobileEmployeeMessageId = Guid.Parse(S(m.Message, "MessageId")),
-                    SentDateTime = Dt(m.Message, "SentDate"),
-                    SenderUserName = S(m.Message, "SenderUserName"),
-                    SenderDisplayName = FullName(Rows("User").First(u => Same(S(u, "UserName"), S(m.Message, "SenderUserName")))),
-                    Subject = S(m.Message, "Subject"),
-                    Body = S(m.Message, "Body"),
-                    Options = S(m.Message, "Options")
+                    MobileEmployeeMessageId = Guid.Parse(GetString(m.Message, "MessageId")),
+                    SentDateTime = GetDate(m.Message, "SentDate"),
+                    SenderUserName = GetString(m.Message, "SenderUserName"),
+                    SenderDisplayName = FullName(Rows("User").First(u => Same(GetString(u, "UserName"), GetString(m.Message, "SenderUserName")))),
+                    Subject = GetString(m.Message, "Subject"),
+                    Body = GetString(m.Message, "Body"),
+                    Options = GetString(m.Message, "Options")
                 }))
                 .Table("MobileEmployeeMessageRecipient", messages.SelectMany(m => received ? new List<DataRow> { Own(user, m.Recipients) } : m.Recipients).Select(RecipientOf));
         }
 
         IEnumerable<DataRow> Recipients(DataRow message)
         {
-            return Rows("EmployeeRecipient").Where(r => S(r, "MessageId") == S(message, "MessageId"));
+            return Rows("EmployeeRecipient").Where(r => GetString(r, "MessageId") == GetString(message, "MessageId"));
         }
 
         static DataRow Own(DataRow user, List<DataRow> recipients)
         {
-            return recipients.FirstOrDefault(r => Same(S(r, "UserName"), S(user, "UserName")));
+            return recipients.FirstOrDefault(r => Same(GetString(r, "UserName"), GetString(user, "UserName")));
         }
 
         // The message asked for, when the user sent it or received it.
@@ -142,8 +142,8 @@ namespace MobileWS
             if (refusal != null)
                 return null;
             string id = args.Guid("mobileEmployeeMessageId").ToString();
-            DataRow message = Rows("EmployeeMessage").FirstOrDefault(m => Same(S(m, "MessageId"), id));
-            if (message == null || !(Same(S(message, "SenderUserName"), S(user, "UserName")) || Own(user, Recipients(message).ToList()) != null))
+            DataRow message = Rows("EmployeeMessage").FirstOrDefault(m => Same(GetString(m, "MessageId"), id));
+            if (message == null || !(Same(GetString(message, "SenderUserName"), GetString(user, "UserName")) || Own(user, Recipients(message).ToList()) != null))
                 refusal = Reply.Fail("Unknown message");
             return message;
         }
@@ -159,15 +159,15 @@ namespace MobileWS
 
         MessageRecipient RecipientOf(DataRow row)
         {
-            DataRow user = Rows("User").FirstOrDefault(u => Same(S(u, "UserName"), S(row, "UserName")));
-            DataRow store = Rows("Store").FirstOrDefault(s => S(s, "StoreId") == S(row, "UserName"));
-            return new MessageRecipient(Guid.Parse(S(row, "MessageId")), S(row, "UserName"), user != null ? FullName(user) : S(store, "StoreName"),
-                S(row, "ReadDate") == "" ? null : Dt(row, "ReadDate"), B(row, "IsDeleted"), S(row, "Options"), S(row, "GroupByValue"));
+            DataRow user = Rows("User").FirstOrDefault(u => Same(GetString(u, "UserName"), GetString(row, "UserName")));
+            DataRow store = Rows("Store").FirstOrDefault(s => GetString(s, "StoreId") == GetString(row, "UserName"));
+            return new MessageRecipient(Guid.Parse(GetString(row, "MessageId")), GetString(row, "UserName"), user != null ? FullName(user) : GetString(store, "StoreName"),
+                GetString(row, "ReadDate") == "" ? null : GetDate(row, "ReadDate"), GetBool(row, "IsDeleted"), GetString(row, "Options"), GetString(row, "GroupByValue"));
         }
 
         static string FullName(DataRow user)
         {
-            return S(user, "FirstName") + " " + S(user, "LastName");
+            return GetString(user, "FirstName") + " " + GetString(user, "LastName");
         }
 
         public sealed record MessageRecipient(Guid MobileEmployeeMessageId, string UserName, string FullName, DateTime? ReadDateTime, bool IsDeleted, string Options, string GroupByValue);

@@ -15,28 +15,28 @@ namespace MobileWS
             if (refusal != null)
                 return refusal;
             return Reply.Ok().Table("NotificationDetail", Rows("Notification")
-                .Where(n => S(n, "UserName") == S(user, "UserName") && !B(n, "Received"))
-                .Select(n => (Notification: n, Store: Rows("Store").First(s => S(s, "StoreId") == S(n, "StoreId")), Source: Source(S(n, "DetailCode"))))
-                .OrderBy(n => S(n.Store, "StoreName")).ThenByDescending(n => Dt(n.Notification, "SentDate"))
+                .Where(n => GetString(n, "UserName") == GetString(user, "UserName") && !GetBool(n, "Received"))
+                .Select(n => (Notification: n, Store: Rows("Store").First(s => GetString(s, "StoreId") == GetString(n, "StoreId")), Source: Source(GetString(n, "DetailCode"))))
+                .OrderBy(n => GetString(n.Store, "StoreName")).ThenByDescending(n => GetDate(n.Notification, "SentDate"))
                 .Select(n => new
                 {
-                    GCMMessageQueueId = I(n.Notification, "Id"),
-                    Title = S(n.Notification, "Title"),
-                    Message = S(n.Notification, "Message"),
-                    StoreName = S(n.Store, "StoreName"),
-                    DisplayDate = Dt(n.Notification, "SentDate").ToString("M/d/yyyy h:mm tt", CultureInfo.InvariantCulture),
-                    StoreId = S(n.Store, "StoreId"),
-                    DetailCode = S(n.Notification, "DetailCode"),
-                    MaxPeriodCode = n.Source == null ? "DAY" : S(n.Source, "MaxPeriodCode"),
-                    ColumnHeaders = n.Source == null ? "" : S(n.Source, "ColumnHeaders"),
-                    BusinessDate = Dt(n.Notification, "SentDate").Date,
+                    GCMMessageQueueId = GetInt(n.Notification, "Id"),
+                    Title = GetString(n.Notification, "Title"),
+                    Message = GetString(n.Notification, "Message"),
+                    StoreName = GetString(n.Store, "StoreName"),
+                    DisplayDate = GetDate(n.Notification, "SentDate").ToString("M/d/yyyy h:mm tt", CultureInfo.InvariantCulture),
+                    StoreId = GetString(n.Store, "StoreId"),
+                    DetailCode = GetString(n.Notification, "DetailCode"),
+                    MaxPeriodCode = n.Source == null ? "DAY" : GetString(n.Source, "MaxPeriodCode"),
+                    ColumnHeaders = n.Source == null ? "" : GetString(n.Source, "ColumnHeaders"),
+                    BusinessDate = GetDate(n.Notification, "SentDate").Date,
                     MessageStatus = "New"
                 }));
         }
 
         public Reply MarkNotificationAsReceived(Args args)
         {
-            DataRow notification = Rows("Notification").FirstOrDefault(n => I(n, "Id") == args.Int("gcmMessageQueueId"));
+            DataRow notification = Rows("Notification").FirstOrDefault(n => GetInt(n, "Id") == args.Int("gcmMessageQueueId"));
             if (notification == null)
                 return Reply.Fail("Unknown notification");
             notification["Received"] = "true";
@@ -48,7 +48,7 @@ namespace MobileWS
             DataRow user = User(args.Str("userId"), out Reply refusal);
             if (refusal != null)
                 return refusal;
-            foreach (DataRow notification in Rows("Notification").Where(n => S(n, "UserName") == S(user, "UserName")))
+            foreach (DataRow notification in Rows("Notification").Where(n => GetString(n, "UserName") == GetString(user, "UserName")))
                 notification["Received"] = "true";
             return Reply.Ok();
         }
@@ -57,7 +57,7 @@ namespace MobileWS
         public Reply GetMobileAppMessagesForUser(Args args)
         {
             DataRow user = User(args.Str("userName"), out Reply refusal);
-            return refusal ?? Reply.Ok().Set("EnableMessaging", B(user, "EnableMessaging")).Table("MobileAppMessage", StoreMessages(user, false));
+            return refusal ?? Reply.Ok().Set("EnableMessaging", GetBool(user, "EnableMessaging")).Table("MobileAppMessage", StoreMessages(user, false));
         }
 
         // To one of the user's stores, or to ALL of them.
@@ -66,7 +66,7 @@ namespace MobileWS
             DataRow user = User(args.Str("userName"), out Reply refusal);
             if (refusal != null)
                 return refusal;
-            if (!B(user, "EnableMessaging"))
+            if (!GetBool(user, "EnableMessaging"))
                 return Reply.Fail("Store messaging is not enabled");
             DateTime created = args.Date("messageCreateDate");
             return AddStoreMessages(user, System.Guid.NewGuid(), args.Str("storeId"), args, "", created, created, created.AddDays(7));
@@ -83,14 +83,14 @@ namespace MobileWS
         {
             DataRow user = User(args.Str("userName"), out Reply refusal);
             return refusal ?? Reply.Ok().Table("Stores", MessageRows(args.Guid("mobileAppMessageId"))
-                .Select(m => Rows("Store").First(s => S(s, "StoreId") == S(m, "StoreId")))
-                .Select(s => new { StoreNumber = S(s, "StoreId"), StoreId = S(s, "StoreId"), Name = S(s, "StoreName") }));
+                .Select(m => Rows("Store").First(s => GetString(s, "StoreId") == GetString(m, "StoreId")))
+                .Select(s => new { StoreNumber = GetString(s, "StoreId"), StoreId = GetString(s, "StoreId"), Name = GetString(s, "StoreName") }));
         }
 
         public Reply GetUserStores(Args args)
         {
             DataRow user = User(args.Str("userName"), out Reply refusal);
-            return refusal ?? Reply.Ok().Table("Store", Stores(user).Select(s => new { StoreNumber = S(s, "StoreId"), StoreId = S(s, "StoreId"), Name = S(s, "StoreName") }));
+            return refusal ?? Reply.Ok().Table("Store", Stores(user).Select(s => new { StoreNumber = GetString(s, "StoreId"), StoreId = GetString(s, "StoreId"), Name = GetString(s, "StoreName") }));
         }
 
         public Reply SendManagerMonitorMessage(Args args)
@@ -109,7 +109,7 @@ namespace MobileWS
             var old = MessageRows(args.Guid("messageId")).ToList();
             if (old.Count == 0)
                 return Reply.Fail("Unknown message");
-            DateTime created = Dt(old[0], "CreateDate");
+            DateTime created = GetDate(old[0], "CreateDate");
             foreach (DataRow row in old)
                 row.Table.Rows.Remove(row);
             return AddStoreMessages(user, args.Guid("messageId"), args.Str("storeIdCSL"), args, "MMM", created, args.Date("startDate"), args.Date("expirationDate"));
@@ -130,15 +130,15 @@ namespace MobileWS
 
         IEnumerable<DataRow> MessageRows(Guid messageId)
         {
-            return Rows("StoreMessage").Where(m => Same(S(m, "MessageId"), messageId.ToString()));
+            return Rows("StoreMessage").Where(m => Same(GetString(m, "MessageId"), messageId.ToString()));
         }
 
         // One row per store in storeIds (a comma separated list, or ALL of the user's stores).
         Reply AddStoreMessages(DataRow user, Guid messageId, string storeIds, Args args, string options, DateTime created, DateTime start, DateTime expiration)
         {
             var stores = Stores(user).ToList();
-            var ids = storeIds == "ALL" ? stores.Select(s => S(s, "StoreId")).ToList() : (storeIds ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).ToList();
-            if (ids.Count == 0 || ids.Any(id => !stores.Any(s => S(s, "StoreId") == id)))
+            var ids = storeIds == "ALL" ? stores.Select(s => GetString(s, "StoreId")).ToList() : (storeIds ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (ids.Count == 0 || ids.Any(id => !stores.Any(s => GetString(s, "StoreId") == id)))
                 return Reply.Fail("Not one of your stores: " + storeIds);
             if (string.IsNullOrEmpty(args.Str("subject")) || string.IsNullOrEmpty(args.Str("message")))
                 return Reply.Fail("A subject and a message are required");
@@ -147,7 +147,7 @@ namespace MobileWS
                 {
                     MessageId = messageId.ToString(),
                     StoreId = id,
-                    UserName = S(user, "UserName"),
+                    UserName = GetString(user, "UserName"),
                     Category = args.Str("category"),
                     Subject = args.Str("subject"),
                     Message = args.Str("message"),
@@ -165,14 +165,14 @@ namespace MobileWS
         {
             var stores = Stores(user).ToList();
             return Rows("StoreMessage")
-                .Where(m => (S(m, "Options") == "MMM") == managerMonitor)
-                .Select(m => (Message: m, Store: stores.FirstOrDefault(s => S(s, "StoreId") == S(m, "StoreId"))))
+                .Where(m => (GetString(m, "Options") == "MMM") == managerMonitor)
+                .Select(m => (Message: m, Store: stores.FirstOrDefault(s => GetString(s, "StoreId") == GetString(m, "StoreId"))))
                 .Where(m => m.Store != null)
                 .Select(m => new MobileAppMessage(
-                    System.Guid.Parse(S(m.Message, "MessageId")), S(m.Store, "StoreId"), S(m.Store, "StoreName"),
-                    S(m.Message, "Category"), S(m.Message, "Subject"), S(m.Message, "Message"),
-                    Dt(m.Message, "CreateDate"), Dt(m.Message, "ReadReceiptDate"), B(m.Message, "SentToStore"),
-                    Dt(m.Message, "StartDate"), Dt(m.Message, "ExpirationDate"), S(m.Message, "Options")));
+                    System.Guid.Parse(GetString(m.Message, "MessageId")), GetString(m.Store, "StoreId"), GetString(m.Store, "StoreName"),
+                    GetString(m.Message, "Category"), GetString(m.Message, "Subject"), GetString(m.Message, "Message"),
+                    GetDate(m.Message, "CreateDate"), GetDate(m.Message, "ReadReceiptDate"), GetBool(m.Message, "SentToStore"),
+                    GetDate(m.Message, "StartDate"), GetDate(m.Message, "ExpirationDate"), GetString(m.Message, "Options")));
         }
 
         public sealed record MobileAppMessage(Guid MobileAppMessageId, string StoreId, string StoreName, string Category, string Subject,

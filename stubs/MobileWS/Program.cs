@@ -28,7 +28,6 @@ app.MapPost("/MobileWS/MobileWSV2.asmx", async (HttpContext context) =>
     catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is MissingMethodException)
     {
         context.Response.StatusCode = 500;
-        result = null;
         await WriteEnvelope(context, new XElement(soap + "Fault",
             new XElement("faultcode", "soap:Client"), new XElement("faultstring", ex.Message)));
         return;

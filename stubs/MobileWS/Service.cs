@@ -26,8 +26,8 @@ namespace MobileWS
                 {
                     string name = ago.ColumnName.Replace("DaysAgo", "Date");
                     table.Columns.Add(name, typeof(string));
-                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => S(r, ago.ColumnName) != ""))
-                        row[name] = Text(DateTime.Today.AddDays(-I(row, ago.ColumnName)).AddHours(9));
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => GetString(r, ago.ColumnName) != ""))
+                        row[name] = Text(DateTime.Today.AddDays(-GetInt(row, ago.ColumnName)).AddHours(9));
                 }
         }
 
@@ -83,29 +83,29 @@ namespace MobileWS
             }
         }
 
-        static string S(DataRow row, string column)
+        static string GetString(DataRow row, string column)
         {
             return row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? (string)row[column] : "";
         }
 
-        static DateTime Dt(DataRow row, string column)
+        static DateTime GetDate(DataRow row, string column)
         {
-            return DateTime.TryParse(S(row, column), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
+            return DateTime.TryParse(GetString(row, column), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
         }
 
-        static bool B(DataRow row, string column)
+        static bool GetBool(DataRow row, string column)
         {
-            return S(row, column) == "true";
+            return GetString(row, column) == "true";
         }
 
-        static int I(DataRow row, string column)
+        static int GetInt(DataRow row, string column)
         {
-            return int.TryParse(S(row, column), NumberStyles.Integer, CultureInfo.InvariantCulture, out int i) ? i : 0;
+            return int.TryParse(GetString(row, column), NumberStyles.Integer, CultureInfo.InvariantCulture, out int i) ? i : 0;
         }
 
-        static decimal D(DataRow row, string column)
+        static decimal GetDecimal(DataRow row, string column)
         {
-            return decimal.TryParse(S(row, column), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal d) ? d : 0m;
+            return decimal.TryParse(GetString(row, column), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal d) ? d : 0m;
         }
 
         static bool Same(string a, string b)
@@ -117,9 +117,9 @@ namespace MobileWS
         // disabled one is logged out.
         DataRow User(string userName, out Reply refusal)
         {
-            DataRow user = Rows("User").FirstOrDefault(u => Same(S(u, "UserName"), userName));
+            DataRow user = Rows("User").FirstOrDefault(u => Same(GetString(u, "UserName"), userName));
             refusal = user == null ? Reply.Fail("Unknown user " + userName)
-                : B(user, "Disabled") ? Reply.Ok().Set("ForceLogout", true) : null;
+                : GetBool(user, "Disabled") ? Reply.Ok().Set("ForceLogout", true) : null;
             return user;
         }
     }

@@ -26,9 +26,9 @@ namespace MobileWS
                 .Table("StorePerformanceCompleteDataSource", perf.Select((code, i) => (Code: code, Source: Source(code), Index: i)).Select(item => new
                 {
                     Description = Described(item.Source),
-                    DescriptionDetail = item.Source == null ? "Tap to choose an item" : S(item.Source, "DescriptionDetail"),
+                    DescriptionDetail = item.Source == null ? "Tap to choose an item" : GetString(item.Source, "DescriptionDetail"),
                     DetailCode = item.Code,
-                    PerformanceType = item.Source == null ? "UNDEF" : S(item.Source, "PerformanceType"),
+                    PerformanceType = item.Source == null ? "UNDEF" : GetString(item.Source, "PerformanceType"),
                     GraphCode = graph[item.Index],
                     GraphDescription = "Graph: " + Described(Source(graph[item.Index])),
                     DetailDetailCode = detail[item.Index],
@@ -45,12 +45,12 @@ namespace MobileWS
         // The graphs of a performance type: its data sources, the day against a week before.
         public Reply GetAvailableStorePerformanceGraphDataSourcesByType(Args args)
         {
-            return Available(Rows("DataSource").Where(d => S(d, "PerformanceType") == args.Str("type")), "2");
+            return Available(Rows("DataSource").Where(d => GetString(d, "PerformanceType") == args.Str("type")), "2");
         }
 
         public Reply GetAvailableStorePerformanceDetailDataSourcesByType(Args args)
         {
-            return Available(Rows("DataSource").Where(d => S(d, "PerformanceType") == args.Str("type")), null);
+            return Available(Rows("DataSource").Where(d => GetString(d, "PerformanceType") == args.Str("type")), null);
         }
 
         public Reply SetUserStorePerformanceDataSources(Args args)
@@ -70,7 +70,7 @@ namespace MobileWS
                 {
                     Description = Described(tile.Source),
                     DetailCode = tile.Code,
-                    PerformanceType = tile.Source == null ? "UNDEF" : S(tile.Source, "PerformanceType"),
+                    PerformanceType = tile.Source == null ? "UNDEF" : GetString(tile.Source, "PerformanceType"),
                     GenericDisplayValue = tile.Source == null ? "" : Format(tile.Source, 0m)
                 }));
         }
@@ -87,7 +87,7 @@ namespace MobileWS
 
         public Reply GetAvailableNotifications(Args args)
         {
-            return UserItems(args, "NotificationSetting", n => new { PropId = S(n, "PropId"), Description = S(n, "Description"), ObjectSelected = B(n, "Selected") });
+            return UserItems(args, "NotificationSetting", n => new { PropId = GetString(n, "PropId"), Description = GetString(n, "Description"), ObjectSelected = GetBool(n, "Selected") });
         }
 
         public Reply SetUserNotificationSettings(Args args)
@@ -97,19 +97,19 @@ namespace MobileWS
 
         static string Described(DataRow source)
         {
-            return source == null ? "Not Selected" : S(source, "Description");
+            return source == null ? "Not Selected" : GetString(source, "Description");
         }
 
         Reply Available(IEnumerable<DataRow> sources, string columnHeaders)
         {
             return Reply.Ok().Table("StoreSummaryDataSource", sources.Select(d => new
             {
-                Description = S(d, "Description"),
-                DescriptionDetail = S(d, "DescriptionDetail"),
-                DetailCode = S(d, "DetailCode"),
-                PerformanceType = S(d, "PerformanceType"),
-                ColumnHeaders = columnHeaders ?? S(d, "ColumnHeaders"),
-                MaxPeriodCode = S(d, "MaxPeriodCode")
+                Description = GetString(d, "Description"),
+                DescriptionDetail = GetString(d, "DescriptionDetail"),
+                DetailCode = GetString(d, "DetailCode"),
+                PerformanceType = GetString(d, "PerformanceType"),
+                ColumnHeaders = columnHeaders ?? GetString(d, "ColumnHeaders"),
+                MaxPeriodCode = GetString(d, "MaxPeriodCode")
             }));
         }
 
@@ -137,7 +137,7 @@ namespace MobileWS
         Reply UserItems<T>(Args args, string table, Func<DataRow, T> item)
         {
             DataRow user = User(args.Str("userName"), out Reply refusal);
-            return refusal ?? Reply.Ok().Table("MobileWSUserParameterItem", Rows(table).Where(r => S(r, "UserName") == S(user, "UserName")).Select(item));
+            return refusal ?? Reply.Ok().Table("MobileWSUserParameterItem", Rows(table).Where(r => GetString(r, "UserName") == GetString(user, "UserName")).Select(item));
         }
 
         // Sets the column of the user's rows of the table from the DataSet XML rows (PropId and
@@ -148,7 +148,7 @@ namespace MobileWS
             if (refusal != null)
                 return refusal;
             var changes = args.DataSet("DSXML").Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>())
-                .Select(r => (Row: Rows(table).FirstOrDefault(s => S(s, "UserName") == S(user, "UserName") && S(s, "PropId") == (string)r["PropId"]), Value: value(r)))
+                .Select(r => (Row: Rows(table).FirstOrDefault(s => GetString(s, "UserName") == GetString(user, "UserName") && GetString(s, "PropId") == (string)r["PropId"]), Value: value(r)))
                 .ToList();
             if (changes.Any(c => c.Row == null))
                 return Reply.Fail("Unknown setting");

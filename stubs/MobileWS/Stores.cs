@@ -18,18 +18,18 @@ namespace MobileWS
             string[] codes = Codes(user, "PerfCodes", 3);
             return Reply.Ok().Table("StorePerformance", Stores(user).Select(store =>
             {
-                var row = new Dictionary<string, object> { ["StoreName"] = S(store, "StoreName"), ["StoreId"] = S(store, "StoreId") };
+                var row = new Dictionary<string, object> { ["StoreName"] = GetString(store, "StoreName"), ["StoreId"] = GetString(store, "StoreId") };
                 for (int i = 0; i < codes.Length; i++)
                 {
                     DataRow source = Source(codes[i]);
                     string prefix = "Performance" + (i + 1);
                     row[prefix + "DetailCode"] = source == null ? "UNDEF" : codes[i];
-                    row[prefix + "Description"] = source == null ? "" : S(source, "Description");
+                    row[prefix + "Description"] = source == null ? "" : GetString(source, "Description");
                     DataRow figure = source == null ? null : Figure(store, codes[i], day);
                     row[prefix + "Value"] = source == null ? "" : Display(source, figure);
                     row[prefix + "Icon"] = source == null ? "" : Icon(source, figure);
                     foreach (string column in new[] { "ColumnHeaders", "MaxPeriodCode", "DetailType", "TabDescription" })
-                        row[prefix + column] = source == null ? "" : S(source, column);
+                        row[prefix + column] = source == null ? "" : GetString(source, column);
                 }
                 return row;
             }));
@@ -44,23 +44,23 @@ namespace MobileWS
             DateTime day = args.Date("businessDate").Date;
             return Reply.Ok()
                 .Set("LastUpdated", "As of " + (day == DateTime.Today ? DateTime.Now : day.AddDays(1).AddMinutes(-1)).ToString("M/d/yyyy h:mm tt", CultureInfo.InvariantCulture))
-                .Set("EnableMessaging", B(user, "EnableMessaging"))
+                .Set("EnableMessaging", GetBool(user, "EnableMessaging"))
                 .Table("StoreSummaryPerformance", Codes(user, "SummaryCodes", 10).Select(Source).Where(source => source != null).Select(source => new
                 {
-                    Description = S(source, "Description"),
-                    Value = Display(source, Figure(store, S(source, "DetailCode"), day)),
-                    PerformanceType = S(source, "PerformanceType"),
-                    DetailCode = S(source, "DetailCode"),
-                    ColumnHeaders = S(source, "ColumnHeaders"),
-                    DetailType = S(source, "DetailType"),
-                    MaxPeriodCode = S(source, "MaxPeriodCode")
+                    Description = GetString(source, "Description"),
+                    Value = Display(source, Figure(store, GetString(source, "DetailCode"), day)),
+                    PerformanceType = GetString(source, "PerformanceType"),
+                    DetailCode = GetString(source, "DetailCode"),
+                    ColumnHeaders = GetString(source, "ColumnHeaders"),
+                    DetailType = GetString(source, "DetailType"),
+                    MaxPeriodCode = GetString(source, "MaxPeriodCode")
                 }));
         }
 
         public Reply GetStorePhoneNumber(Args args)
         {
-            DataRow store = Rows("Store").FirstOrDefault(s => S(s, "StoreId") == args.Str("storeId"));
-            return store == null ? Reply.Fail("Unknown store") : Reply.Ok().Set("PhoneNumber", S(store, "PhoneNumber"));
+            DataRow store = Rows("Store").FirstOrDefault(s => GetString(s, "StoreId") == args.Str("storeId"));
+            return store == null ? Reply.Fail("Unknown store") : Reply.Ok().Set("PhoneNumber", GetString(store, "PhoneNumber"));
         }
 
         // The three charts of the user's performance items: the day by half hour from the store's
@@ -71,7 +71,7 @@ namespace MobileWS
             if (refusal != null)
                 return refusal;
             DateTime day = args.Date("businessDate").Date;
-            Reply reply = Reply.Ok().Set("StartTime", day + TimeSpan.Parse(S(store, "OpenTime"), CultureInfo.InvariantCulture));
+            Reply reply = Reply.Ok().Set("StartTime", day + TimeSpan.Parse(GetString(store, "OpenTime"), CultureInfo.InvariantCulture));
             string[] codes = Codes(user, "PerfCodes", 3);
             for (int chart = 1; chart <= 3; chart++)
             {
@@ -79,7 +79,7 @@ namespace MobileWS
                 if (source == null)
                     continue;
                 DataRow current = Figure(store, codes[chart - 1], day), lastWeek = Figure(store, codes[chart - 1], day.AddDays(-7));
-                reply.Set("Chart" + chart + "Title1", S(source, "Description") + " " + day.ToString("M/d", CultureInfo.InvariantCulture))
+                reply.Set("Chart" + chart + "Title1", GetString(source, "Description") + " " + day.ToString("M/d", CultureInfo.InvariantCulture))
                     .Set("Chart" + chart + "Value1", Display(source, current))
                     .Set("Chart" + chart + "Title2", "Last week")
                     .Set("Chart" + chart + "Value2", Display(source, lastWeek))
@@ -104,24 +104,24 @@ namespace MobileWS
             DateTime from = args.Str("periodCode") == "WTD" ? day.AddDays(-(((int)day.DayOfWeek + 6) % 7))
                 : args.Str("periodCode") == "PTD" ? new DateTime(day.Year, day.Month, 1) : day;
             var days = Enumerable.Range(0, (day - from).Days + 1).Select(d => from.AddDays(d))
-                .Select(d => (Day: d, Figure: Figure(store, S(source, "DetailCode"), d))).Where(d => d.Figure != null).ToList();
+                .Select(d => (Day: d, Figure: Figure(store, GetString(source, "DetailCode"), d))).Where(d => d.Figure != null).ToList();
             var rows = new List<(string, decimal, decimal)>();
             if (args.Str("periodCode") == "WTD")
-                rows.AddRange(days.Select(d => (d.Day.ToString("ddd M/d", CultureInfo.InvariantCulture), D(d.Figure, "Value"), D(d.Figure, "Target"))));
+                rows.AddRange(days.Select(d => (d.Day.ToString("ddd M/d", CultureInfo.InvariantCulture), GetDecimal(d.Figure, "Value"), GetDecimal(d.Figure, "Target"))));
             else if (args.Str("periodCode") == "PTD")
                 rows.AddRange(days.GroupBy(d => (d.Day.Day - 1) / 7).Select(week => ("Week of " + week.First().Day.ToString("M/d", CultureInfo.InvariantCulture),
-                    Total(source, week.Select(d => D(d.Figure, "Value"))), Total(source, week.Select(d => D(d.Figure, "Target"))))));
+                    Total(source, week.Select(d => GetDecimal(d.Figure, "Value"))), Total(source, week.Select(d => GetDecimal(d.Figure, "Target"))))));
             else
-                rows.AddRange(days.SelectMany(d => Rows("Daypart").GroupBy(p => S(p, "Name")).Select(part => (part.Key,
-                    Share(source, D(d.Figure, "Value"), part), Share(source, D(d.Figure, "Target"), part)))));
-            rows.Add(("Total", Total(source, days.Select(d => D(d.Figure, "Value"))), Total(source, days.Select(d => D(d.Figure, "Target")))));
+                rows.AddRange(days.SelectMany(d => Rows("Daypart").GroupBy(p => GetString(p, "Name")).Select(part => (part.Key,
+                    Share(source, GetDecimal(d.Figure, "Value"), part), Share(source, GetDecimal(d.Figure, "Target"), part)))));
+            rows.Add(("Total", Total(source, days.Select(d => GetDecimal(d.Figure, "Value"))), Total(source, days.Select(d => GetDecimal(d.Figure, "Target")))));
             return Reply.Ok().Table("StoreDataDetail", rows.Select(r => new
             {
                 Description = r.Item1,
                 Value1 = Format(source, r.Item2),
                 Value2 = Format(source, r.Item3),
                 Value3 = Format(source, r.Item2 - r.Item3),
-                Value3TextColorHex = (r.Item2 >= r.Item3) == B(source, "HigherIsBetter") ? "#008000" : "#FF0000"
+                Value3TextColorHex = (r.Item2 >= r.Item3) == GetBool(source, "HigherIsBetter") ? "#008000" : "#FF0000"
             }));
         }
 
@@ -131,7 +131,7 @@ namespace MobileWS
             user = User(args.Str("userName"), out refusal);
             if (refusal != null)
                 return null;
-            DataRow store = Stores(user).FirstOrDefault(s => S(s, "StoreId") == args.Str("storeId"));
+            DataRow store = Stores(user).FirstOrDefault(s => GetString(s, "StoreId") == args.Str("storeId"));
             refusal = store == null ? Reply.Fail("Store " + args.Str("storeId") + " is not one of your stores") : null;
             return store;
         }
@@ -140,7 +140,7 @@ namespace MobileWS
         static decimal Total(DataRow source, IEnumerable<decimal> values)
         {
             var list = values.ToList();
-            return list.Count == 0 ? 0m : B(source, "Cumulative") ? list.Sum() : Math.Round(list.Average(), 1);
+            return list.Count == 0 ? 0m : GetBool(source, "Cumulative") ? list.Sum() : Math.Round(list.Average(), 1);
         }
 
         // The part of a day's figure in some half hours: their share of a cumulative source;
@@ -148,9 +148,9 @@ namespace MobileWS
         decimal Share(DataRow source, decimal value, IEnumerable<DataRow> slots)
         {
             var list = slots.ToList();
-            decimal share = list.Sum(p => D(p, "Share"));
+            decimal share = list.Sum(p => GetDecimal(p, "Share"));
             int count = Rows("Daypart").Count();
-            return Math.Round(B(source, "Cumulative") ? value * share : value * share * count / list.Count, 1);
+            return Math.Round(GetBool(source, "Cumulative") ? value * share : value * share * count / list.Count, 1);
         }
 
         // The day's figure by half hour (Index from the opening), cumulative for a summed source.
@@ -161,9 +161,9 @@ namespace MobileWS
             decimal running = 0m;
             return Rows("Daypart").Select((slot, index) =>
             {
-                decimal share = Share(source, D(figure, "Value"), new[] { slot });
+                decimal share = Share(source, GetDecimal(figure, "Value"), new[] { slot });
                 running += share;
-                return new Point(index, B(source, "Cumulative") ? running : share);
+                return new Point(index, GetBool(source, "Cumulative") ? running : share);
             }).ToList();
         }
 
@@ -171,18 +171,18 @@ namespace MobileWS
         IEnumerable<DataRow> Stores(DataRow user)
         {
             var ids = StoreIds(user);
-            return Rows("Store").Where(s => ids.Contains(S(s, "StoreId")));
+            return Rows("Store").Where(s => ids.Contains(GetString(s, "StoreId")));
         }
 
         List<string> StoreIds(DataRow user)
         {
-            return Rows("UserStore").Where(us => S(us, "UserName") == S(user, "UserName")).Select(us => S(us, "StoreId")).ToList();
+            return Rows("UserStore").Where(us => GetString(us, "UserName") == GetString(user, "UserName")).Select(us => GetString(us, "StoreId")).ToList();
         }
 
         // The user's chosen data source codes (a comma separated column), padded with UNDEF.
         static string[] Codes(DataRow user, string column, int count)
         {
-            var codes = S(user, column).Split(',', StringSplitOptions.RemoveEmptyEntries).ToList();
+            var codes = GetString(user, column).Split(',', StringSplitOptions.RemoveEmptyEntries).ToList();
             while (codes.Count < count)
                 codes.Add("UNDEF");
             return codes.Take(count).ToArray();
@@ -190,24 +190,24 @@ namespace MobileWS
 
         DataRow Source(string detailCode)
         {
-            return Rows("DataSource").FirstOrDefault(d => S(d, "DetailCode") == detailCode);
+            return Rows("DataSource").FirstOrDefault(d => GetString(d, "DetailCode") == detailCode);
         }
 
         // The store's figure for the data source on that day, null when there is none.
         DataRow Figure(DataRow store, string detailCode, DateTime day)
         {
             string offset = (day.Date - DateTime.Today).Days.ToString(CultureInfo.InvariantCulture);
-            return Rows("Figure").FirstOrDefault(f => S(f, "StoreId") == S(store, "StoreId") && S(f, "DetailCode") == detailCode && S(f, "Day") == offset);
+            return Rows("Figure").FirstOrDefault(f => GetString(f, "StoreId") == GetString(store, "StoreId") && GetString(f, "DetailCode") == detailCode && GetString(f, "Day") == offset);
         }
 
         static string Display(DataRow source, DataRow figure)
         {
-            return figure == null ? "N/A" : Format(source, D(figure, "Value"));
+            return figure == null ? "N/A" : Format(source, GetDecimal(figure, "Value"));
         }
 
         static string Format(DataRow source, decimal value)
         {
-            return value.ToString(S(source, "Format"), CultureInfo.InvariantCulture);
+            return value.ToString(GetString(source, "Format"), CultureInfo.InvariantCulture);
         }
 
         // The arrow: up when the figure reaches its target, green when that is good for the
@@ -216,8 +216,8 @@ namespace MobileWS
         {
             if (figure == null)
                 return "";
-            bool up = D(figure, "Value") >= D(figure, "Target");
-            bool good = up == B(source, "HigherIsBetter");
+            bool up = GetDecimal(figure, "Value") >= GetDecimal(figure, "Target");
+            bool good = up == GetBool(source, "HigherIsBetter");
             return (good ? "G" : "R") + (up ? "U" : "D");
         }
 

@@ -15,24 +15,24 @@ namespace MobileWS
             if (refusal != null)
                 return refusal;
             var stores = StoreIds(user);
-            return PickLists(user, Reply.Ok(), Rows("Ticket").Where(t => stores.Contains(S(t, "StoreId")))
-                .OrderByDescending(t => I(t, "TicketNumber")));
+            return PickLists(user, Reply.Ok(), Rows("Ticket").Where(t => stores.Contains(GetString(t, "StoreId")))
+                .OrderByDescending(t => GetInt(t, "TicketNumber")));
         }
 
         public Reply GetSupportTicketThreadByHeaderId(Args args)
         {
             DataRow ticket = Ticket(args, "ticketNumber", out _, out Reply refusal);
             return refusal ?? Reply.Ok().Table("SupportTicketThread", Rows("TicketThread")
-                .Where(t => S(t, "TicketNumber") == S(ticket, "TicketNumber"))
-                .OrderBy(t => I(t, "Sequence"))
+                .Where(t => GetString(t, "TicketNumber") == GetString(ticket, "TicketNumber"))
+                .OrderBy(t => GetInt(t, "Sequence"))
                 .Select(t => new
                 {
-                    SupportTicketThreadId = S(t, "TicketNumber") + "-" + S(t, "Sequence"),
-                    SupportTicketHeaderId = I(t, "TicketNumber"),
-                    UserName = S(t, "UserName"),
-                    CreateDate = Dt(t, "CreateDate"),
-                    Sequence = I(t, "Sequence"),
-                    ThreadPlain = S(t, "Text")
+                    SupportTicketThreadId = GetString(t, "TicketNumber") + "-" + GetString(t, "Sequence"),
+                    SupportTicketHeaderId = GetInt(t, "TicketNumber"),
+                    UserName = GetString(t, "UserName"),
+                    CreateDate = GetDate(t, "CreateDate"),
+                    Sequence = GetInt(t, "Sequence"),
+                    ThreadPlain = GetString(t, "Text")
                 }));
         }
 
@@ -44,10 +44,10 @@ namespace MobileWS
                 return refusal;
             var stores = Stores(user).ToList();
             return PickLists(user, Reply.Ok(), null)
-                .Table("Companies", Rows("Company").Where(c => stores.Any(s => S(s, "CompanyId") == S(c, "CompanyId")))
-                    .Select(c => new { CompanyId = S(c, "CompanyId"), Name = S(c, "Name"), CustomerCode = S(c, "CustomerCode") }))
-                .Table("Stores", stores.Select(s => new { StoreId = S(s, "StoreId"), CompanyId = S(s, "CompanyId"), StoreNumber = S(s, "StoreId"), Name = S(s, "StoreName") }))
-                .Table("SupportTicketSubject", Rows("TicketSubject").Select(s => new { Description = S(s, "Description") }));
+                .Table("Companies", Rows("Company").Where(c => stores.Any(s => GetString(s, "CompanyId") == GetString(c, "CompanyId")))
+                    .Select(c => new { CompanyId = GetString(c, "CompanyId"), Name = GetString(c, "Name"), CustomerCode = GetString(c, "CustomerCode") }))
+                .Table("Stores", stores.Select(s => new { StoreId = GetString(s, "StoreId"), CompanyId = GetString(s, "CompanyId"), StoreNumber = GetString(s, "StoreId"), Name = GetString(s, "StoreName") }))
+                .Table("SupportTicketSubject", Rows("TicketSubject").Select(s => new { Description = GetString(s, "Description") }));
         }
 
         // A new case of the assigned user's store, its participants from the app's XML, the
@@ -59,19 +59,19 @@ namespace MobileWS
                 return refusal;
             var participants = Participants(args.Str("selectedUsersXml"));
             var assigned = participants.FirstOrDefault(p => p.UserId == args.Str("assignedToUser") && p.Options == "LCL");
-            if (assigned == null || !StoreUsers(user).Any(u => S(u, "UserName") == assigned.UserId && S(u, "StoreId") == assigned.StoreId))
+            if (assigned == null || !StoreUsers(user).Any(u => GetString(u, "UserName") == assigned.UserId && GetString(u, "StoreId") == assigned.StoreId))
                 return Reply.Fail("The assigned user is not a user of your stores");
             string status = string.IsNullOrEmpty(args.Str("status")) ? "Open" : args.Str("status");
-            if (!Rows("TicketStatus").Any(s => S(s, "Description") == status))
+            if (!Rows("TicketStatus").Any(s => GetString(s, "Description") == status))
                 return Reply.Fail("Unknown status " + status);
-            int number = Rows("Ticket").Select(t => I(t, "TicketNumber")).DefaultIfEmpty(1000).Max() + 1;
+            int number = Rows("Ticket").Select(t => GetInt(t, "TicketNumber")).DefaultIfEmpty(1000).Max() + 1;
             DataRow ticket = Add("Ticket", new
             {
                 TicketNumber = number,
                 StoreId = assigned.StoreId,
                 Status = status,
                 Subject = args.Str("subject") ?? "",
-                CreatedBy = S(user, "UserName"),
+                CreatedBy = GetString(user, "UserName"),
                 AssignedTo = assigned.UserId,
                 Tags = args.Str("tags") ?? "",
                 CreateDate = DateTime.Now,
@@ -91,11 +91,11 @@ namespace MobileWS
             if (refusal != null)
                 return refusal;
             string status = args.Str("status");
-            if (!string.IsNullOrEmpty(status) && !Rows("TicketStatus").Any(s => S(s, "Description") == status))
+            if (!string.IsNullOrEmpty(status) && !Rows("TicketStatus").Any(s => GetString(s, "Description") == status))
                 return Reply.Fail("Unknown status " + status);
             var participants = Participants(args.Str("selectedUsers"));
             var assigned = participants.FirstOrDefault(p => p.Options == "LCL");
-            if (assigned != null && !StoreUsers(user).Any(u => S(u, "UserName") == assigned.UserId))
+            if (assigned != null && !StoreUsers(user).Any(u => GetString(u, "UserName") == assigned.UserId))
                 return Reply.Fail("The assigned user is not a user of your stores");
             if (!string.IsNullOrEmpty(status))
                 ticket["Status"] = status;
@@ -103,8 +103,8 @@ namespace MobileWS
                 ticket["AssignedTo"] = assigned.UserId;
             AddParticipants(ticket, participants);
             string tag = args.Str("tags");
-            if (!string.IsNullOrEmpty(tag) && !S(ticket, "Tags").Split('|').Contains(tag))
-                ticket["Tags"] = S(ticket, "Tags") == "" ? tag : S(ticket, "Tags") + "|" + tag;
+            if (!string.IsNullOrEmpty(tag) && !GetString(ticket, "Tags").Split('|').Contains(tag))
+                ticket["Tags"] = GetString(ticket, "Tags") == "" ? tag : GetString(ticket, "Tags") + "|" + tag;
             AddThread(ticket, user, args.Str("note"));
             ticket["UpdatedDate"] = Text(DateTime.Now);
             return PickLists(user, Reply.Ok(), new[] { ticket });
@@ -118,7 +118,7 @@ namespace MobileWS
                 return null;
             int number = args.Int(parameter);
             var stores = StoreIds(user);
-            DataRow ticket = Rows("Ticket").FirstOrDefault(t => I(t, "TicketNumber") == number && stores.Contains(S(t, "StoreId")));
+            DataRow ticket = Rows("Ticket").FirstOrDefault(t => GetInt(t, "TicketNumber") == number && stores.Contains(GetString(t, "StoreId")));
             refusal = ticket == null ? Reply.Fail("Unknown case " + number) : null;
             return ticket;
         }
@@ -127,8 +127,8 @@ namespace MobileWS
         IEnumerable<DataRow> StoreUsers(DataRow user)
         {
             var stores = StoreIds(user);
-            return Rows("UserStore").Where(us => stores.Contains(S(us, "StoreId")))
-                .Where(us => Rows("User").Any(u => S(u, "UserName") == S(us, "UserName") && !B(u, "Disabled")));
+            return Rows("UserStore").Where(us => stores.Contains(GetString(us, "StoreId")))
+                .Where(us => Rows("User").Any(u => GetString(u, "UserName") == GetString(us, "UserName") && !GetBool(u, "Disabled")));
         }
 
         // The cases (when given) and the lists that go with them: store users, support users,
@@ -138,45 +138,45 @@ namespace MobileWS
             if (tickets != null)
                 reply.Table("SupportTicket", tickets.Select(t => new
                 {
-                    TicketNumber = I(t, "TicketNumber"),
-                    Status = S(t, "Status"),
-                    Subject = S(t, "Subject"),
-                    CreateDate = Dt(t, "CreateDate"),
-                    LastUpdated = Dt(t, "UpdatedDate"),
+                    TicketNumber = GetInt(t, "TicketNumber"),
+                    Status = GetString(t, "Status"),
+                    Subject = GetString(t, "Subject"),
+                    CreateDate = GetDate(t, "CreateDate"),
+                    LastUpdated = GetDate(t, "UpdatedDate"),
                     // The app shows CreatedBy as the assigned user, DisplayName as the creator.
-                    CreatedBy = S(t, "AssignedTo"),
-                    DisplayName = PersonName(S(t, "CreatedBy")),
-                    CurrentParticipants = string.Join("|", new[] { S(t, "AssignedTo") }.Concat(Rows("TicketUser")
-                        .Where(p => S(p, "TicketNumber") == S(t, "TicketNumber") && S(p, "UserId") != S(t, "AssignedTo")).Select(p => S(p, "UserId")))
+                    CreatedBy = GetString(t, "AssignedTo"),
+                    DisplayName = PersonName(GetString(t, "CreatedBy")),
+                    CurrentParticipants = string.Join("|", new[] { GetString(t, "AssignedTo") }.Concat(Rows("TicketUser")
+                        .Where(p => GetString(p, "TicketNumber") == GetString(t, "TicketNumber") && GetString(p, "UserId") != GetString(t, "AssignedTo")).Select(p => GetString(p, "UserId")))
                         .Select(PersonName)),
-                    StoreName = S(Store(t), "StoreName"),
-                    CompanyName = S(Rows("Company").First(c => S(c, "CompanyId") == S(Store(t), "CompanyId")), "Name"),
-                    CurrentTags = S(t, "Tags")
+                    StoreName = GetString(Store(t), "StoreName"),
+                    CompanyName = GetString(Rows("Company").First(c => GetString(c, "CompanyId") == GetString(Store(t), "CompanyId")), "Name"),
+                    CurrentTags = GetString(t, "Tags")
                 }));
             return reply
-                .Table("AllELLEDORStoreUsers", StoreUsers(user).Select(us => (Store: S(us, "StoreId"), User: Rows("User").First(u => S(u, "UserName") == S(us, "UserName"))))
+                .Table("AllELLEDORStoreUsers", StoreUsers(user).Select(us => (Store: GetString(us, "StoreId"), User: Rows("User").First(u => GetString(u, "UserName") == GetString(us, "UserName"))))
                     .Select(x => new
                     {
-                        UserId = S(x.User, "UserName"),
-                        CustomerCode = S(x.User, "CustomerCode"),
-                        FirstName = S(x.User, "FirstName"),
-                        LastName = S(x.User, "LastName"),
+                        UserId = GetString(x.User, "UserName"),
+                        CustomerCode = GetString(x.User, "CustomerCode"),
+                        FirstName = GetString(x.User, "FirstName"),
+                        LastName = GetString(x.User, "LastName"),
                         StoreId = x.Store
                     }))
-                .Table("AllELLEDORUsers", Rows("SupportUser").Select(s => new { UserId = S(s, "UserId"), CustomerCode = S(s, "CustomerCode"), FullName = PersonName(S(s, "UserId")) }))
-                .Table("SupportTicketTag", Rows("TicketTag").Select(t => new { PickListValue = S(t, "PickListValue"), Description = S(t, "Description") }))
-                .Table("SupportTicketStatus", Rows("TicketStatus").Select(s => new { Description = S(s, "Description") }));
+                .Table("AllELLEDORUsers", Rows("SupportUser").Select(s => new { UserId = GetString(s, "UserId"), CustomerCode = GetString(s, "CustomerCode"), FullName = PersonName(GetString(s, "UserId")) }))
+                .Table("SupportTicketTag", Rows("TicketTag").Select(t => new { PickListValue = GetString(t, "PickListValue"), Description = GetString(t, "Description") }))
+                .Table("SupportTicketStatus", Rows("TicketStatus").Select(s => new { Description = GetString(s, "Description") }));
         }
 
         DataRow Store(DataRow ticket)
         {
-            return Rows("Store").First(s => S(s, "StoreId") == S(ticket, "StoreId"));
+            return Rows("Store").First(s => GetString(s, "StoreId") == GetString(ticket, "StoreId"));
         }
 
         // A user's or support user's full name.
         string PersonName(string userId)
         {
-            DataRow person = Rows("User").FirstOrDefault(u => S(u, "UserName") == userId) ?? Rows("SupportUser").FirstOrDefault(u => S(u, "UserId") == userId);
+            DataRow person = Rows("User").FirstOrDefault(u => GetString(u, "UserName") == userId) ?? Rows("SupportUser").FirstOrDefault(u => GetString(u, "UserId") == userId);
             return person == null ? userId : FullName(person);
         }
 
@@ -192,17 +192,17 @@ namespace MobileWS
         // The participants not yet on the case.
         void AddParticipants(DataRow ticket, List<TicketUser> participants)
         {
-            var present = Rows("TicketUser").Where(p => S(p, "TicketNumber") == S(ticket, "TicketNumber")).Select(p => S(p, "UserId")).ToList();
+            var present = Rows("TicketUser").Where(p => GetString(p, "TicketNumber") == GetString(ticket, "TicketNumber")).Select(p => GetString(p, "UserId")).ToList();
             foreach (TicketUser p in participants.GroupBy(p => p.UserId).Select(g => g.First()).Where(p => !present.Contains(p.UserId)))
-                Add("TicketUser", new { TicketNumber = S(ticket, "TicketNumber"), p.UserId, p.StoreId, p.Options });
+                Add("TicketUser", new { TicketNumber = GetString(ticket, "TicketNumber"), p.UserId, p.StoreId, p.Options });
         }
 
         void AddThread(DataRow ticket, DataRow user, string note)
         {
             if (string.IsNullOrWhiteSpace(note))
                 return;
-            int sequence = Rows("TicketThread").Where(t => S(t, "TicketNumber") == S(ticket, "TicketNumber")).Select(t => I(t, "Sequence")).DefaultIfEmpty(0).Max() + 1;
-            Add("TicketThread", new { TicketNumber = S(ticket, "TicketNumber"), Sequence = sequence, UserName = S(user, "UserName"), CreateDate = DateTime.Now, Text = note.Trim() });
+            int sequence = Rows("TicketThread").Where(t => GetString(t, "TicketNumber") == GetString(ticket, "TicketNumber")).Select(t => GetInt(t, "Sequence")).DefaultIfEmpty(0).Max() + 1;
+            Add("TicketThread", new { TicketNumber = GetString(ticket, "TicketNumber"), Sequence = sequence, UserName = GetString(user, "UserName"), CreateDate = DateTime.Now, Text = note.Trim() });
         }
 
         sealed record TicketUser(string UserId, string StoreId, string Options);

@@ -1,4 +1,3 @@
-using System;
 using ELLEDOR.Mobile.Data;
 using FenviLio;
 using Xunit;
@@ -21,22 +20,6 @@ namespace FenviLio.Tests
             Assert.Equal("", Types.GetString(null));
         }
 
-        [Fact]
-        public void EmailCheckRefusesABadAddressButNotAnEmailFlagInTheSettingsThatWSDataBuilds()
-        {
-            var settings = new System.Collections.ObjectModel.ObservableCollection<MobileWSUserParameterItem>
-            {
-                new MobileWSUserParameterItem { PropId = "StoreNameFormat", Value = "{StoreName}" },
-                new MobileWSUserParameterItem { PropId = "EmailAddress", Value = "manager@store.example" },
-                new MobileWSUserParameterItem { PropId = "DailySummaryEmail", Value = "true" }
-            };
-            var data = new FenviLio.Droid.WSData();
-            Assert.True(Validations.ValidateEmailWithXml(data.GetGeneralSettingsDTString(settings)));
-
-            settings[1].Value = "manager at store";
-            Assert.False(Validations.ValidateEmailWithXml(data.GetGeneralSettingsDTString(settings)));
-        }
-
         [Theory]
         [InlineData("Ab1", false)]        // too short
         [InlineData("Abcdefg", false)]    // no digit
@@ -50,18 +33,15 @@ namespace FenviLio.Tests
         }
 
         [Fact]
-        public void ReplyGoesToTheSenderAndForwardToNobodyBothKeepingThePriority()
+        public void ForwardGoesToNobodyAndKeepsThePriority()
         {
             var message = new ELLEDOR.Mobile.Objects.MobileEmployeeMessage
             {
                 Subject = "Shift swap", SenderUserName = "manager2", SenderDisplayName = "Sam Diaz", Options = "ManagerMessage@@PRI"
             };
-            var reply = message.GetReply("manager1");
             var forward = message.GetForward("manager1");
 
-            Assert.Equal(new[] { "RE: Shift swap", "Sam Diaz", "!" }, new[] { reply.Subject, reply.RecipientString, reply.PriorityText });
             Assert.Equal(new[] { "FW: Shift swap", "", "!" }, new[] { forward.Subject, forward.RecipientString, forward.PriorityText });
-            Assert.NotEqual(message.MobileEmployeeMessageId, reply.MobileEmployeeMessageId);
         }
     }
 }

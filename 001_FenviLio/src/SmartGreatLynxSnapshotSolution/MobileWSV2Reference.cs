@@ -3,9 +3,9 @@
     
     public partial class MobileWSV2SoapClient : System.ServiceModel.ClientBase<MobileWSV2Soap>, MobileWSV2Soap {
 
-        #region MobileWSV2Soap.GetUserStoreSummaryDataSources
+        #region MobileWSV2.MobileWSV2Soap.GetUserStoreSummaryDataSources
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetUserStoreSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetUserStoreSummaryDataSources" /> operation.
         /// </summary>
         public void GetUserStoreSummaryDataSourcesAsync(string userName, object userState) {
             if ((this.onBeginGetUserStoreSummaryDataSourcesDelegate == null)) {
@@ -22,9 +22,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.SetUserStorePerformanceDataSources
+        #region MobileWSV2.MobileWSV2Soap.SetUserStorePerformanceDataSources
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginSetUserStorePerformanceDataSources(SetUserStorePerformanceDataSourcesRequest request, System.AsyncCallback callback, object asyncState) {
@@ -43,7 +43,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         SetUserStorePerformanceDataSourcesResponse MobileWSV2Soap.EndSetUserStorePerformanceDataSources(System.IAsyncResult result) {
@@ -78,14 +78,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
         /// </summary>
         public void SetUserStorePerformanceDataSourcesAsync(string userName, string perfCodes, string graphCodes, string detailCodes) {
             this.SetUserStorePerformanceDataSourcesAsync(userName, perfCodes, graphCodes, detailCodes, null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStorePerformanceDataSources" /> operation.
         /// </summary>
         public void SetUserStorePerformanceDataSourcesAsync(string userName, string perfCodes, string graphCodes, string detailCodes, object userState) {
             if ((this.onBeginSetUserStorePerformanceDataSourcesDelegate == null)) {
@@ -105,9 +105,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.SetUserStoreSummaryDataSources
+        #region MobileWSV2.MobileWSV2Soap.SetUserStoreSummaryDataSources
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginSetUserStoreSummaryDataSources(SetUserStoreSummaryDataSourcesRequest request, System.AsyncCallback callback, object asyncState) {
@@ -124,7 +124,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         SetUserStoreSummaryDataSourcesResponse MobileWSV2Soap.EndSetUserStoreSummaryDataSources(System.IAsyncResult result) {
@@ -157,14 +157,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
         /// </summary>
         public void SetUserStoreSummaryDataSourcesAsync(string userName, string settingsString) {
             this.SetUserStoreSummaryDataSourcesAsync(userName, settingsString, null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SetUserStoreSummaryDataSources" /> operation.
         /// </summary>
         public void SetUserStoreSummaryDataSourcesAsync(string userName, string settingsString, object userState) {
             if ((this.onBeginSetUserStoreSummaryDataSourcesDelegate == null)) {
@@ -182,9 +182,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.GetAvailableSummaryDataSources
+        #region MobileWSV2.MobileWSV2Soap.GetAvailableSummaryDataSources
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginGetAvailableSummaryDataSources(GetAvailableSummaryDataSourcesRequest request, System.AsyncCallback callback, object asyncState) {
@@ -199,7 +199,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetAvailableSummaryDataSourcesResponse MobileWSV2Soap.EndGetAvailableSummaryDataSources(System.IAsyncResult result) {
@@ -230,14 +230,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
         /// </summary>
         public void GetAvailableSummaryDataSourcesAsync() {
             this.GetAvailableSummaryDataSourcesAsync(null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetAvailableSummaryDataSources" /> operation.
         /// </summary>
         public void GetAvailableSummaryDataSourcesAsync(object userState) {
             if ((this.onBeginGetAvailableSummaryDataSourcesDelegate == null)) {
@@ -253,9 +253,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.SendMobileAppMessage
+        #region MobileWSV2.MobileWSV2Soap.SendMobileAppMessage
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SendMobileAppMessage" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SendMobileAppMessage" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginSendMobileAppMessage(SendMobileAppMessageRequest request, System.AsyncCallback callback, object asyncState) {
@@ -276,7 +276,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.SendMobileAppMessage" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SendMobileAppMessage" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         SendMobileAppMessageResponse MobileWSV2Soap.EndSendMobileAppMessage(System.IAsyncResult result) {
@@ -313,14 +313,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SendMobileAppMessage" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SendMobileAppMessage" /> operation.
         /// </summary>
         public void SendMobileAppMessageAsync(string storeId, string userName, string category, string subject, string message, System.DateTime messageCreateDate) {
             this.SendMobileAppMessageAsync(storeId, userName, category, subject, message, messageCreateDate, null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.SendMobileAppMessage" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.SendMobileAppMessage" /> operation.
         /// </summary>
         public void SendMobileAppMessageAsync(string storeId, string userName, string category, string subject, string message, System.DateTime messageCreateDate, object userState) {
             if ((this.onBeginSendMobileAppMessageDelegate == null)) {
@@ -342,9 +342,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.GetMMMobileAppMessages
+        #region MobileWSV2.MobileWSV2Soap.GetMMMobileAppMessages
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginGetMMMobileAppMessages(GetMMMobileAppMessagesRequest request, System.AsyncCallback callback, object asyncState) {
@@ -360,7 +360,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetMMMobileAppMessagesResponse MobileWSV2Soap.EndGetMMMobileAppMessages(System.IAsyncResult result) {
@@ -392,14 +392,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
         /// </summary>
         public void GetMMMobileAppMessagesAsync(string storeId) {
             this.GetMMMobileAppMessagesAsync(storeId, null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetMMMobileAppMessages" /> operation.
         /// </summary>
         public void GetMMMobileAppMessagesAsync(string storeId, object userState) {
             if ((this.onBeginGetMMMobileAppMessagesDelegate == null)) {
@@ -416,9 +416,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.GetManagerMonitorMessagesForUser
+        #region MobileWSV2.MobileWSV2Soap.GetManagerMonitorMessagesForUser
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginGetManagerMonitorMessagesForUser(GetManagerMonitorMessagesForUserRequest request, System.AsyncCallback callback, object asyncState) {
@@ -434,7 +434,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetManagerMonitorMessagesForUserResponse MobileWSV2Soap.EndGetManagerMonitorMessagesForUser(System.IAsyncResult result) {
@@ -466,14 +466,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
         /// </summary>
         public void GetManagerMonitorMessagesForUserAsync(string userName) {
             this.GetManagerMonitorMessagesForUserAsync(userName, null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.GetManagerMonitorMessagesForUser" /> operation.
         /// </summary>
         public void GetManagerMonitorMessagesForUserAsync(string userName, object userState) {
             if ((this.onBeginGetManagerMonitorMessagesForUserDelegate == null)) {
@@ -490,9 +490,9 @@
         }
         #endregion
 
-        #region MobileWSV2Soap.DeleteManagerMonitorMessage
+        #region MobileWSV2.MobileWSV2Soap.DeleteManagerMonitorMessage
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult MobileWSV2Soap.BeginDeleteManagerMonitorMessage(DeleteManagerMonitorMessageRequest request, System.AsyncCallback callback, object asyncState) {
@@ -509,7 +509,7 @@
         }
         
         /// <summary>
-        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
+        /// Finishes an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         DeleteManagerMonitorMessageResponse MobileWSV2Soap.EndDeleteManagerMonitorMessage(System.IAsyncResult result) {
@@ -542,14 +542,14 @@
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
         /// </summary>
         public void DeleteManagerMonitorMessageAsync(string userName, System.Guid messageId) {
             this.DeleteManagerMonitorMessageAsync(userName, messageId, null);
         }
         
         /// <summary>
-        /// Begins an asynchronous invocation of the <see cref="MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
+        /// Begins an asynchronous invocation of the <see cref="MobileWSV2.MobileWSV2Soap.DeleteManagerMonitorMessage" /> operation.
         /// </summary>
         public void DeleteManagerMonitorMessageAsync(string userName, System.Guid messageId, object userState) {
             if ((this.onBeginDeleteManagerMonitorMessageDelegate == null)) {
