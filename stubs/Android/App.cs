@@ -103,6 +103,7 @@ namespace Android.App
     public class Notification
     {
         public string Title { get; internal set; }
+        public string Text { get; internal set; }
         public int Number { get; internal set; }
         public IList<string> Lines { get; internal set; }
         public PendingIntent ContentIntent { get; internal set; }

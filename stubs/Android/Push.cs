@@ -114,7 +114,7 @@ namespace Android.Support.V4.App
 
             public Builder SetSmallIcon(int icon) { return this; }
             public Builder SetContentTitle(string title) { notification.Title = title; return this; }
-            public Builder SetContentText(string text) { return this; }
+            public Builder SetContentText(string text) { notification.Text = text; return this; }
             public Builder SetNumber(int number) { notification.Number = number; return this; }
             public Builder SetBadgeIconType(int type) { return this; }
             public Builder SetAutoCancel(bool autoCancel) { return this; }

@@ -33,7 +33,12 @@ namespace Syncfusion.SfChart.XForms
     {
         public ChartDataPoint(object xValue, double yValue)
         {
+            XValue = xValue;
+            YValue = yValue;
         }
+
+        public object XValue { get; set; }
+        public double YValue { get; set; }
     }
 
     public class ChartLineStyle

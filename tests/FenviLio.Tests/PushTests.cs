@@ -36,6 +36,7 @@ namespace FenviLio.Tests
 
                 var posted = Notifications.Posted[0];
                 Assert.Equal("3 new messages", posted.Title);
+                Assert.Equal("Sales below target", posted.Text);
                 Assert.Equal(3, posted.Number);
                 Assert.Equal("3", AndroidHost.Broadcasts.Last().Extras.GetString("badge_count"));
                 harness.Pages.Clear();

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using ELLEDOR.Mobile.Objects;
+using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 using Xunit;
 
@@ -95,6 +96,14 @@ namespace FenviLio.Tests
                 harness.WaitFor(() => AppHarness.All<Label>(graphs).Any(l => l.Text == "Last week"), "charts");
 
                 Assert.Contains(AppHarness.All<Label>(graphs), l => l.Text != null && l.Text.StartsWith("Car Count "));
+                // Net Sales today, Harbor Road's seed figure 4601 summed by half hour from 06:00:
+                // 4601 x 0.0097 = 44.6, then + 4601 x 0.0194 = 89.3 at 06:30, over the seed's 32 slots.
+                // The day is the second series; last week's line comes first.
+                var series = (ChartSeriesCollection)AppHarness.All<SfChart>(graphs).First().GetValue(SfChart.SeriesProperty);
+                var day = series[1].ItemsSource.Cast<ChartDataPoint>().ToList();
+                Assert.Equal(32, day.Count);
+                Assert.Equal(DateTime.Today.AddHours(6.5), day[1].XValue);
+                Assert.Equal(44.6 + 89.3, day[1].YValue, 1);
                 var buttons = AppHarness.All<ELLEDORButton>(graphs).ToList();
                 Assert.Equal(2, buttons.Count);
                 harness.Run(() => buttons[0].SendClicked());
