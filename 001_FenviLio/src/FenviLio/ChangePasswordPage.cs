@@ -225,6 +225,14 @@ namespace FenviLio
                 exError = "Cancelled";
             }
 
+            if (!string.IsNullOrEmpty(exError))
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    this.DisplayAlert("Password", exError, "OK");
+                });
+            }
+
             if (string.IsNullOrEmpty(exError))
             {
                 lock (WSMethods.WebClientLock)
