@@ -522,6 +522,18 @@ namespace FenviLio
                             WSMethods.RegisterWithAppServer(ELLEDORApplication.FCMToken, "FCM", ELLEDORApplication.DeviceId, null);
                         }
                     }
+                    else
+                    {
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(
+                                       () =>
+                                       {
+                                           MainPage.DisplayAlert("Server Error",
+                               "There was a problem contacting the server. Please try again later and contact the administrator if the problem persists",
+                               "OK");
+                                           MainPage = new LoginPage(this);
+                                       }
+                        );
+                    }
                 }
             }
             else
