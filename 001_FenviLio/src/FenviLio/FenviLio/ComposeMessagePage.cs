@@ -340,6 +340,16 @@ namespace FenviLio
 					}
 				}
 			}
+			else
+			{
+				Device.BeginInvokeOnMainThread(() => {
+					if(_ClickedButton != null)
+					{
+						_ClickedButton.IsEnabled = true;
+					}
+					DisplayAlert("Error", text, "OK");
+				});
+			}
 		}
 
 		private void FilterLines()
@@ -414,6 +424,9 @@ namespace FenviLio
 		private void GetDataComplete(Object sender, EventArgs e)
 		{
 			FilterLines();
+			if (Device.RuntimePlatform.Equals ("iOS")) {
+				_RecipientsView.HeightRequest = ViewModel.FilteredRecipients.Count * 40;
+			}
 			if (messageObject != null)
 			{
 				messageObject.RefreshBindings();
