@@ -787,9 +787,8 @@ namespace FenviLio
                     List<SupportTicketUser> tempList = new List<SupportTicketUser>();
                     if (!string.IsNullOrEmpty(userString))
                     {
-                        var names = userString.Split(' ');
-                        Stores store = _StoreList.Find(s => s.Name.ToLower().Equals(_HQPicker.SelectedItem.ToString().ToLower()));
-                        sl = _allStoreUsersList.Find(a => a.FirstName.ToLower().Equals(names[0].ToLower()) && a.LastName.ToLower().Equals(names[1].ToLower()) && a.StoreId.Equals(store.StoreId));
+                        Stores store = _HQPicker.SelectedItem == null ? null : _StoreList.Find(s => s.Name.ToLower().Equals(_HQPicker.SelectedItem.ToString().ToLower()));
+                        sl = _allStoreUsersList.Find(a => (string.Format("{0} {1}", a.FirstName.Trim(), a.LastName.Trim()).ToLower().Equals(userString.ToLower()) || string.Format("{0} {1}", a.FirstName, a.LastName).ToLower().Equals(userString.ToLower())) && (store == null || a.StoreId.Equals(store.StoreId)));
                     }
 
                     if (sl == null)
@@ -977,12 +976,17 @@ namespace FenviLio
                     else
                     {
                         await DisplayAlert("Save Case Failed", "Saving the Case failed, please try again later", "OK");
+                        return;
                     }
 
                     TicketsDetailPage tdp = new TicketsDetailPage(ticket, _NotesList);
                     Navigation.InsertPageBefore(tdp, this);
                     ELLEDORApplication.PopSynch();
                 });
+            }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Case Failed", "Saving the Case failed, please try again later", "OK"));
             }
         }
 
