@@ -161,7 +161,6 @@ namespace FenviLio
                 catch
                 {
                     HideBusyMessage();
-                    throw;
                 }
             });
         }
