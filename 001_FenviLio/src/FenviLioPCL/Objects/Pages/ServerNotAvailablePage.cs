@@ -20,6 +20,10 @@ namespace FenviLio
 
 		ELLEDORButton button { get; set; }
 
+		bool pageActive = true;
+
+		bool timerRunning;
+
 		public ServerNotAvailablePage ()
 		{
 			List<ServerStatus> serverStatus = new List<ServerStatus> ();
@@ -156,18 +160,43 @@ namespace FenviLio
 						SetAvailabilityStatus("Online");
 						button.IsEnabled = true;
 					});
+
+					HideBusyMessage ();
 				} 
 			}
 		}
 
 		void StartTimer()
 		{
+			timerRunning = true;
 			Device.StartTimer (TimeSpan.FromSeconds(60), () => 
 			{
+				if (!pageActive)
+				{
+					timerRunning = false;
+					return false;
+				}
+
 				DoPing ();
 
 				return true;
 			});
+		}
+
+		protected override void OnAppearing ()
+		{
+			base.OnAppearing ();
+			pageActive = true;
+			if (!timerRunning)
+			{
+				StartTimer ();
+			}
+		}
+
+		protected override void OnDisappearing ()
+		{
+			base.OnDisappearing ();
+			pageActive = false;
 		}
 
 		void SetAvailabilityStatus(string status)
