@@ -325,6 +325,10 @@ namespace FenviLio
 
             if (mobileAppMessage != null)
             {
+                if (mobileAppMessage.StartDate < pickerStartDate.MinimumDate)
+                {
+                    pickerStartDate.MinimumDate = mobileAppMessage.StartDate.Date;
+                }
                 pickerStartDate.Date = mobileAppMessage.StartDate;
                 pickerStartTime.Time = mobileAppMessage.StartDate.TimeOfDay;
                 pickerEndDate.Date = mobileAppMessage.ExpirationDate;
@@ -383,10 +387,18 @@ namespace FenviLio
                     }
                 }
             }
+            else
+            {
+                Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        await DisplayAlert("Delete Message Failure", error, "OK");
+                    });
+            }
         }
 
 		void UpdateManagerMonitorMessageCompleted(object sender, UpdateManagerMonitorMessageCompletedEventArgs e)
 		{
+			Device.BeginInvokeOnMainThread(() => HideBusyMessage());
 			string error = string.Empty;
 
 			if (e.Error != null)
@@ -423,10 +435,18 @@ namespace FenviLio
 					}
 				}
 			}
+			else
+			{
+				Device.BeginInvokeOnMainThread(async () =>
+					{
+						await DisplayAlert("Update Failure", error, "OK");
+					});
+			}
 		}
 
 		void SendManagerMonitorMessageCompleted(object sender, SendManagerMonitorMessageCompletedEventArgs e)
         {
+            Device.BeginInvokeOnMainThread(() => HideBusyMessage());
             string error = string.Empty;
 
             if (e.Error != null)
@@ -461,7 +481,19 @@ namespace FenviLio
 								});
                         }
                     }
+                    else
+                    {
+                        error = "The message could not be sent. Please try again later.";
+                    }
                 }
+            }
+
+            if (!string.IsNullOrEmpty(error))
+            {
+                Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        await DisplayAlert("Send Message Failure", error, "OK");
+                    });
             }
 		}
 
