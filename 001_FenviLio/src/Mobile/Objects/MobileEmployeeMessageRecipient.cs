@@ -97,6 +97,7 @@ namespace ELLEDOR.Mobile.Objects
         {
             get
             {
+                if (_OptionsTable.Count == 0 && !String.IsNullOrEmpty(Options)) { OptionsList = Options; }
                 Options = "";
                 foreach (string l_LocalString in _OptionsTable.Values)
                 {
