@@ -127,6 +127,8 @@ namespace FenviLio
 				errorMessage = "Canceled";
 			};
 
+			Device.BeginInvokeOnMainThread(() => HideBusyMessage());
+
 			if (String.IsNullOrEmpty(errorMessage))
 			{
 				lock (WSMethods.WebClientLock)
@@ -139,6 +141,8 @@ namespace FenviLio
                         {
 					           if (_SelectedMessage.StoreList == null)
 						          _SelectedMessage.StoreList = new List<Store>();
+					           else
+						          _SelectedMessage.StoreList.Clear();
 					
 					      foreach (Stores store in storeTable)
 					      {
