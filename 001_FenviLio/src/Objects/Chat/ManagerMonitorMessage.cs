@@ -102,7 +102,7 @@ namespace ELLEDOR.Mobile.Objects
 
         public int CompareTo(object obj)
         {
-            MobileAppMessage obj1 = obj as MobileAppMessage;
+            ManagerMonitorMessage obj1 = obj as ManagerMonitorMessage;
             if (obj1 != null)
             {
                 return (this.CreateDate.CompareTo(obj1.CreateDate) * -1);
