@@ -115,7 +115,7 @@ namespace ELLEDOR.Mobile.Objects
             get
             {
                 string ret = "";
-                switch (this.DisplayIcon.ToUpper())
+                switch ((this.DisplayIcon ?? "").ToUpper())
                 {
                     case "GU": ret = "green_up_arrow.png"; break;
                     case "RU": ret = "red_up_arrow.png"; break;
