@@ -45,7 +45,7 @@ namespace ELLEDOR.Mobile.Objects
 					((XElement)xmlObjects.Element("root"))
 					.Add(new XElement("SupportTicketUser",
 						new XElement("UserId", user.UserId),
-						new XElement("UserType", string.Empty),
+						new XElement("UserType", user.UserType),
 						new XElement("StoreId", user.StoreId),
 						new XElement("SupportTicketHeaderId", user.SupportTicketHeaderId.ToString()),
 						new XElement("Options", user.Options)
