@@ -139,6 +139,12 @@ namespace FenviLio
 				}
 
 			}
+			else
+			{
+				Device.BeginInvokeOnMainThread (() => {
+					DisplayAlert ("Forgot Username", message, "OK");
+				});
+			}
 		}
 	}
 }
