@@ -155,15 +155,17 @@ namespace FenviLio
 			if (string.IsNullOrEmpty (displayMessage)) {
 				lock (WSMethods.WebClientLock) {
 					IWSResponse r = PlatformObjects.GetWSResponse(e.Result);
-					if (r.Parsed) {
-						if (r.Result) {
-							Device.BeginInvokeOnMainThread (() => {
+					if (r.Parsed && r.Result) {
+						Device.BeginInvokeOnMainThread (() => {
 
-								ELLEDORApplication.PopSynch();
-							});
-						}
+							ELLEDORApplication.PopSynch();
+						});
+					} else {
+						Device.BeginInvokeOnMainThread (() => DisplayAlert ("Message Not Sent", "The message could not be sent", "OK"));
 					}
 				}
+			} else {
+				Device.BeginInvokeOnMainThread (() => DisplayAlert ("Message Not Sent", displayMessage, "OK"));
 			}
 		}
 	}
