@@ -139,9 +139,16 @@ namespace FenviLio
                         {
                             Refresh();
                         }
+                        else
+                            error = "Settings could not be saved.";
 					}
+					else
+						error = "Settings could not be saved.";
 				}
 			}
+
+			if (!String.IsNullOrEmpty(error))
+				Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Failed", error, "OK"));
 		}
 	}
 }
