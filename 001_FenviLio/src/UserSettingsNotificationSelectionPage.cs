@@ -104,8 +104,21 @@ namespace FenviLio
                         {
                             Refresh();
                         }
+                        else
+                        {
+                            error = "Notifications could not be saved";
+                        }
+					}
+					else
+					{
+						error = "Notifications could not be saved";
 					}
 				}
+			}
+
+			if (!String.IsNullOrEmpty(error))
+			{
+				Device.BeginInvokeOnMainThread(() => DisplayAlert("Error", error, "OK"));
 			}
 		}
 	}
