@@ -329,6 +329,19 @@ namespace FenviLio
 
             ((IIsBusy)this).HideBusyMessage();
 
+            if (!string.IsNullOrEmpty(ex))
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    if (_ClickedButton != null)
+                    {
+                        _ClickedButton.IsEnabled = true;
+                    }
+
+                    DisplayAlert("Error", ex, "OK");
+                });
+            }
+
             if (string.IsNullOrEmpty(ex))
             {
                 lock (WSMethods.WebClientLock)
@@ -382,6 +395,19 @@ namespace FenviLio
             }
 
             ((IIsBusy)this).HideBusyMessage();
+
+            if (!string.IsNullOrEmpty(ex))
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    if (_ClickedButton != null)
+                    {
+                        _ClickedButton.IsEnabled = true;
+                    }
+
+                    DisplayAlert("Error", ex, "OK");
+                });
+            }
 
             if (string.IsNullOrEmpty(ex))
             {
