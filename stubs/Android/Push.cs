@@ -110,7 +110,7 @@ namespace Android.Support.V4.App
         {
             readonly Notification notification = new Notification();
 
-            public Builder(Context context) { }
+            public Builder(Context context, string channelId) { }
 
             public Builder SetSmallIcon(int icon) { return this; }
             public Builder SetContentTitle(string title) { notification.Title = title; return this; }

@@ -30,7 +30,7 @@ namespace FenviLio.Droid
             var intent = new Intent(this, typeof(MainActivity));
             intent.PutExtras(data);
             intent.AddFlags(ActivityFlags.ClearTop);
-            var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot);
+            var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent);
 
             NotificationCompat.InboxStyle inboxStyle = new NotificationCompat.InboxStyle();
             inboxStyle.SetBigContentTitle(title);
@@ -88,7 +88,7 @@ namespace FenviLio.Droid
                 notificationManager.CreateNotificationChannel(notificationChannel);
             }
 
-            var notificationBuilder = new NotificationCompat.Builder(this)
+            var notificationBuilder = new NotificationCompat.Builder(this, MIROTEC_NOTIFICATIONS)
                 .SetSmallIcon(Resource.Drawable.be3s_elledor_icon)
                 .SetContentTitle(title)
                 .SetContentText(messageLine1)
