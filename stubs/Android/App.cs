@@ -64,7 +64,7 @@ namespace Android.App
     public class Service : Context { }
 
     [Flags]
-    public enum PendingIntentFlags { OneShot = 0x40000000 }
+    public enum PendingIntentFlags { OneShot = 0x40000000, UpdateCurrent = 0x08000000 }
 
     public sealed class PendingIntent
     {

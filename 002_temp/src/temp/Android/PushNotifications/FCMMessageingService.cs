@@ -33,8 +33,8 @@ namespace FenviLio.Droid.PushNotifications
         public override void OnMessageReceived(RemoteMessage message)
         {
             Log.Debug(TAG, "From: " + message.From);
-            Log.Debug(TAG, "Notification Message Body: " + message.GetNotification().Body);
-            SendNotification(message.GetNotification().Title, message.GetNotification().Body, message.Data);
+            Log.Debug(TAG, "Notification Message Body: " + message.GetNotification()?.Body);
+            SendNotification(message.GetNotification()?.Title, message.GetNotification()?.Body, message.Data);
         }
 
         private void SendNotification(string title, string messageBody, IDictionary<string, string> data)
@@ -43,7 +43,11 @@ namespace FenviLio.Droid.PushNotifications
 
             if (!string.IsNullOrEmpty(title) && title.ToLower().Contains("new messages"))
             {
-                badgeCount = Convert.ToInt16(title.ToLower().Replace("new messages", "").Trim());
+                short parsedCount;
+                if (short.TryParse(title.ToLower().Replace("new messages", "").Trim(), out parsedCount))
+                {
+                    badgeCount = parsedCount;
+                }
             }
 
             var intent = new Intent(this, typeof(MainActivity));
@@ -53,7 +57,7 @@ namespace FenviLio.Droid.PushNotifications
                 intent.PutExtra(key, data[key]);
             }
 
-            var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot);
+            var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent);
 
             NotificationCompat.InboxStyle inboxStyle = new NotificationCompat.InboxStyle();
             inboxStyle.SetBigContentTitle(title);
@@ -84,7 +88,7 @@ namespace FenviLio.Droid.PushNotifications
                 notificationManager.CreateNotificationChannel(notificationChannel);
             }
 
-            var notificationBuilder = new NotificationCompat.Builder(this)
+            var notificationBuilder = new NotificationCompat.Builder(this, MIROTEC_NOTIFICATIONS)
                .SetSmallIcon(Resource.Drawable.be3s_elledor_icon)
                .SetContentTitle(title)
                .SetContentText(messageBody)
