@@ -45,7 +45,7 @@ namespace FenviLio.Droid.PushNotifications
             ELLEDORApplication.FCMToken = token;
             ELLEDORApplication.DeviceId = UniqueId();
 
-            if (!String.IsNullOrEmpty(ELLEDORApplication.Current.CurrentUserName))
+            if (ELLEDORApplication.Current != null && !String.IsNullOrEmpty(ELLEDORApplication.Current.CurrentUserName))
             {
                 WSMethods.RegisterWithAppServer(token, "FCM", ELLEDORApplication.DeviceId, RegisterWithAppServerComplete);
             }
