@@ -1171,6 +1171,7 @@ namespace FenviLio
                     else
                     {
                         await DisplayAlert("Save Case Failed", "Saving the Case failed, please try again later", "OK");
+                        return;
                     }
 
                     if (ticket != null)
@@ -1182,6 +1183,10 @@ namespace FenviLio
                     }
                     ELLEDORApplication.PopSynch();
                 });
+            }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Case Failed", "Saving the Case failed, please try again later", "OK"));
             }
         }
     }
