@@ -120,7 +120,16 @@ namespace FenviLio
                     {
                         Device.BeginInvokeOnMainThread(() => { this.DisplayAlert("Save", "Save complete.", "OK"); });
                     }
+                    else
+                    {
+                        errorMessage = "Settings could not be saved.";
+                    }
                 }
+            }
+
+            if (!string.IsNullOrEmpty(errorMessage))
+            {
+                Device.BeginInvokeOnMainThread(() => { this.DisplayAlert("Save", errorMessage, "OK"); });
             }
         }
 	}
