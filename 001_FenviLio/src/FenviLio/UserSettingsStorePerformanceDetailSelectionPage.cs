@@ -206,10 +206,17 @@ namespace FenviLio
 								GC.Collect();
 							});
 						}
+						else
+							sErrorString = "Settings could not be saved.";
 					}
+					else
+						sErrorString = "Settings could not be saved.";
 
 				}
 			}
+
+			if (!String.IsNullOrEmpty(sErrorString))
+				Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Failed", sErrorString, "OK"));
 		}
 		#endregion
 	}
