@@ -161,6 +161,7 @@ namespace FenviLio
 					{
 						if (response.Result == false)
 						{
+							Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Failed", "Settings could not be saved.", "OK"));
 							return;
                         }
 
@@ -171,8 +172,12 @@ namespace FenviLio
                             GC.Collect();
                         });
                     }
+					else
+						Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Failed", "Settings could not be saved.", "OK"));
 				}
 			}
+			else
+				Device.BeginInvokeOnMainThread(() => DisplayAlert("Save Failed", errorMsg, "OK"));
 		}
 	}
 }
