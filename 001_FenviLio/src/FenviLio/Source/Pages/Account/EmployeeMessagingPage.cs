@@ -216,6 +216,8 @@ namespace FenviLio
 						});
 					}
 				}
+			} else {
+				Device.BeginInvokeOnMainThread (() => DisplayAlert ("Error", error, "OK"));
 			}
 		}
 
@@ -262,6 +264,11 @@ namespace FenviLio
 						});
 					}
 				}
+			} else {
+				Device.BeginInvokeOnMainThread (() => {
+					_View.SelectedItem = null;
+					DisplayAlert ("Error", error, "OK");
+				});
 			}
 			HideBusyMessage ();
 		}
