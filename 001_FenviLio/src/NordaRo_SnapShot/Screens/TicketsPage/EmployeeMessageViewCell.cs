@@ -191,6 +191,10 @@ namespace FenviLio
                     }
                 }
             }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() => ELLEDORApplication.Current.MainPage.DisplayAlert("Error", errorstring, "OK"));
+            }
         }
 
     }
