@@ -181,6 +181,10 @@ namespace FenviLio
                     }
                 }
             }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() => ELLEDORApplication.Current.MainPage.DisplayAlert("Error", errorString, "OK"));
+            }
         }
     }
 }
