@@ -111,14 +111,21 @@ namespace FenviLio.Tests
                     AppHarness.Button(compose, "OK").SendClicked();
                     AppHarness.All<Entry>(compose).First().Text = "Ice machine";
                     AppHarness.All<Editor>(compose).First().Text = "Clean the ice machine tonight";
-                    AppHarness.Button(compose, "Send").SendClicked();
                 });
+                string hostName = harness.App.HostName;
+                harness.App.HostName = "localhost:1";
+                harness.Run(() => AppHarness.Button(compose, "Send").SendClicked());
+                harness.WaitForAlert("Send Message Failure");
+                harness.WaitFor(() => !((BaseIsBusyContentPage)compose).IsLoadingData, "busy message hidden after the failed send");
+                harness.App.HostName = hostName;
+                harness.Run(() => AppHarness.Button(compose, "Send").SendClicked());
                 Assert.Equal("The message was sent", harness.WaitForAlert("Send Message Success").Message);
                 harness.WaitFor(() => Items<MobileAppMessage>(list).Any(m => m.Subject == "Ice machine"), "new message listed");
                 Assert.Equal("102", Items<MobileAppMessage>(list).Single(m => m.Subject == "Ice machine").StoreId);
 
                 harness.Run(() => list.SendItemTapped(Items<MobileAppMessage>(list).First(m => m.Subject == "Fryer check")));
                 harness.WaitFor(() => Detail(harness).CurrentPage != page, "message opened");
+                harness.WaitFor(() => !((BaseIsBusyContentPage)page).IsLoadingData, "busy message hidden on the list");
                 var edit = Detail(harness).CurrentPage;
                 harness.Run(() =>
                 {

@@ -39,6 +39,10 @@ namespace FenviLio.Tests
                 Assert.Equal("Sales below target", posted.Text);
                 Assert.Equal(3, posted.Number);
                 Assert.Equal("3", AndroidHost.Broadcasts.Last().Extras.GetString("badge_count"));
+                // A title without a count still posts, with the count 1.
+                harness.Run(() => new FCMMessagingService().OnMessageReceived(new RemoteMessage("fcm", "New messages", "Labor over target", new Dictionary<string, string>())));
+                Assert.Equal(1, Notifications.Posted[0].Number);
+                Assert.Equal("Labor over target", Notifications.Posted[0].Text);
                 harness.Pages.Clear();
                 harness.Run(() => posted.ContentIntent.Send());
                 harness.WaitFor(() => harness.Pages.OfType<StartPage>().Any(), "start page");

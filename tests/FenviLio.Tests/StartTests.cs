@@ -79,6 +79,7 @@ namespace FenviLio.Tests
                 harness.App.HostName = hostName;
                 harness.Run(() => list.RefreshCommand.Execute(null));
                 harness.WaitFor(() => AppHarness.All<Label>(status).Any(l => l.Text == "Online"), "online");
+                harness.WaitFor(() => !status.IsLoadingData, "busy message hidden after the ping");
                 harness.Pages.Clear();
 
                 harness.Run(() => AppHarness.Button(status, "Go Online").SendClicked());

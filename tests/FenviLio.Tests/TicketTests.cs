@@ -90,6 +90,17 @@ namespace FenviLio.Tests
 
                 harness.Run(() => AppHarness.Button(create, "Save").SendClicked());
                 Assert.Equal("Please select a user to assign the case.", harness.WaitForAlert("No User Assigned!").Message);
+                // A user picked before any store, and a failed save: the form stays as it was.
+                string hostName = harness.App.HostName;
+                harness.App.HostName = "localhost:1";
+                harness.Run(() =>
+                {
+                    Picker(create, "Pat Lee").SelectedItem = "Pat Lee";
+                    AppHarness.Button(create, "Save").SendClicked();
+                });
+                harness.WaitForAlert("Save Case Failed");
+                Assert.Same(create, harness.CurrentPage);
+                harness.App.HostName = hostName;
 
                 harness.Run(() =>
                 {
