@@ -1178,8 +1178,7 @@ namespace FenviLio
                     {
                         TicketsDetailPage pg = new TicketsDetailPage(ticket,_NotesList);
 
-                        var page = pg;
-                        Navigation.InsertPageBefore(page, this);
+                        Navigation.InsertPageBefore(pg, this);
                     }
                     ELLEDORApplication.PopSynch();
                 });

@@ -52,7 +52,7 @@ namespace FenviLio
             // add the graph and the button over it to the same cell.
             retVal.Children.Add(ctrl, 0, 1, 0, 1);
 
-            ELLEDORButton elledorBtn = GetGridButton(null, (ICarouselIndexPage)(object)ctrl, f);
+            ELLEDORButton elledorBtn = GetGridButton(null, (ICarouselIndexPage)ctrl, f);
             retVal.Children.Add(elledorBtn, 0, 1, 0, 1);
 
             return retVal;

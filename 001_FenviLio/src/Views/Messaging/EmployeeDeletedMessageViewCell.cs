@@ -175,8 +175,6 @@ namespace FenviLio
                     IWSResponse response = PlatformObjects.GetWSResponse(e.Result);
                     if (response.Parsed)
                     {
-                        Object obj = response.Result;
-
                         Device.BeginInvokeOnMainThread(() => { ELLEDORApplication.RefreshTop(); });
                     }
                 }

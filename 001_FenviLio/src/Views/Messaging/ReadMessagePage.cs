@@ -327,7 +327,7 @@ namespace FenviLio
                 ex = "Canceled";
             }
 
-            ((IIsBusy)this).HideBusyMessage();
+            HideBusyMessage();
 
             if (!string.IsNullOrEmpty(ex))
             {
@@ -394,7 +394,7 @@ namespace FenviLio
                 ex = "Canceled";
             }
 
-            ((IIsBusy)this).HideBusyMessage();
+            HideBusyMessage();
 
             if (!string.IsNullOrEmpty(ex))
             {
@@ -480,7 +480,7 @@ namespace FenviLio
                         });
                     }
 
-                    ((IIsBusy)this).HideBusyMessage();
+                    HideBusyMessage();
                 }
             }
         }
