@@ -4,7 +4,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J1 log in, J2 forgot password, J3 forgot username, J4 change password.
+    // Log in, forgot password, forgot username, change password.
     public class AccountTests
     {
         [Theory]

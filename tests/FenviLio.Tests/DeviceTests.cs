@@ -4,7 +4,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J17 device settings, J19 about.
+    // Device settings, about.
     public class DeviceTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J14 mailbox, J15 reading a message, J16 writing a message.
+    // Mailbox, reading a message, writing a message.
     public class MailTests
     {
         static MobileEmployeeMessage[] Messages(ListView list)

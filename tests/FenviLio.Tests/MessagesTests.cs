@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J9 notifications, J10 store messages, J11 sending one, J12 and J13 manager monitor messages.
+    // Notifications, store messages, sending one, manager monitor messages.
     public class MessagesTests
     {
         static NavigationPage Detail(AppHarness harness)

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J22 push: token registration, a push posts a notification and sets the badge, its tap
+    // Push: token registration, a push posts a notification and sets the badge, its tap
     // opens Notifications; a start from a notification while logged out ends on the login page,
     // and on Notifications once logged in.
     public class PushTests

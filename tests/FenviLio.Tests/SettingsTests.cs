@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J18 user settings: general, store performance items, summary tiles, notification choices.
+    // User settings: general, store performance items, summary tiles, notification choices.
     public class SettingsTests
     {
         // Opens User Settings and presses the button; the page it opens, once it shows its list.

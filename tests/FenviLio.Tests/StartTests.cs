@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J0 start, J20 server status, J21 logout.
+    // Start, server status, logout.
     public class StartTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J5 store performance, J6 store summary and call, J7 graphs, J8 store detail.
+    // Store performance, store summary and call, graphs, store detail.
     public class StoreTests
     {
         static NavigationPage Detail(AppHarness harness)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FenviLio.Tests
 {
-    // J23 support cases: list, thread, update, new case.
+    // Support cases: list, thread, update, new case.
     public class TicketTests
     {
         static SupportTicket[] Cases(ListView list)
