@@ -177,11 +177,11 @@ namespace FenviLio
                 }
             }
 
-            this.IsBusy = false;
-            this.OnGetDataCompleted(this);
-
             Device.BeginInvokeOnMainThread(() => 
             { 
+                this.IsBusy = false;
+                this.OnGetDataCompleted(this);
+
                 LoadDataObjectCommand.ChangeCanExecute();
             });
         }

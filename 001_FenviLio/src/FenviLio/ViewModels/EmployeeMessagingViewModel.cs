@@ -154,11 +154,11 @@ namespace FenviLio
                 }
             }
 
-            OnGetDataCompleted(this);
-            IsBusy = false;
-
             Device.BeginInvokeOnMainThread(() =>
             {
+                OnGetDataCompleted(this);
+                IsBusy = false;
+
                 LoadDataObjectCommand.ChangeCanExecute();
             });
         }
@@ -212,11 +212,11 @@ namespace FenviLio
                 }
             }
 
-            OnGetDataCompleted(this);
-            IsBusy = false;
-
             Device.BeginInvokeOnMainThread(() =>
             {
+                OnGetDataCompleted(this);
+                IsBusy = false;
+
                 LoadDataObjectCommand.ChangeCanExecute();
             });
         }
@@ -267,11 +267,11 @@ namespace FenviLio
                 }
             }
 
-            OnGetDataCompleted(this);
-            IsBusy = false;
-
             Device.BeginInvokeOnMainThread(() =>
             {
+                OnGetDataCompleted(this);
+                IsBusy = false;
+
                 LoadDataObjectCommand.ChangeCanExecute();
             });
         }

@@ -108,10 +108,10 @@ namespace FenviLio
                 }
             }
 
-            IsBusy = false;
-            OnGetDataCompleted(this);
             Device.BeginInvokeOnMainThread(() =>
             {
+                IsBusy = false;
+                OnGetDataCompleted(this);
                 LoadDataObjectCommand.ChangeCanExecute();
             });
 
@@ -204,10 +204,10 @@ namespace FenviLio
                 }
             }
 
-            IsBusy = false;
-            OnGetDataCompleted(this);
             Device.BeginInvokeOnMainThread(() =>
             {
+                IsBusy = false;
+                OnGetDataCompleted(this);
                 LoadDataObjectCommand.ChangeCanExecute();
             });
 
@@ -310,10 +310,10 @@ namespace FenviLio
                 }
             }
 
-            IsBusy = false;
-            OnGetDataCompleted(this);
             Device.BeginInvokeOnMainThread(() =>
             {
+                IsBusy = false;
+                OnGetDataCompleted(this);
                 LoadDataObjectCommand.ChangeCanExecute();
             });
 
@@ -408,10 +408,10 @@ namespace FenviLio
                 }
             }
 
-            IsBusy = false;
-            OnGetDataCompleted(this);
             Device.BeginInvokeOnMainThread(() =>
             {
+                IsBusy = false;
+                OnGetDataCompleted(this);
                 LoadDataObjectCommand.ChangeCanExecute();
             });
 
