@@ -64,9 +64,9 @@ namespace FenviLio
                     IWSResponse wsresponse = PlatformObjects.GetWSResponse(e.Result);
                     if (wsresponse.Parsed)
                     {
-                        DataObject.Clear();
                         Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                         {
+                            DataObject.Clear();
                             List<BaseObject> supportTickets = wsresponse.GetTable("SupportTicket");
 
                             SupportTicket ticket = null;
@@ -121,10 +121,10 @@ namespace FenviLio
                     }
                 }
             }
-            OnGetDataCompleted(this);
-            IsBusy = false;
             Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
             {
+                OnGetDataCompleted(this);
+                IsBusy = false;
                 LoadDataObjectCommand.ChangeCanExecute();
             });
         }
