@@ -83,6 +83,16 @@ namespace FenviLio.Tests
                 harness.LaunchAndLogIn("manager1", "Welcome1");
                 var page = harness.OpenMenu("CommLynX");
                 var list = CaseList(harness, page, 2);
+                // Opened while the server can't be reached: the page stops loading.
+                string hostName = harness.App.HostName;
+                harness.App.HostName = "localhost:1";
+                harness.Run(() => AppHarness.Toolbar(page, "New Case").Activate());
+                harness.WaitFor(() => harness.CurrentPage is TicketsNewPage, "new case");
+                harness.WaitFor(() => !((BaseIsBusyContentPage)harness.CurrentPage).IsLoadingData, "busy message hidden after the failed load");
+                harness.Run(() => ELLEDORApplication.PopSynch());
+                harness.WaitFor(() => harness.CurrentPage == page, "case list");
+                harness.App.HostName = hostName;
+
                 harness.Run(() => AppHarness.Toolbar(page, "New Case").Activate());
                 harness.WaitFor(() => harness.CurrentPage is TicketsNewPage, "new case");
                 var create = harness.CurrentPage;
@@ -91,7 +101,6 @@ namespace FenviLio.Tests
                 harness.Run(() => AppHarness.Button(create, "Save").SendClicked());
                 Assert.Equal("Please select a user to assign the case.", harness.WaitForAlert("No User Assigned!").Message);
                 // A user picked before any store, and a failed save: the form stays as it was.
-                string hostName = harness.App.HostName;
                 harness.App.HostName = "localhost:1";
                 harness.Run(() =>
                 {

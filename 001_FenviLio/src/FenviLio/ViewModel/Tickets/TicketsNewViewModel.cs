@@ -83,13 +83,13 @@ namespace FenviLio
 						});
 					}
 				}
-				OnGetDataCompleted(this);
-				IsBusy = false;
-				Device.BeginInvokeOnMainThread(() => 
-					{
-						LoadDataObjectCommand.ChangeCanExecute();
-					});
 			}
+			Device.BeginInvokeOnMainThread(() => 
+				{
+					OnGetDataCompleted(this);
+					IsBusy = false;
+					LoadDataObjectCommand.ChangeCanExecute();
+				});
 		}
 		#endregion
 
